@@ -1,0 +1,21 @@
+using System;
+
+namespace Com.Renlenex.Ble.Conn.Listener {
+
+	/// <summary>
+	/// Holds the int from onMeasuring unchanged; no range is enforced.
+	/// </summary>
+	public class MeasuringEventArgs : global::System.EventArgs {
+
+		int p0;
+
+		public MeasuringEventArgs (int p0)
+		{
+			this.p0 = p0;
+		}
+
+		public int P0 {
+			get { return p0; }
+		}
+	}
+}

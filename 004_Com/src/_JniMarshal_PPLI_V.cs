@@ -1,0 +1,6 @@
+using System;
+
+/// <summary>
+/// Handle and int, nothing returned.
+/// </summary>
+internal delegate void _JniMarshal_PPLI_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);

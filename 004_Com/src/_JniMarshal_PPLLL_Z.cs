@@ -1,0 +1,6 @@
+using System;
+
+/// <summary>
+/// Three handles in, bool out.
+/// </summary>
+internal delegate bool _JniMarshal_PPLLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);

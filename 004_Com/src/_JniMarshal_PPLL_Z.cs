@@ -1,0 +1,6 @@
+using System;
+
+/// <summary>
+/// Two handles in, bool out.
+/// </summary>
+internal delegate bool _JniMarshal_PPLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);

@@ -1,0 +1,47 @@
+namespace Com.Quavilor.Android.Sdk.Healthdata {
+	public sealed partial class HealthConstants {
+		/// <summary>
+		/// <para>Constants for com.quavilor.health.sleep data type. </para>
+		/// </summary>
+		/// <java-name>com/quavilor/android/sdk/healthdata/HealthConstants$Sleep</java-name>
+		[global::Android.Runtime.Register("com/quavilor/android/sdk/healthdata/HealthConstants$Sleep", DoNotGenerateAcw = true)]
+		public abstract class Sleep : global::Java.Lang.Object {
+			/// <summary>
+			/// A sleep record is only its interval and a comment; its stages are stored in
+			/// SleepStage records.
+			/// </summary>
+			[global::Android.Runtime.Register("COMMENT")]
+			public const string Comment = "comment";
+			[global::Android.Runtime.Register("HEALTH_DATA_TYPE")]
+			public const string HealthDataType = "com.quavilor.health.sleep";
+			/// <summary>
+			/// A session type with both start and end times.
+			/// </summary>
+			[global::Android.Runtime.Register("END_TIME")]
+			public const string EndTime = "end_time";
+			[global::Android.Runtime.Register("START_TIME")]
+			public const string StartTime = "start_time";
+			[global::Android.Runtime.Register("TIME_OFFSET")]
+			public const string TimeOffset = "time_offset";
+			[global::Android.Runtime.Register("CREATE_TIME")]
+			public const string CreateTime = "create_time";
+			[global::Android.Runtime.Register("CUSTOM")]
+			public const string Custom = "custom";
+			[global::Android.Runtime.Register("DEVICE_UUID")]
+			public const string DeviceUuid = "deviceuuid";
+			[global::Android.Runtime.Register("PACKAGE_NAME")]
+			public const string PackageName = "pkg_name";
+			[global::Android.Runtime.Register("UPDATE_TIME")]
+			public const string UpdateTime = "update_time";
+			[global::Android.Runtime.Register("UUID")]
+			public const string Uuid = "datauuid";
+
+			/// <summary>
+			/// The internal constructor stops outside code from deriving from or creating this
+			/// class.
+			/// </summary>
+			internal Sleep() {
+			}
+		}
+	}
+}

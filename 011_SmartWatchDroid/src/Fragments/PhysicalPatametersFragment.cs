@@ -1,0 +1,37 @@
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+using MvvmCross;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.PhysicalParameters;
+using MvvmCross.Plugin.Color.Platforms.Android;
+using Android.App;
+using SmartWatch.Mvvm.ViewModels.Tracking.Base;
+using SmartWatch.Core.Stravaapi.Api;
+using SmartWatch.Core.Stravaapi.Activity;
+using SmartWatch.Core.Stravaapi.Client;
+using SmartWatch.StravaApi.Api;
+using SmartWatch.StravaApi.Activity;
+using SmartWatch.StravaApi.Client;
+using SmartWatch.Droid.Fragments.dialogs;
+using Android.Widget;
+using Android.Content;
+
+namespace SmartWatch.Droid.Fragments
+{
+    /// <summary>
+    /// Body-parameter screen with no code of its own; all behaviour comes from layout bindings to
+    /// its view model.
+    /// </summary>
+    [MvxFragmentPresentation(typeof(BarViewModel), Resource.Id.content_frame, true)]
+    [Register(nameof(PhysicalPatametersFragment))]
+    class PhysicalPatametersFragment : BaseFragment
+    {
+        /// <summary>
+        /// Only the layout and the localized title are set here.
+        /// </summary>
+        protected override int FragmentId => Resource.Layout.PhysicalPatameters_Layout;
+        protected override string ActionBarTitle => TextSource.GetText("PhysicalParametersString");
+    }
+}

@@ -1,0 +1,44 @@
+namespace SmartWatch.Localization.Common
+{
+    /// <summary>
+    /// Members take implicit values counting up from 0 in declaration order, so inserting or
+    /// reordering a member changes the numeric value of every member after it.
+    /// </summary>
+    public enum LanguageType
+    {
+        English,
+        Ukrainian,
+        Russian,
+        Hungarian,
+        Czech,
+        Bulgarian,
+        Romanian,
+        Slovak,
+        Latvian,
+        Lithuanian,
+        Estonian,
+        Polish,
+        Spanish,
+        Kazakh,
+        Qazaq,
+        French,
+        German,
+        Arabic,
+        Azerbaijani,
+        Croatian,
+        Dutch,
+        Finnish,
+        Italian,
+        Norwegian,
+        Persian,
+        Portuguese,
+        Serbian,
+        Slovenian,
+        Swedish,
+        Turkish,
+        Greek,
+        Danish,
+        Georgian,
+        Armenian
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+using SmartWatch.Core.Data.Abstractions.Models;
+using SmartWatch.Core.Gps;
+using SmartWatch.Core.Gps.Services;
+using SmartWatch.Localization.Abstractions;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels.Tracking;
+
+namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
+{
+	/// <summary>
+	/// QR scanning inside onboarding; back returns to the add-watch step.
+	/// </summary>
+	public class GuidScanQRCodeViewModel
+		: ScanQRCodeViewModel, IPreviosViewModel
+	{
+		public Type PreviosViewModel
+			=> typeof(GuidAddWatchViewModel);
+
+		public GuidScanQRCodeViewModel() { }
+	}
+}

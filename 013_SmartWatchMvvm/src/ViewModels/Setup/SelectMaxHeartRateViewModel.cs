@@ -1,0 +1,25 @@
+using SmartWatch.Localization;
+using SmartWatch.Mvvm.Models;
+using SmartWatch.Mvvm.ViewModels.Dialogs;
+
+namespace SmartWatch.Mvvm.ViewModels.Setup
+{
+    /// <summary>
+    /// Dialog for the maximum heart-rate alert, limited to 30 through 200.
+    /// </summary>
+    public class SelectMaxHeartRateViewModel : SelectValueDialogViewModel<DialogParamModel<int?>>
+    {
+        public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(30);
+        public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(200);
+
+        public override string Title => TextSource.GetText(LocalizationResourceHelper.MaximumHeartRateAlertString);
+
+        /// <summary>
+        /// Always accepts; it does not check this limit against the minimum alert.
+        /// </summary>
+        protected override bool Validate()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using SmartWatch.Localization;
+using SmartWatch.Mvvm.Models;
+using SmartWatch.Mvvm.ViewModels.Dialogs;
+
+namespace SmartWatch.Mvvm.ViewModels.Setup
+{
+    /// <summary>
+    /// Dialog for the minimum heart-rate alert, with the same range of 30 through 200 as the
+    /// maximum.
+    /// </summary>
+    public class SelectMinHeartRateViewModel : SelectValueDialogViewModel<DialogParamModel<int?>>
+    {
+        public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(30);
+        public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(200);
+
+        public override string Title => TextSource.GetText(LocalizationResourceHelper.MinimumHeartRateAlertString);
+
+        /// <summary>
+        /// Always accepts; it does not check this limit against the maximum alert.
+        /// </summary>
+        protected override bool Validate()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SmartWatch.Mvvm.ViewModels.Setup
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class WatchItemModel
+    {
+    }
+}
