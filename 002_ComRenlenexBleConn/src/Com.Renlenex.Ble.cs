@@ -21,6 +21,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SendSosPresetInfo (p0);
 		}
 
+		IntPtr id_sendSosPresetInfo_Lcom_renlenex_ble_conn_bean_ZALTAZOSosInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendSosPresetInfo' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOSosInfo']]"
 		public unsafe void SendSosPresetInfo (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOSosInfo? p0)
 		{
@@ -57,6 +58,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendStepLength_B;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendStepLength' and count(parameter)=1 and parameter[1][@type='byte']]"
 		public unsafe void SendStepLength (sbyte p0)
 		{
@@ -95,6 +97,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendTapToWakeState_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendTapToWakeState' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		public unsafe void SendTapToWakeState (bool p0)
 		{
@@ -124,6 +127,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendTempUnit_B;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendTempUnit' and count(parameter)=1 and parameter[1][@type='byte']]"
 		public unsafe void SendTempUnit (sbyte p0)
 		{
@@ -153,6 +157,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendTimeSystem_B;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendTimeSystem' and count(parameter)=1 and parameter[1][@type='byte']]"
 		public unsafe void SendTimeSystem (sbyte p0)
 		{
@@ -187,6 +192,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendTodayWeather_Lcom_renlenex_ble_conn_bean_ZALTAZOTodayWeatherInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendTodayWeather' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOTodayWeatherInfo']]"
 		public unsafe void SendTodayWeather (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOTodayWeatherInfo? p0)
 		{
@@ -220,6 +226,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendTrainingDayGoals_Lcom_renlenex_ble_conn_bean_ZALTAZODailyGoalsInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendTrainingDayGoals' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZODailyGoalsInfo']]"
 		public unsafe void SendTrainingDayGoals (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZODailyGoalsInfo? p0)
 		{
@@ -251,6 +258,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendTrainingDays_Lcom_renlenex_ble_conn_bean_ZALTAZOTrainingDayInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendTrainingDays' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOTrainingDayInfo']]"
 		public unsafe void SendTrainingDays (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOTrainingDayInfo? p0)
 		{
@@ -283,6 +291,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendUserInfo_Lcom_renlenex_ble_conn_bean_ZALTAZOUserInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendUserInfo' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOUserInfo']]"
 		public unsafe void SendUserInfo (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOUserInfo? p0)
 		{
@@ -318,6 +327,7 @@ namespace Com.Renlenex.Ble.Conn {
 			return cb_sendUserMode;
 		}
 
+		IntPtr id_sendUserMode;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendUserMode' and count(parameter)=0]"
 		public void SendUserMode ()
 		{
@@ -350,6 +360,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendVibrationStrength_Lcom_renlenex_ble_conn_type_ZALTAZOVibrationStrength_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendVibrationStrength' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.type.ZALTAZOVibrationStrength']]"
 		public unsafe void SendVibrationStrength (global::Com.Renlenex.Ble.Conn.Type.ZALTAZOVibrationStrength? p0)
 		{
@@ -388,6 +399,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendWatchFace_Lcom_renlenex_ble_conn_bean_ZALTAZOWatchFaceInfo_Lcom_renlenex_ble_conn_listener_ZALTAZOWatchFaceTransListener_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendWatchFace' and count(parameter)=3 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOWatchFaceInfo'] and parameter[2][@type='com.renlenex.ble.conn.listener.ZALTAZOWatchFaceTransListener'] and parameter[3][@type='int']]"
 		public unsafe void SendWatchFace (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOWatchFaceInfo? p0, global::Com.Renlenex.Ble.Conn.Listener.ICRPWatchFaceTransListener? p1, int p2)
 		{
@@ -427,6 +439,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendWatchFaceBackground_Lcom_renlenex_ble_conn_bean_ZALTAZOWatchFaceBackgroundInfo_Lcom_renlenex_ble_conn_listener_ZALTAZOFileTransListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendWatchFaceBackground' and count(parameter)=2 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOWatchFaceBackgroundInfo'] and parameter[2][@type='com.renlenex.ble.conn.listener.ZALTAZOFileTransListener']]"
 		public unsafe void SendWatchFaceBackground (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOWatchFaceBackgroundInfo? p0, global::Com.Renlenex.Ble.Conn.Listener.ICRPFileTransListener? p1)
 		{
@@ -462,6 +475,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendWatchFaceLayout_Lcom_renlenex_ble_conn_bean_ZALTAZOWatchFaceLayoutInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='sendWatchFaceLayout' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.bean.ZALTAZOWatchFaceLayoutInfo']]"
 		public unsafe void SendWatchFaceLayout (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOWatchFaceLayoutInfo? p0)
 		{

@@ -21,6 +21,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SendHandWashingReminder (p0);
 		}
 
+		IntPtr id_sendHandWashingReminder_Lcom_renlenex_ble_conn_bean_ZALTAZOHandWashingPeriodInfo_;
 		public unsafe void SendHandWashingReminder (global::Com.Renlenex.Ble.Conn.Bean.ZALTAZOHandWashingPeriodInfo p0)
 		{
 			// The method ID is looked up once and cached in a static field; IntPtr.Zero means it
@@ -38,6 +39,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendLocalCity_Ljava_lang_String_;
 		/// <summary>
 		/// Builds the delegate once and keeps it in a static field, so the same delegate is always
 		/// handed back and stays reachable for as long as native code may call it.
@@ -59,6 +61,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendLocalCity_Ljava_lang_String_;
 		/// <summary>
 		/// Sends the city name across JNI as a Java string. The caller keeps its managed string;
 		/// only the temporary Java copy is released here.
@@ -81,6 +84,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendLyrics_Ljava_lang_String_;
 		/// <summary>
 		/// Cached callback delegate for lyrics; it is created on the first request and reused after
 		/// that.
@@ -100,6 +104,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendLyrics_Ljava_lang_String_;
 		public unsafe void SendLyrics (string p0)
 		{
 			if (id_sendLyrics_Ljava_lang_String_ == IntPtr.Zero)
@@ -114,6 +119,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendMaxVolume_I;
 		/// <summary>
 		/// The delegate type PPI_V must match the native signature (env, this, int) returning void,
 		/// or the callback would read its arguments wrongly.
@@ -132,6 +138,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendMaxVolume_I;
 		/// <summary>
 		/// The int is passed through as a JNI int with no range check here; any bounds on the
 		/// volume are enforced only on the Java side.
@@ -146,6 +153,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendMessage_Lcom_renlenex_ble_conn_bean_ZALTAZOMessageInfo_;
 		static Delegate GetSendMessage_Lcom_renlenex_ble_conn_bean_ZALTAZOMessageInfo_Handler ()
 		{
 			if (cb_sendMessage_Lcom_renlenex_ble_conn_bean_ZALTAZOMessageInfo_ == null)
@@ -161,6 +169,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendMessage_Lcom_renlenex_ble_conn_bean_ZALTAZOMessageInfo_;
 		/// <summary>
 		/// Passes the message bean's Java handle straight through; the managed wrapper keeps owning
 		/// that handle, so nothing is deleted here.
@@ -175,6 +184,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendMetricSystem_B;
 		static Delegate GetSendMetricSystem_BHandler ()
 		{
 			if (cb_sendMetricSystem_B == null)
@@ -193,6 +203,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendMetricSystem_B;
 		/// <summary>
 		/// The sbyte is passed through as a JNI byte unchanged, matching the "(B)V" signature.
 		/// </summary>
@@ -206,6 +217,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendNewAlarm_Lcom_renlenex_ble_conn_bean_ZALTAZOAlarmInfo_;
 		static Delegate GetSendNewAlarm_Lcom_renlenex_ble_conn_bean_ZALTAZOAlarmInfo_Handler ()
 		{
 			if (cb_sendNewAlarm_Lcom_renlenex_ble_conn_bean_ZALTAZOAlarmInfo_ == null)
@@ -221,6 +233,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendNewAlarm_Lcom_renlenex_ble_conn_bean_ZALTAZOAlarmInfo_;
 		/// <summary>
 		/// Same pattern as the other bean senders: the method ID is cached, and a null alarm
 		/// becomes a null Java reference.
@@ -235,6 +248,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendOtherMessageState_Z;
 		static Delegate GetSendOtherMessageState_ZHandler ()
 		{
 			if (cb_sendOtherMessageState_Z == null)
@@ -252,6 +266,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendOtherMessageState_Z;
 		public unsafe void SendOtherMessageState (bool p0)
 		{
 			if (id_sendOtherMessageState_Z == IntPtr.Zero)
@@ -262,6 +277,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendPhysiologcalPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOPhysiologcalPeriodInfo_;
 		static Delegate GetSendPhysiologcalPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOPhysiologcalPeriodInfo_Handler ()
 		{
 			if (cb_sendPhysiologcalPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOPhysiologcalPeriodInfo_ == null)
@@ -277,6 +293,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendPhysiologcalPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOPhysiologcalPeriodInfo_;
 		/// <summary>
 		/// Forwards the period bean unchanged; the spelling in the Java method name must stay
 		/// exactly as written, or GetMethodID will not find the method.
@@ -291,6 +308,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendPillReminder_Lcom_renlenex_ble_conn_bean_ZALTAZOPillReminderInfo_;
 		static Delegate GetSendPillReminder_Lcom_renlenex_ble_conn_bean_ZALTAZOPillReminderInfo_Handler ()
 		{
 			if (cb_sendPillReminder_Lcom_renlenex_ble_conn_bean_ZALTAZOPillReminderInfo_ == null)
@@ -306,6 +324,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendPillReminder_Lcom_renlenex_ble_conn_bean_ZALTAZOPillReminderInfo_;
 		/// <summary>
 		/// Forwards the pill reminder bean's handle; its lifetime stays tied to the managed wrapper
 		/// passed in.
@@ -320,6 +339,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendQuickResponses_Lcom_renlenex_ble_conn_bean_ZALTAZOQuickResponsesDetailInfo_;
 		static Delegate GetSendQuickResponses_Lcom_renlenex_ble_conn_bean_ZALTAZOQuickResponsesDetailInfo_Handler ()
 		{
 			if (cb_sendQuickResponses_Lcom_renlenex_ble_conn_bean_ZALTAZOQuickResponsesDetailInfo_ == null)
@@ -335,6 +355,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendQuickResponses_Lcom_renlenex_ble_conn_bean_ZALTAZOQuickResponsesDetailInfo_;
 		/// <summary>
 		/// Forwards the quick-reply bean's handle as the one object argument of the call.
 		/// </summary>
@@ -348,6 +369,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendQuickView_Z;
 		static Delegate GetSendQuickView_ZHandler ()
 		{
 			if (cb_sendQuickView_Z == null)
@@ -362,6 +384,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendQuickView_Z;
 		/// <summary>
 		/// The bool is sent as a JNI boolean to match the "(Z)V" signature.
 		/// </summary>
@@ -375,6 +398,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendQuickViewTime_Lcom_renlenex_ble_conn_bean_ZALTAZOPeriodTimeInfo_;
 		static Delegate GetSendQuickViewTime_Lcom_renlenex_ble_conn_bean_ZALTAZOPeriodTimeInfo_Handler ()
 		{
 			if (cb_sendQuickViewTime_Lcom_renlenex_ble_conn_bean_ZALTAZOPeriodTimeInfo_ == null)
@@ -390,6 +414,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendQuickViewTime_Lcom_renlenex_ble_conn_bean_ZALTAZOPeriodTimeInfo_;
 		/// <summary>
 		/// Forwards the period-time bean's handle, or a null reference when no bean is given.
 		/// </summary>
@@ -403,6 +428,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendSedentaryReminder_Z;
 		static Delegate GetSendSedentaryReminder_ZHandler ()
 		{
 			if (cb_sendSedentaryReminder_Z == null)
@@ -417,6 +443,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendSedentaryReminder_Z;
 		/// <summary>
 		/// The bool switch is passed as-is; the separate period settings go through
 		/// SendSedentaryReminderPeriod.
@@ -431,6 +458,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendSedentaryReminderPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOSedentaryReminderPeriodInfo_;
 		static Delegate GetSendSedentaryReminderPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOSedentaryReminderPeriodInfo_Handler ()
 		{
 			if (cb_sendSedentaryReminderPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOSedentaryReminderPeriodInfo_ == null)
@@ -446,6 +474,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendSedentaryReminderPeriod_Lcom_renlenex_ble_conn_bean_ZALTAZOSedentaryReminderPeriodInfo_;
 		/// <summary>
 		/// Forwards the sedentary period bean's handle, or a null reference when no bean is given.
 		/// </summary>
@@ -459,6 +488,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendSleepTime_BB;
 		/// <summary>
 		/// The delegate type PPBB_V matches two byte arguments; the order of p0 and p1 is kept all
 		/// the way through.
@@ -481,6 +511,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendSleepTime_BB;
 		/// <summary>
 		/// The two sbyte values fill argument slots 0 and 1 in the same order as the "(BB)V"
 		/// signature, so the array holds exactly two entries.
@@ -498,6 +529,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendSongTitle_Ljava_lang_String_;
 		static Delegate GetSendSongTitle_Ljava_lang_String_Handler ()
 		{
 			if (cb_sendSongTitle_Ljava_lang_String_ == null)
@@ -513,6 +545,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_sendSongTitle_Ljava_lang_String_;
 		public unsafe void SendSongTitle (string p0)
 		{
 			if (id_sendSongTitle_Ljava_lang_String_ == IntPtr.Zero)
@@ -527,6 +560,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_sendSosPresetInfo_Lcom_renlenex_ble_conn_bean_ZALTAZOSosInfo_;
 		/// <summary>
 		/// Cached delegate for the SOS preset callback, created on the first request and reused
 		/// after that.

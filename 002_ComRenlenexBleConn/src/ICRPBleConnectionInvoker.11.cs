@@ -4,9 +4,9 @@ using Android.Runtime;
 
 namespace Com.Renlenex.Ble.Conn {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']"
-	[global::Android.Runtime.Register ("com/renlenex/ble/conn/ZALTAZOBleConnection", DoNotGenerateAcw=true)]
 	internal partial class ICRPBleConnectionInvoker : global::Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
 
+		IntPtr id_setA2DPConnectStateListener_Lcom_renlenex_ble_conn_listener_CRPA2DPConnectStateListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setA2DPConnectStateListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.CRPA2DPConnectStateListener']]"
 		public unsafe void SetA2DPConnectStateListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPA2DPConnectStateListener p0)
 		{
@@ -72,6 +72,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setBatterySavingListener_Lcom_renlenex_ble_conn_listener_ZALTAZOBatterySavingChangeListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setBatterySavingListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOBatterySavingChangeListener']]"
 		public unsafe void SetBatterySavingListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPBatterySavingChangeListener p0)
 		{
@@ -111,6 +112,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setBloodOxygenChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOBloodOxygenChangeListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setBloodOxygenChangeListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOBloodOxygenChangeListener']]"
 		public unsafe void SetBloodOxygenChangeListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPBloodOxygenChangeListener p0)
 		{
@@ -147,6 +149,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setBloodPressureChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOBloodPressureChangeListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setBloodPressureChangeListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOBloodPressureChangeListener']]"
 		public unsafe void SetBloodPressureChangeListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPBloodPressureChangeListener p0)
 		{
@@ -182,6 +185,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setBreathRateListener_Lcom_renlenex_ble_conn_listener_ZALTAZOBreathRateChangeListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setBreathRateListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOBreathRateChangeListener']]"
 		public unsafe void SetBreathRateListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPBreathRateChangeListener p0)
 		{
@@ -218,6 +222,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setCalendarEventListener_Lcom_renlenex_ble_conn_listener_ZALTAZOCalendarEventListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setCalendarEventListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOCalendarEventListener']]"
 		public unsafe void SetCalendarEventListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPCalendarEventListener p0)
 		{
@@ -253,6 +258,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setCallNumberListener_Lcom_renlenex_ble_conn_listener_ZALTAZOCallNumberListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setCallNumberListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOCallNumberListener']]"
 		public unsafe void SetCallNumberListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPCallNumberListener p0)
 		{
@@ -288,6 +294,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setCameraOperationListener_Lcom_renlenex_ble_conn_listener_ZALTAZOCameraOperationListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setCameraOperationListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOCameraOperationListener']]"
 		public unsafe void SetCameraOperationListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPCameraOperationListener p0)
 		{
@@ -323,6 +330,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setConnectionStateListener_Lcom_renlenex_ble_conn_listener_ZALTAZOBleConnectionStateListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setConnectionStateListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOBleConnectionStateListener']]"
 		public unsafe void SetConnectionStateListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPBleConnectionStateListener p0)
 		{
@@ -358,6 +366,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setContactListener_Lcom_renlenex_ble_conn_listener_ZALTAZOContactListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setContactListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOContactListener']]"
 		public unsafe void SetContactListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPContactListener p0)
 		{
@@ -392,6 +401,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setCustomKeyListener_Lcom_renlenex_ble_conn_listener_ZALTAZOCustomKeyChangeListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setCustomKeyListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZOCustomKeyChangeListener']]"
 		public unsafe void SetCustomKeyListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPCustomKeyChangeListener p0)
 		{
@@ -427,6 +437,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setDeviceBatteryListener_Lcom_renlenex_ble_conn_listener_ZALTAZODeviceBatteryListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setDeviceBatteryListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZODeviceBatteryListener']]"
 		public unsafe void SetDeviceBatteryListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPDeviceBatteryListener p0)
 		{
@@ -462,6 +473,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setDeviceRssiListener_Lcom_renlenex_ble_conn_listener_ZALTAZODeviceRssiListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='setDeviceRssiListener' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.listener.ZALTAZODeviceRssiListener']]"
 		public unsafe void SetDeviceRssiListener (global::Com.Renlenex.Ble.Conn.Listener.ICRPDeviceRssiListener p0)
 		{

@@ -5,6 +5,7 @@ using Android.Runtime;
 
 namespace Com.Renlenex.Ble.Conn {
 	internal partial class ICRPBleConnectionInvoker : Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
+		IntPtr id_setSleepActionChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOSleepActionChangeListener_;
 		/// <summary>
 		/// Calls setSleepActionChangeListener on the wrapped Java object. Passing null sends a Java
 		/// null, which is how a caller supplies no listener.
@@ -26,6 +27,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setSleepChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOSleepChangeListener_;
 		/// <summary>
 		/// Returns the delegate through which Java calls reach n_SetSleepChangeListener. It is
 		/// created once and kept in a static field. The same instance is therefore handed out every
@@ -53,6 +55,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setSleepChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOSleepChangeListener_;
 		/// <summary>
 		/// Same pattern as SetSleepActionChangeListener. Only the method name, the signature string
 		/// and the listener type differ. The method ID field must stay paired with its own
@@ -68,6 +71,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setSosChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOSosChangeListener_;
 		/// <summary>
 		/// Handler for SOS listener registration. It uses the same create-once delegate caching as
 		/// the sleep handler.
@@ -91,6 +95,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setSosChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOSosChangeListener_;
 		/// <summary>
 		/// Registers the SOS listener on the Java object. Null is passed through as a Java null.
 		/// </summary>
@@ -104,6 +109,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setStepChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOStepChangeListener_;
 		/// <summary>
 		/// Handler for step listener registration, cached in its own static field.
 		/// </summary>
@@ -125,6 +131,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setStepChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOStepChangeListener_;
 		/// <summary>
 		/// Registers the step listener. The cached ID is resolved against the ZALTAZOStepChangeListener
 		/// signature.
@@ -139,6 +146,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setStepsCategoryListener_Lcom_renlenex_ble_conn_listener_ZALTAZOStepsCategoryChangeListener_;
 		/// <summary>
 		/// The managed name is SetStepsCategoryListener, while the listener type is
 		/// ZALTAZOStepsCategoryChangeListener. The Java name in the signature lookup must stay
@@ -162,6 +170,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setStepsCategoryListener_Lcom_renlenex_ble_conn_listener_ZALTAZOStepsCategoryChangeListener_;
 		/// <summary>
 		/// Registers the steps category listener. Null becomes a Java null.
 		/// </summary>
@@ -175,6 +184,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setStressListener_Lcom_renlenex_ble_conn_listener_ZALTAZOStressListener_;
 		/// <summary>
 		/// Handler for stress listener registration.
 		/// </summary>
@@ -196,6 +206,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setStressListener_Lcom_renlenex_ble_conn_listener_ZALTAZOStressListener_;
 		/// <summary>
 		/// Registers the stress listener on the Java object.
 		/// </summary>
@@ -209,6 +220,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setTempChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOTempChangeListener_;
 		/// <summary>
 		/// Handler for temperature listener registration.
 		/// </summary>
@@ -230,6 +242,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setTempChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOTempChangeListener_;
 		/// <summary>
 		/// Registers the temperature listener on the Java object.
 		/// </summary>
@@ -243,6 +256,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setTrainingListener_Lcom_renlenex_ble_conn_listener_ZALTAZOTrainingChangeListener_;
 		/// <summary>
 		/// The Java method is setTrainingListener, while the listener type is
 		/// ZALTAZOTrainingChangeListener. Both names appear in the signature and must match the Java
@@ -266,6 +280,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setTrainingListener_Lcom_renlenex_ble_conn_listener_ZALTAZOTrainingChangeListener_;
 		/// <summary>
 		/// Registers the training listener on the Java object.
 		/// </summary>
@@ -279,6 +294,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_setWeatherChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOWeatherChangeListener_;
 		/// <summary>
 		/// Handler for weather listener registration.
 		/// </summary>
@@ -300,6 +316,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setWeatherChangeListener_Lcom_renlenex_ble_conn_listener_ZALTAZOWeatherChangeListener_;
 		/// <summary>
 		/// Registers the weather listener on the Java object.
 		/// </summary>
@@ -313,6 +330,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_shutDown;
 		/// <summary>
 		/// Handler for shutDown. The delegate takes only the JNIEnv pointer and this, because the
 		/// Java method has no parameters.
@@ -334,6 +352,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_shutDown;
 		/// <summary>
 		/// Calls the parameterless shutDown. No JValue array is needed, and the signature is "()V".
 		/// </summary>
@@ -345,6 +364,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startBreathingTraining_Lcom_renlenex_ble_conn_bean_ZALTAZOBreathingTrainingInfo_;
 		/// <summary>
 		/// Handler for startBreathingTraining. Its single argument is a ZALTAZOBreathingTrainingInfo
 		/// object rather than a listener.
@@ -368,6 +388,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_startBreathingTraining_Lcom_renlenex_ble_conn_bean_ZALTAZOBreathingTrainingInfo_;
 		/// <summary>
 		/// Starts breathing training with the given info object. A null p0 is sent as a Java null.
 		/// </summary>
@@ -381,6 +402,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startECGMeasure;
 		/// <summary>
 		/// Handler for startECGMeasure, which has no parameters.
 		/// </summary>
@@ -401,6 +423,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_startECGMeasure;
 		/// <summary>
 		/// Calls the parameterless startECGMeasure on the Java object.
 		/// </summary>
@@ -412,6 +435,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startFindPhone;
 		/// <summary>
 		/// Handler for startFindPhone, which has no parameters.
 		/// </summary>
@@ -432,6 +456,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_startFindPhone;
 		/// <summary>
 		/// Calls the parameterless startFindPhone on the Java object.
 		/// </summary>
@@ -443,6 +468,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startFirmwareUpgrade_ZLjava_io_File_Ljava_lang_String_Lcom_renlenex_ble_conn_listener_ZALTAZOBleFirmwareUpgradeListener_;
 		static Delegate GetStartFirmwareUpgrade_ZLjava_io_File_Ljava_lang_String_Lcom_renlenex_ble_conn_listener_ZALTAZOBleFirmwareUpgradeListener_Handler ()
 		{
 			if (cb_startFirmwareUpgrade_ZLjava_io_File_Ljava_lang_String_Lcom_renlenex_ble_conn_listener_ZALTAZOBleFirmwareUpgradeListener_ == null)
@@ -467,6 +493,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_startFirmwareUpgrade_ZLjava_io_File_Ljava_lang_String_Lcom_renlenex_ble_conn_listener_ZALTAZOBleFirmwareUpgradeListener_;
 		/// <summary>
 		/// Forwards to the Java startFirmwareUpgrade method. The four JValues are filled in the
 		/// order of the signature string (boolean, File, String, listener). Changing that order
@@ -493,6 +520,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startMeasureBloodOxygen;
 		/// <summary>
 		/// Handler for startMeasureBloodOxygen, which has no parameters.
 		/// </summary>
@@ -513,6 +541,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_startMeasureBloodOxygen;
 		/// <summary>
 		/// Calls the parameterless startMeasureBloodOxygen on the Java object.
 		/// </summary>
@@ -524,6 +553,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startMeasureBloodPressure;
 		/// <summary>
 		/// Handler for startMeasureBloodPressure, which has no parameters.
 		/// </summary>
@@ -544,6 +574,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_startMeasureBloodPressure;
 		/// <summary>
 		/// Calls the parameterless startMeasureBloodPressure on the Java object.
 		/// </summary>
@@ -555,6 +586,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_startMeasureDynamicRate;
 		/// <summary>
 		/// Handler for startMeasureDynamicRate. The delegate is built from
 		/// n_StartMeasureDynamicRate once and cached like the others.

@@ -19,6 +19,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeasureDynamicRate ();
 		}
 
+		IntPtr id_startMeasureDynamicRate;
 		/// <summary>
 		/// Managed-to-Java direction: forwards to the Java object behind Handle and blocks until
 		/// the Java method returns. A Java exception raised there is rethrown here as a managed
@@ -34,6 +35,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeasureDynamicRate);
 		}
 
+		static Delegate cb_startMeasureHrv;
 		/// <summary>
 		/// Builds the marshalling delegate once and keeps it in a static field, so it is not
 		/// collected while native code still holds a pointer to it.
@@ -53,6 +55,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeasureHrv ();
 		}
 
+		IntPtr id_startMeasureHrv;
 		public void StartMeasureHrv ()
 		{
 			if (id_startMeasureHrv == IntPtr.Zero)
@@ -60,6 +63,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeasureHrv);
 		}
 
+		static Delegate cb_startMeasureNewHrv;
 		static Delegate GetStartMeasureNewHrvHandler ()
 		{
 			if (cb_startMeasureNewHrv == null)
@@ -73,6 +77,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeasureNewHrv ();
 		}
 
+		IntPtr id_startMeasureNewHrv;
 		public void StartMeasureNewHrv ()
 		{
 			// "()V" is the JNI signature for no parameters and a void return. If the Java method
@@ -82,6 +87,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeasureNewHrv);
 		}
 
+		static Delegate cb_startMeasureOnceHeartRate;
 		static Delegate GetStartMeasureOnceHeartRateHandler ()
 		{
 			if (cb_startMeasureOnceHeartRate == null)
@@ -95,6 +101,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeasureOnceHeartRate ();
 		}
 
+		IntPtr id_startMeasureOnceHeartRate;
 		public void StartMeasureOnceHeartRate ()
 		{
 			if (id_startMeasureOnceHeartRate == IntPtr.Zero)
@@ -102,6 +109,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeasureOnceHeartRate);
 		}
 
+		static Delegate cb_startMeasureStress;
 		static Delegate GetStartMeasureStressHandler ()
 		{
 			if (cb_startMeasureStress == null)
@@ -115,6 +123,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeasureStress ();
 		}
 
+		IntPtr id_startMeasureStress;
 		public void StartMeasureStress ()
 		{
 			if (id_startMeasureStress == IntPtr.Zero)
@@ -122,6 +131,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeasureStress);
 		}
 
+		static Delegate cb_startMeasureTemp;
 		static Delegate GetStartMeasureTempHandler ()
 		{
 			if (cb_startMeasureTemp == null)
@@ -135,6 +145,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeasureTemp ();
 		}
 
+		IntPtr id_startMeasureTemp;
 		public void StartMeasureTemp ()
 		{
 			if (id_startMeasureTemp == IntPtr.Zero)
@@ -142,6 +153,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeasureTemp);
 		}
 
+		static Delegate cb_startMeatureBreathRate;
 		static Delegate GetStartMeatureBreathRateHandler ()
 		{
 			if (cb_startMeatureBreathRate == null)
@@ -155,6 +167,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMeatureBreathRate ();
 		}
 
+		IntPtr id_startMeatureBreathRate;
 		public void StartMeatureBreathRate ()
 		{
 			// The name string must be spelled exactly as the Java method is declared, character
@@ -165,6 +178,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMeatureBreathRate);
 		}
 
+		static Delegate cb_startMovement_B;
 		/// <summary>
 		/// The _B suffix stands for the single Java byte parameter. The cache field, the delegate
 		/// type and the "(B)V" signature all have to change together if that parameter changes.
@@ -187,6 +201,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StartMovement (p0);
 		}
 
+		IntPtr id_startMovement_B;
 		/// <summary>
 		/// Marked unsafe only because the argument array is allocated on the stack.
 		/// </summary>
@@ -204,6 +219,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_startMovement_B, __args);
 		}
 
+		static Delegate cb_stopECGMeasure;
 		static Delegate GetStopECGMeasureHandler ()
 		{
 			if (cb_stopECGMeasure == null)
@@ -217,6 +233,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopECGMeasure ();
 		}
 
+		IntPtr id_stopECGMeasure;
 		public void StopECGMeasure ()
 		{
 			if (id_stopECGMeasure == IntPtr.Zero)
@@ -224,6 +241,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopECGMeasure);
 		}
 
+		static Delegate cb_stopFindPhone;
 		static Delegate GetStopFindPhoneHandler ()
 		{
 			if (cb_stopFindPhone == null)
@@ -237,6 +255,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopFindPhone ();
 		}
 
+		IntPtr id_stopFindPhone;
 		public void StopFindPhone ()
 		{
 			if (id_stopFindPhone == IntPtr.Zero)
@@ -244,6 +263,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopFindPhone);
 		}
 
+		static Delegate cb_stopMeasureBloodOxygen;
 		static Delegate GetStopMeasureBloodOxygenHandler ()
 		{
 			if (cb_stopMeasureBloodOxygen == null)
@@ -257,6 +277,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureBloodOxygen ();
 		}
 
+		IntPtr id_stopMeasureBloodOxygen;
 		public void StopMeasureBloodOxygen ()
 		{
 			if (id_stopMeasureBloodOxygen == IntPtr.Zero)
@@ -264,6 +285,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureBloodOxygen);
 		}
 
+		static Delegate cb_stopMeasureBloodPressure;
 		static Delegate GetStopMeasureBloodPressureHandler ()
 		{
 			if (cb_stopMeasureBloodPressure == null)
@@ -277,6 +299,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureBloodPressure ();
 		}
 
+		IntPtr id_stopMeasureBloodPressure;
 		public void StopMeasureBloodPressure ()
 		{
 			if (id_stopMeasureBloodPressure == IntPtr.Zero)
@@ -284,6 +307,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureBloodPressure);
 		}
 
+		static Delegate cb_stopMeasureDynamicRtae;
 		static Delegate GetStopMeasureDynamicRtaeHandler ()
 		{
 			if (cb_stopMeasureDynamicRtae == null)
@@ -297,6 +321,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureDynamicRtae ();
 		}
 
+		IntPtr id_stopMeasureDynamicRtae;
 		public void StopMeasureDynamicRtae ()
 		{
 			// The lookup string has to mirror the Java name exactly as declared, including this
@@ -306,6 +331,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureDynamicRtae);
 		}
 
+		static Delegate cb_stopMeasureHrv;
 		static Delegate GetStopMeasureHrvHandler ()
 		{
 			if (cb_stopMeasureHrv == null)
@@ -319,6 +345,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureHrv ();
 		}
 
+		IntPtr id_stopMeasureHrv;
 		public void StopMeasureHrv ()
 		{
 			if (id_stopMeasureHrv == IntPtr.Zero)
@@ -326,6 +353,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureHrv);
 		}
 
+		static Delegate cb_stopMeasureNewHrv;
 		static Delegate GetStopMeasureNewHrvHandler ()
 		{
 			if (cb_stopMeasureNewHrv == null)
@@ -339,6 +367,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureNewHrv ();
 		}
 
+		IntPtr id_stopMeasureNewHrv;
 		public void StopMeasureNewHrv ()
 		{
 			if (id_stopMeasureNewHrv == IntPtr.Zero)
@@ -346,6 +375,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureNewHrv);
 		}
 
+		static Delegate cb_stopMeasureOnceHeartRate;
 		static Delegate GetStopMeasureOnceHeartRateHandler ()
 		{
 			if (cb_stopMeasureOnceHeartRate == null)
@@ -359,6 +389,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureOnceHeartRate ();
 		}
 
+		IntPtr id_stopMeasureOnceHeartRate;
 		public void StopMeasureOnceHeartRate ()
 		{
 			if (id_stopMeasureOnceHeartRate == IntPtr.Zero)
@@ -366,6 +397,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureOnceHeartRate);
 		}
 
+		static Delegate cb_stopMeasureStress;
 		static Delegate GetStopMeasureStressHandler ()
 		{
 			if (cb_stopMeasureStress == null)
@@ -379,6 +411,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureStress ();
 		}
 
+		IntPtr id_stopMeasureStress;
 		public void StopMeasureStress ()
 		{
 			if (id_stopMeasureStress == IntPtr.Zero)
@@ -386,6 +419,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureStress);
 		}
 
+		static Delegate cb_stopMeasureTemp;
 		static Delegate GetStopMeasureTempHandler ()
 		{
 			if (cb_stopMeasureTemp == null)
@@ -399,6 +433,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeasureTemp ();
 		}
 
+		IntPtr id_stopMeasureTemp;
 		public void StopMeasureTemp ()
 		{
 			if (id_stopMeasureTemp == IntPtr.Zero)
@@ -406,6 +441,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeasureTemp);
 		}
 
+		static Delegate cb_stopMeatureBreathRate;
 		static Delegate GetStopMeatureBreathRateHandler ()
 		{
 			if (cb_stopMeatureBreathRate == null)
@@ -419,6 +455,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.StopMeatureBreathRate ();
 		}
 
+		IntPtr id_stopMeatureBreathRate;
 		public void StopMeatureBreathRate ()
 		{
 			if (id_stopMeatureBreathRate == IntPtr.Zero)
@@ -426,6 +463,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_stopMeatureBreathRate);
 		}
 
+		static Delegate cb_subscribeDeviceBattery;
 		static Delegate GetSubscribeDeviceBatteryHandler ()
 		{
 			if (cb_subscribeDeviceBattery == null)
@@ -439,6 +477,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SubscribeDeviceBattery ();
 		}
 
+		IntPtr id_subscribeDeviceBattery;
 		public void SubscribeDeviceBattery ()
 		{
 			if (id_subscribeDeviceBattery == IntPtr.Zero)
@@ -446,6 +485,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_subscribeDeviceBattery);
 		}
 
+		static Delegate cb_syncRemSleep;
 		static Delegate GetSyncRemSleepHandler ()
 		{
 			if (cb_syncRemSleep == null)
@@ -459,6 +499,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SyncRemSleep ();
 		}
 
+		IntPtr id_syncRemSleep;
 		public void SyncRemSleep ()
 		{
 			if (id_syncRemSleep == IntPtr.Zero)
@@ -466,6 +507,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_syncRemSleep);
 		}
 
+		static Delegate cb_syncSleep;
 		static Delegate GetSyncSleepHandler ()
 		{
 			if (cb_syncSleep == null)
@@ -479,6 +521,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SyncSleep ();
 		}
 
+		IntPtr id_syncSleep;
 		public void SyncSleep ()
 		{
 			if (id_syncSleep == IntPtr.Zero)
@@ -486,6 +529,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_syncSleep);
 		}
 
+		static Delegate cb_syncStep;
 		static Delegate GetSyncStepHandler ()
 		{
 			if (cb_syncStep == null)
@@ -499,6 +543,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SyncStep ();
 		}
 
+		IntPtr id_syncStep;
 		public void SyncStep ()
 		{
 			if (id_syncStep == IntPtr.Zero)
@@ -506,6 +551,7 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (Handle, id_syncStep);
 		}
 
+		static Delegate cb_syncTime;
 		static Delegate GetSyncTimeHandler ()
 		{
 			if (cb_syncTime == null)
@@ -519,6 +565,7 @@ namespace Com.Renlenex.Ble.Conn {
 			__this.SyncTime ();
 		}
 
+		IntPtr id_syncTime;
 		public void SyncTime ()
 		{
 			if (id_syncTime == IntPtr.Zero)

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Com.Renlenex.Ble.Conn {
 	internal partial class ICRPBleConnectionInvoker : global::Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
+		IntPtr id_disableContinueTemp;
 		/// <summary>
 		/// Each public method here resolves its Java method on first use and then invokes it on
 		/// this object's handle. All of them are void, and none waits for a reply from the watch.
@@ -35,6 +36,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableHrvMeasure;
 		public void DisableHrvMeasure ()
 		{
 			if (id_disableHrvMeasure == IntPtr.Zero)
@@ -43,6 +45,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableHrvMeasure;
 		static Delegate GetDisableHrvMeasureHandler ()
 		{
 			// The delegate is built once and kept in a static field so it stays reachable for as
@@ -60,6 +63,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableQuickResponses;
 		public void DisableQuickResponses ()
 		{
 			if (id_disableQuickResponses == IntPtr.Zero)
@@ -68,6 +72,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableQuickResponses;
 		/// <summary>
 		/// The delegate is created lazily on first request and reused afterwards. Every call
 		/// returns the same instance.
@@ -86,6 +91,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableTimingBreathRate;
 		public void DisableTimingBreathRate ()
 		{
 			if (id_disableTimingBreathRate == IntPtr.Zero)
@@ -94,6 +100,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableTimingBreathRate;
 		static Delegate GetDisableTimingBreathRateHandler ()
 		{
 			if (cb_disableTimingBreathRate == null)
@@ -108,6 +115,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableTimingMeasureBloodOxygen;
 		public void DisableTimingMeasureBloodOxygen ()
 		{
 			if (id_disableTimingMeasureBloodOxygen == IntPtr.Zero)
@@ -116,6 +124,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableTimingMeasureBloodOxygen;
 		static Delegate GetDisableTimingMeasureBloodOxygenHandler ()
 		{
 			if (cb_disableTimingMeasureBloodOxygen == null)
@@ -130,6 +139,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableTimingMeasureHeartRate;
 		/// <summary>
 		/// Takes no argument. Switching timed heart rate off does not depend on the value passed
 		/// when it was enabled.
@@ -142,6 +152,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableTimingMeasureHeartRate;
 		static Delegate GetDisableTimingMeasureHeartRateHandler ()
 		{
 			if (cb_disableTimingMeasureHeartRate == null)
@@ -156,6 +167,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableTimingMeasureTemp;
 		public void DisableTimingMeasureTemp ()
 		{
 			if (id_disableTimingMeasureTemp == IntPtr.Zero)
@@ -164,6 +176,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableTimingMeasureTemp;
 		static Delegate GetDisableTimingMeasureTempHandler ()
 		{
 			if (cb_disableTimingMeasureTemp == null)
@@ -178,6 +191,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_disableTimingStress;
 		public void DisableTimingStress ()
 		{
 			if (id_disableTimingStress == IntPtr.Zero)
@@ -186,6 +200,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableTimingStress;
 		static Delegate GetDisableTimingStressHandler ()
 		{
 			if (cb_disableTimingStress == null)
@@ -200,6 +215,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableContinueBloodOxygen;
 		/// <summary>
 		/// Continuous blood oxygen is switched on with no argument, unlike the timed variant, which
 		/// takes an int.
@@ -212,6 +228,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableContinueBloodOxygen;
 		static Delegate GetEnableContinueBloodOxygenHandler ()
 		{
 			if (cb_enableContinueBloodOxygen == null)
@@ -226,6 +243,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableContinueBloodPressure;
 		public void EnableContinueBloodPressure ()
 		{
 			if (id_enableContinueBloodPressure == IntPtr.Zero)
@@ -234,6 +252,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableContinueBloodPressure;
 		static Delegate GetEnableContinueBloodPressureHandler ()
 		{
 			if (cb_enableContinueBloodPressure == null)
@@ -248,6 +267,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableContinueTemp;
 		public void EnableContinueTemp ()
 		{
 			if (id_enableContinueTemp == IntPtr.Zero)
@@ -256,6 +276,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableContinueTemp;
 		static Delegate GetEnableContinueTempHandler ()
 		{
 			if (cb_enableContinueTemp == null)
@@ -270,6 +291,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableHrvMeasure_I;
 		/// <summary>
 		/// p0 is passed through as is, and no range is checked on this side. Which values the watch
 		/// accepts is decided beyond this wrapper.
@@ -286,6 +308,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableHrvMeasure_I;
 		static Delegate GetEnableHrvMeasure_IHandler ()
 		{
 			if (cb_enableHrvMeasure_I == null)
@@ -304,6 +327,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableHsDfu;
 		public void EnableHsDfu ()
 		{
 			if (id_enableHsDfu == IntPtr.Zero)
@@ -312,6 +336,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableHsDfu;
 		static Delegate GetEnableHsDfuHandler ()
 		{
 			if (cb_enableHsDfu == null)
@@ -326,6 +351,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableQuickResponses;
 		public void EnableQuickResponses ()
 		{
 			if (id_enableQuickResponses == IntPtr.Zero)
@@ -334,6 +360,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableQuickResponses;
 		static Delegate GetEnableQuickResponsesHandler ()
 		{
 			if (cb_enableQuickResponses == null)
@@ -348,6 +375,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableTimingBreathRate;
 		public void EnableTimingBreathRate ()
 		{
 			if (id_enableTimingBreathRate == IntPtr.Zero)
@@ -356,6 +384,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableTimingBreathRate;
 		static Delegate GetEnableTimingBreathRateHandler ()
 		{
 			if (cb_enableTimingBreathRate == null)
@@ -370,6 +399,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableTimingMeasureBloodOxygen_I;
 		/// <summary>
 		/// The int is forwarded in the same way as for heart rate. It uses its own cached ID under
 		/// the _I-suffixed field, which is distinct from the ID for the no-argument disable method.
@@ -384,6 +414,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableTimingMeasureBloodOxygen_I;
 		static Delegate GetEnableTimingMeasureBloodOxygen_IHandler ()
 		{
 			if (cb_enableTimingMeasureBloodOxygen_I == null)
@@ -398,6 +429,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableTimingMeasureHeartRate_I;
 		/// <summary>
 		/// Unlike the temperature and stress variants, this enable takes an int. Its disable
 		/// counterpart takes none, so the value given here is not needed to switch the measurement
@@ -413,6 +445,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableTimingMeasureHeartRate_I;
 		static Delegate GetEnableTimingMeasureHeartRate_IHandler ()
 		{
 			if (cb_enableTimingMeasureHeartRate_I == null)
@@ -427,6 +460,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableTimingMeasureTemp;
 		public void EnableTimingMeasureTemp ()
 		{
 			if (id_enableTimingMeasureTemp == IntPtr.Zero)
@@ -435,6 +469,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableTimingMeasureTemp;
 		static Delegate GetEnableTimingMeasureTempHandler ()
 		{
 			if (cb_enableTimingMeasureTemp == null)
@@ -449,6 +484,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enableTimingStress;
 		public void EnableTimingStress ()
 		{
 			if (id_enableTimingStress == IntPtr.Zero)
@@ -457,6 +493,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enableTimingStress;
 		static Delegate GetEnableTimingStressHandler ()
 		{
 			if (cb_enableTimingStress == null)
@@ -471,6 +508,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_enterCameraView;
 		/// <summary>
 		/// No state is kept here about whether camera view is active. Calling ExitCameraView
 		/// without a prior EnterCameraView, or entering twice, still reaches Java each time.
@@ -483,6 +521,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_enterCameraView;
 		static Delegate GetEnterCameraViewHandler ()
 		{
 			if (cb_enterCameraView == null)
@@ -497,6 +536,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_exitCameraView;
 		public void ExitCameraView ()
 		{
 			if (id_exitCameraView == IntPtr.Zero)
@@ -505,6 +545,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_exitCameraView;
 		static Delegate GetExitCameraViewHandler ()
 		{
 			if (cb_exitCameraView == null)
@@ -519,6 +560,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_findDevice;
 		/// <summary>
 		/// Each call issues a separate request. Repeated calls are not merged or throttled on this
 		/// side.
@@ -531,6 +573,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_findDevice;
 		static Delegate GetFindDeviceHandler ()
 		{
 			if (cb_findDevice == null)
@@ -545,6 +588,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryA2DPState;
 		/// <summary>
 		/// Like QueryBatterySaving, this returns nothing and takes no callback. The audio link
 		/// state is not available from this call itself.
@@ -557,6 +601,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryA2DPState;
 		static Delegate GetQueryA2DPStateHandler ()
 		{
 			if (cb_queryA2DPState == null)
@@ -571,6 +616,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryAllAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_;
 		public unsafe void QueryAllAlarm (global::Com.Renlenex.Ble.Conn.Callback.ICRPAlarmCallback p0)
 		{
 			if (id_queryAllAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_ == IntPtr.Zero)
@@ -585,6 +631,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryAllAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_;
 		static Delegate GetQueryAllAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_Handler ()
 		{
 			if (cb_queryAllAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_ == null)
@@ -606,6 +653,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryAllNewAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_;
 		/// <summary>
 		/// This has the same descriptor as queryAllAlarm but is a different Java method with its
 		/// own cached ID. The two ID fields and the two handler fields must not be swapped.
@@ -620,6 +668,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryAllNewAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_;
 		static Delegate GetQueryAllNewAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_Handler ()
 		{
 			if (cb_queryAllNewAlarm_Lcom_renlenex_ble_conn_callback_ZALTAZOAlarmCallback_ == null)
@@ -635,6 +684,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryAvailableStorage_Lcom_renlenex_ble_conn_callback_ZALTAZOAvailableStorageCallback_;
 		/// <summary>
 		/// Nothing is returned from this call, so p0 is the only channel the Java side is given for
 		/// the answer. With null, the request still goes out but no result can reach the caller.
@@ -649,6 +699,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryAvailableStorage_Lcom_renlenex_ble_conn_callback_ZALTAZOAvailableStorageCallback_;
 		static Delegate GetQueryAvailableStorage_Lcom_renlenex_ble_conn_callback_ZALTAZOAvailableStorageCallback_Handler ()
 		{
 			if (cb_queryAvailableStorage_Lcom_renlenex_ble_conn_callback_ZALTAZOAvailableStorageCallback_ == null)
@@ -664,6 +715,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryBatterySaving;
 		/// <summary>
 		/// There is no callback and no return value, so this only sends the request. Whatever the
 		/// watch reports cannot come back through this method.
@@ -676,6 +728,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryBatterySaving;
 		static Delegate GetQueryBatterySavingHandler ()
 		{
 			if (cb_queryBatterySaving == null)

@@ -4,7 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Renlenex.Ble.Conn {
-	[global::Android.Runtime.RegisterAttribute ("com/renlenex/ble/conn/ZALTAZOBleConnection", DoNotGenerateAcw=true)]
 	internal partial class ICRPBleConnectionInvoker : global::Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
 
 		/// <summary>

@@ -41,6 +41,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDfuType_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDfuTypeCallback_;
 		public unsafe void QueryDfuType (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceDfuTypeCallback p0)
 		{
 			// The method ID is resolved on the first call and cached, so later calls skip the
@@ -83,6 +84,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDisplayDeviceFunction_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceFunctionCallback_;
 		public unsafe void QueryDisplayDeviceFunction (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceFunctionCallback p0)
 		{
 			if (id_queryDisplayDeviceFunction_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceFunctionCallback_ == IntPtr.Zero)
@@ -110,6 +112,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDisplayTime_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDisplayTimeCallback_;
 		public unsafe void QueryDisplayTime (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceDisplayTimeCallback p0)
 		{
 			if (id_queryDisplayTime_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDisplayTimeCallback_ == IntPtr.Zero)
@@ -136,6 +139,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDisplayWatchFace_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDisplayWatchFaceCallback_;
 		public unsafe void QueryDisplayWatchFace (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceDisplayWatchFaceCallback p0)
 		{
 			if (id_queryDisplayWatchFace_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDisplayWatchFaceCallback_ == IntPtr.Zero)
@@ -162,6 +166,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDoNotDistrubTime_Lcom_renlenex_ble_conn_callback_ZALTAZODevicePeriodTimeCallback_;
 		public unsafe void QueryDoNotDistrubTime (global::Com.Renlenex.Ble.Conn.Callback.ICRPDevicePeriodTimeCallback p0)
 		{
 			// The Java method name is spelled "queryDoNotDistrubTime". GetMethodID matches the
@@ -192,6 +197,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDominantHand_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDominantHandCallback_;
 		public unsafe void QueryDominantHand (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceDominantHandCallback p0)
 		{
 			if (id_queryDominantHand_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDominantHandCallback_ == IntPtr.Zero)
@@ -218,6 +224,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryDrinkWaterReminderPeriod_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceDrinkWaterPeriodCallback_;
 		public unsafe void QueryDrinkWaterReminderPeriod (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceDrinkWaterPeriodCallback p0)
 		{
 			// The signature string names ZALTAZODeviceDrinkWaterPeriodCallback. The Java parameter
@@ -252,6 +259,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryElectronicCard_ILcom_renlenex_ble_conn_callback_ZALTAZOElectronicCardCallback_;
 		/// <summary>
 		/// p0 is passed to Java unchanged. No range or sign check is made on the managed side.
 		/// </summary>
@@ -284,6 +292,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryElectronicCardCount_Lcom_renlenex_ble_conn_callback_ZALTAZOElectronicCardCountCallback_;
 		public unsafe void QueryElectronicCardCount (global::Com.Renlenex.Ble.Conn.Callback.ICRPElectronicCardCountCallback p0)
 		{
 			if (id_queryElectronicCardCount_Lcom_renlenex_ble_conn_callback_ZALTAZOElectronicCardCountCallback_ == IntPtr.Zero)
@@ -311,6 +320,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryFrimwareVersion_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceFirmwareVersionCallback_;
 		public unsafe void QueryFrimwareVersion (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceFirmwareVersionCallback p0)
 		{
 			// The string "queryFrimwareVersion" must match the Java method name letter for letter.
@@ -339,6 +349,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryGoalStep_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceGoalStepCallback_;
 		public unsafe void QueryGoalStep (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceGoalStepCallback p0)
 		{
 			if (id_queryGoalStep_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceGoalStepCallback_ == IntPtr.Zero)
@@ -371,6 +382,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_queryGpsDetail_I;
 		/// <summary>
 		/// There is no callback argument, so this call gives managed code nothing back. The Java
 		/// method is void and takes only the int.

@@ -50,6 +50,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySleepAction_I;
 		/// <summary>
 		/// Builds the managed entry point that Java calls for querySleepAction, only once. The
 		/// delegate is cached in a static field so it stays reachable. A marshaled delegate that
@@ -99,6 +100,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySleepTime_Lcom_renlenex_ble_conn_callback_ZALTAZOSleepTimeCallback_;
 		/// <summary>
 		/// Same delegate-caching rule as the other handlers. The L in _JniMarshal_PPL_V marks one
 		/// object-reference argument after the env and this pointers.
@@ -144,6 +146,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryStepsCategory_I;
 		/// <summary>
 		/// Handler for queryStepsCategory. It takes one int, like querySleepAction, so it uses the
 		/// same marshal shape.
@@ -179,6 +182,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportCalendarEvent;
 		/// <summary>
 		/// _JniMarshal_PP_V covers methods that get only the env and this pointers, with no
 		/// arguments and no return value.
@@ -214,6 +218,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportCustomFeatureList;
 		/// <summary>
 		/// Same no-argument handler shape as QuerySupportCalendarEvent.
 		/// </summary>
@@ -242,6 +247,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportCustomGameList;
 		/// <summary>
 		/// Same no-argument handler shape. Each query gets its own cached delegate even when the
 		/// shapes match, because each n_ target is different.
@@ -271,6 +277,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportCustomTrainingList;
 		/// <summary>
 		/// No-argument handler, cached like the others.
 		/// </summary>
@@ -299,6 +306,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportNewHrv;
 		/// <summary>
 		/// No-argument handler, cached like the others.
 		/// </summary>
@@ -327,6 +335,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportStress;
 		/// <summary>
 		/// No-argument handler, cached like the others.
 		/// </summary>
@@ -355,6 +364,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_querySupportWatchFace_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceSupportWatchFaceCallback_;
 		/// <summary>
 		/// Handler for a query that takes a callback object, using the PPL marshal shape.
 		/// </summary>
@@ -392,6 +402,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTapToWakeState_Lcom_renlenex_ble_conn_callback_ZALTAZOTapToWakeCallback_;
 		/// <summary>
 		/// Callback-taking handler, with the same shape and caching rule as QuerySupportWatchFace.
 		/// </summary>
@@ -424,6 +435,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTempUnit;
 		/// <summary>
 		/// No-argument handler for the temperature-unit query.
 		/// </summary>
@@ -452,6 +464,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTestModeState_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTestModeCallback_;
 		/// <summary>
 		/// Callback-taking handler for the test-mode query.
 		/// </summary>
@@ -484,6 +497,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTimeSystem_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTimeSystemCallback_;
 		/// <summary>
 		/// Callback-taking handler for the time-format query.
 		/// </summary>
@@ -516,6 +530,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTimingBloodOxygen_Lcom_renlenex_ble_conn_type_ZALTAZOBloodOxygenTimeType_;
 		/// <summary>
 		/// Here the single reference argument is a type value, not a callback, but it marshals the
 		/// same way as any Java object reference.
@@ -555,6 +570,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTimingBloodOxygenMeasureState;
 		/// <summary>
 		/// No-argument handler for the blood-oxygen measuring-state query.
 		/// </summary>
@@ -583,6 +599,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTimingBreathRate_Lcom_renlenex_ble_conn_type_ZALTAZOHistoryDay_;
 		/// <summary>
 		/// One-reference handler whose argument is a history-day type value.
 		/// </summary>
@@ -615,6 +632,7 @@ namespace Com.Renlenex.Ble.Conn {
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_queryTimingBreathRateState;
 		/// <summary>
 		/// No-argument handler for the breath-rate state query.
 		/// </summary>
@@ -642,18 +660,5 @@ namespace Com.Renlenex.Ble.Conn {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_queryTimingBreathRateState);
 		}
 
-#pragma warning disable 0169
-		/// <summary>
-		/// Callback-taking handler for timed heart-rate measurement, using the same PPL shape.
-		/// </summary>
-		static Delegate GetQueryTimingMeasureHeartRate_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTimingMeasureHeartRateCallback_Handler ()
-		{
-			// The delegate is created once and then kept in the static field for later
-			// registrations to reuse.
-			if (cb_queryTimingMeasureHeartRate_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTimingMeasureHeartRateCallback_ == null)
-				cb_queryTimingMeasureHeartRate_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTimingMeasureHeartRateCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_QueryTimingMeasureHeartRate_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTimingMeasureHeartRateCallback_);
-			return cb_queryTimingMeasureHeartRate_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceTimingMeasureHeartRateCallback_;
-		}
-#pragma warning restore 0169
 	}
 }

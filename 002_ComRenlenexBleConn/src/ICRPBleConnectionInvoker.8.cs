@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Renlenex.Ble.Conn
 {
-	[global::Android.Runtime.Register ("com/renlenex/ble/conn/ZALTAZOBleConnection", DoNotGenerateAcw=true)]
 	internal partial class ICRPBleConnectionInvoker : global::Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
 
 		/// <summary>

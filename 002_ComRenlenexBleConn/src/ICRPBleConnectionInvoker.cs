@@ -4,6 +4,8 @@ using Android.Runtime;
 namespace Com.Renlenex.Ble.Conn
 {
 	internal partial class ICRPBleConnectionInvoker : global::Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
+		IntPtr class_ref;
+
 		/// <summary>
 		/// This is the interface class from the peer members, used only to type-check incoming
 		/// handles. Method lookups use class_ref instead, which is the runtime class of this
@@ -739,6 +741,7 @@ namespace Com.Renlenex.Ble.Conn
 		}
 
 #pragma warning disable 0169
+		static Delegate cb_disableContinueTemp;
 		/// <summary>
 		/// Lazily creates and caches the Java-to-managed delegate for disableContinueTemp. It
 		/// follows the same pattern as the other no-argument void handlers, storing the delegate in

@@ -5,8 +5,8 @@ using Java.Util;
 
 namespace Com.Renlenex.Ble.Conn {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']"
-	[global::Android.Runtime.Register ("com/renlenex/ble/conn/ZALTAZOBleConnection", DoNotGenerateAcw=true)]
 	internal partial class ICRPBleConnectionInvoker : global::Java.Lang.Object, global::Com.Renlenex.Ble.Conn.ICRPBleConnection {
+		IntPtr id_queryHandWashingReminderPeriod_Lcom_renlenex_ble_conn_callback_ZALTAZODeviceHandWashingPeriodCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlenex.ble.conn']/interface[@name='ZALTAZOBleConnection']/method[@name='queryHandWashingReminderPeriod' and count(parameter)=1 and parameter[1][@type='com.renlenex.ble.conn.callback.ZALTAZODeviceHandWashingPeriodCallback']]"
 		public unsafe void QueryHandWashingReminderPeriod (global::Com.Renlenex.Ble.Conn.Callback.ICRPDeviceHandWashingPeriodCallback p0)
 		{

@@ -73,7 +73,7 @@ namespace Com.Renlenex.Ble.Conn.Bean
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType
+        protected override System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }

@@ -74,7 +74,7 @@ namespace Com.Renlenex.Ble.Conn.Bean
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		protected override Type ThresholdType {
+		protected override System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 
@@ -529,40 +529,40 @@ namespace Com.Renlenex.Ble.Conn.Bean
 				get {
 					// Every access reads the Java static field again through JNI, and nothing is
 					// cached on the managed side.
-					var field = _members.StaticFields.GetObjectValue ("LZO.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
-					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var @field = _members.StaticFields.GetObjectValue ("LZO.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
+					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("ORIGINAL")]
 			public static ZALTAZOWatchFaceLayoutInfo.CompressionType Original {
 				get {
-					var field = _members.StaticFields.GetObjectValue ("ORIGINAL.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
-					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var @field = _members.StaticFields.GetObjectValue ("ORIGINAL.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
+					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("RGB_DEDUPLICATION")]
 			public static ZALTAZOWatchFaceLayoutInfo.CompressionType RgbDeduplication {
 				get {
-					var field = _members.StaticFields.GetObjectValue ("RGB_DEDUPLICATION.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
-					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var @field = _members.StaticFields.GetObjectValue ("RGB_DEDUPLICATION.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
+					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("RGB_LINE")]
 			public static ZALTAZOWatchFaceLayoutInfo.CompressionType RgbLine {
 				get {
-					var field = _members.StaticFields.GetObjectValue ("RGB_LINE.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
-					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var @field = _members.StaticFields.GetObjectValue ("RGB_LINE.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
+					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("SIFLI")]
 			public static ZALTAZOWatchFaceLayoutInfo.CompressionType Sifli {
 				get {
-					var field = _members.StaticFields.GetObjectValue ("SIFLI.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
-					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (field.Handle, JniHandleOwnership.TransferLocalRef);
+					var @field = _members.StaticFields.GetObjectValue ("SIFLI.Lcom/renlenex/ble/conn/bean/ZALTAZOWatchFaceLayoutInfo$CompressionType;");
+					return Java.Lang.Object.GetObject<ZALTAZOWatchFaceLayoutInfo.CompressionType> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -584,7 +584,7 @@ namespace Com.Renlenex.Ble.Conn.Bean
 
 			[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 			[EditorBrowsable (EditorBrowsableState.Never)]
-			protected override Type ThresholdType {
+			protected override System.Type ThresholdType {
 				get { return _members.ManagedPeerType; }
 			}
 

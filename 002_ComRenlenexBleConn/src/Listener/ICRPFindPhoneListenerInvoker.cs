@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Renlenex.Ble.Conn.Listener;
 
 namespace Com.Renlenex.Ble.Conn.Listener

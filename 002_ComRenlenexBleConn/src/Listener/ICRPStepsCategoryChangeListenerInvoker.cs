@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Com.Renlenex.Ble.Conn.Bean;
 using Com.Renlenex.Ble.Conn.Type;
-using Com.Renlenex.Ble.Conn.Util;
 using Java.Interop;
 
 namespace Com.Renlenex.Ble.Conn.Listener {

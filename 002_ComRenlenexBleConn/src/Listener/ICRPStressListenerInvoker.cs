@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Com.Renlenex.Ble.Conn.Bean;
 using Com.Renlenex.Ble.Conn.Type;
-using Com.Renlenex.Ble.Conn.Util;
 using Java.Interop;
 
 namespace Com.Renlenex.Ble.Conn.Listener {

@@ -64,7 +64,7 @@ namespace Com.Renlenex.Ble.Ota.Goodix
         {
         }
 
-        public static BleRestoreChangedCharacteristicProxy Instance
+        public static unsafe BleRestoreChangedCharacteristicProxy Instance
         {
             [Register("getInstance", "()Lcom/renlenex/ble/ota/goodix/BleRestoreChangedCharacteristicProxy;", "")]
             get

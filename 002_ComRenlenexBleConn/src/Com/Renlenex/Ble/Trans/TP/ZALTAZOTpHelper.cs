@@ -49,7 +49,7 @@ namespace Com.Renlenex.Ble.Trans.TP
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlenex.ble.trans.tp']/class[@name='ZALTAZOTpHelper']/constructor[@name='ZALTAZOTpHelper' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ZALTAZOTpHelper ()
+		public unsafe ZALTAZOTpHelper ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -49,7 +49,7 @@ namespace Com.Renlenex.Ble.Trans.UI
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlenex.ble.trans.ui']/class[@name='ZALTAZOUiHelper']/constructor[@name='ZALTAZOUiHelper' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ZALTAZOUiHelper ()
+		public unsafe ZALTAZOUiHelper ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -57,7 +57,7 @@ namespace Com.Renlenex.Ble.Trans.Upgrade.Bean
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlenex.ble.trans.upgrade.bean']/class[@name='HSFirmwareInfo']/constructor[@name='HSFirmwareInfo' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public HSFirmwareInfo ()
+		public unsafe HSFirmwareInfo ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the peer is already bound, as when Java constructed a

@@ -1,0 +1,19 @@
+// Stand-in for the Android host (not rebuilt): android.content.Context.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    [Register("android/content/Context", DoNotGenerateAcw = true)]
+    public abstract partial class Context : Java.Lang.Object
+    {
+        protected Context()
+        {
+        }
+
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Android host (not rebuilt): android.graphics.RectF.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    [Register("android/graphics/RectF", DoNotGenerateAcw = true)]
+    public partial class RectF : Java.Lang.Object
+    {
+        protected RectF(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

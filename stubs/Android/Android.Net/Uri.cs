@@ -1,0 +1,19 @@
+// Stand-in for the Android host (not rebuilt): android.net.Uri.
+using System;
+using Android.Runtime;
+
+namespace Android.Net
+{
+    [Register("android/net/Uri", DoNotGenerateAcw = true)]
+    public abstract partial class Uri : Java.Lang.Object
+    {
+        protected Uri()
+        {
+        }
+
+        protected Uri(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the Android host (not rebuilt): android.os.Bundle, keeping its values in memory.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Register("android/os/Bundle", DoNotGenerateAcw = true)]
+    public sealed partial class Bundle : Java.Lang.Object
+    {
+        public Bundle()
+        {
+        }
+
+        internal Bundle(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Android host (not rebuilt): android.os.Parcel.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Register("android/os/Parcel", DoNotGenerateAcw = true)]
+    public partial class Parcel : Java.Lang.Object
+    {
+        protected Parcel(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

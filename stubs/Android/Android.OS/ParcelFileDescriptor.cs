@@ -1,0 +1,15 @@
+// Stand-in for the Android host (not rebuilt): android.os.ParcelFileDescriptor.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Register("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
+    public partial class ParcelFileDescriptor : Java.Lang.Object
+    {
+        protected ParcelFileDescriptor(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

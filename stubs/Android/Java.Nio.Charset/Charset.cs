@@ -1,0 +1,15 @@
+// Stand-in for the Android host (not rebuilt): java.nio.charset.Charset.
+using System;
+using Android.Runtime;
+
+namespace Java.Nio.Charset
+{
+    [Register("java/nio/charset/Charset", DoNotGenerateAcw = true)]
+    public abstract partial class Charset : Java.Lang.Object
+    {
+        protected Charset(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}
