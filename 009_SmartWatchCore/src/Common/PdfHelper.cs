@@ -15,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
+using Font = SixLabors.Fonts.Font;
 
 namespace SmartWatch.Core.Common
 {
@@ -73,8 +74,8 @@ namespace SmartWatch.Core.Common
             var names = assembly.GetManifestResourceNames();
             using (var resources = assembly.GetManifestResourceStream("SmartWatch.Core.Resources.OpenSans-Regular.ttf"))
             {
-                _fontCollection.Install(resources, CultureInfo.InvariantCulture);
-                _font = _fontCollection.Find("Open Sans").CreateFont(30);
+                _fontCollection.Add(resources, CultureInfo.InvariantCulture);
+                _font = _fontCollection.Get("Open Sans").CreateFont(30);
             }
         }
         /// <summary>
@@ -183,7 +184,7 @@ namespace SmartWatch.Core.Common
 
                     if (!string.IsNullOrEmpty(informational))
                     {
-                        var rect = TextMeasurer.MeasureBounds(informational, new RendererOptions(_font));
+                        var rect = TextMeasurer.MeasureBounds(informational, new TextOptions(_font));
                         // White box with 5 px padding around the measured text so grid and trace
                         // do not show through.
                         ctx.FillPolygon(Color.White, new PointF(5, 5), new PointF(15 + rect.Width, 5), new PointF(15 + rect.Width, 15 + rect.Height), new PointF(5, 15 + rect.Height));

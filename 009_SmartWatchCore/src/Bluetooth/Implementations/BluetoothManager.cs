@@ -6,7 +6,7 @@ using Microsoft.Extensions.Logging;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
 using SmartWatch.Core.Bluetooth.Common.Enums;
-using SmartWatch.Core.Common.DevicesHelper;
+using static SmartWatch.Core.Common.DevicesHelper;
 using SmartWatch.Core.Watch.Abstractions;
 
 namespace SmartWatch.Core.Bluetooth.Implementations

@@ -6,6 +6,9 @@ namespace SmartWatch.Core.Common.Enums
     public enum ScreenOrientation
     {
         Portrait = 0,
-        Landscape
+        Landscape,
+        LandscapeLeft,
+        PortraitUpsideDown,
+        LandscapeRight
     }
 }

@@ -2,7 +2,8 @@ namespace SmartWatch.Core.Common.Enums
 {
     /// <summary>
     /// Covers checking, downloading and installing an update; LatestUpdate means no newer version
-    /// exists.
+    /// exists. The names after DownloadFailedNoSpace are the ones the firmware screen uses for the
+    /// same states.
     /// </summary>
     public enum UpdateStateType
     {
@@ -16,6 +17,14 @@ namespace SmartWatch.Core.Common.Enums
         Success,
         Failed,
         LatestUpdate,
-        DownloadFailed
+        DownloadFailed,
+        UpdatingFirmwareFailed,
+        DownloadFailedNoSpace,
+        Unknown = NotInitialize,
+        IgnoreFirmwareUpdate = Initialized,
+        GatheringDataFail = GetLastVersionFailed,
+        DownloadingNewFirmware = Downloading,
+        CheckingInternalMemory = ReadyToUpdate,
+        StartingUpdate = Updating
     }
 }

@@ -85,7 +85,7 @@ namespace SmartWatch.Core.Models.Tables.ECG
 					return null;
 				}
 
-				return JsonConvert.DeserializeObject<ECGdataContainer>(EcgDataBlobbed)?
+				return JsonConvert.DeserializeObject<ECGdataContainer?>(EcgDataBlobbed)?
 						.Array;
 			}
 			set

@@ -1,0 +1,9 @@
+namespace SmartWatch.Core.Watch.Common.Enums
+{
+    public enum ChargeType
+    {
+        NotCharging,
+        Charging,
+        Complete
+    }
+}

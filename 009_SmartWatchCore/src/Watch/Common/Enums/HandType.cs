@@ -1,0 +1,8 @@
+namespace SmartWatch.Core.Watch.Common.Enums
+{
+    public enum HandType
+    {
+        Left,
+        Right
+    }
+}

@@ -1,0 +1,12 @@
+namespace SmartWatch.Core.Watch.Common.Enums
+{
+    public enum HealthDataType
+    {
+        Steps,
+        Sleep,
+        HeartRate,
+        Movement,
+        Temperature,
+        BloodOxygen
+    }
+}

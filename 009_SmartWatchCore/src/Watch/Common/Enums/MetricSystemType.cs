@@ -1,0 +1,10 @@
+namespace SmartWatch.Core.Watch.Common.Enums
+{
+    public enum MetricSystemType
+    {
+        Metric,
+        Imperial,
+        KmsMetresCentimentres = Metric,
+        MilesYardsFeetCentimeters = Imperial
+    }
+}

@@ -1,0 +1,8 @@
+namespace SmartWatch.Core.Watch.Common.Enums
+{
+    public enum StartOfWeek
+    {
+        Sunday,
+        Monday
+    }
+}

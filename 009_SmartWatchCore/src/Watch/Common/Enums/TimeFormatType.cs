@@ -1,0 +1,8 @@
+namespace SmartWatch.Core.Watch.Common.Enums
+{
+    public enum TimeFormatType
+    {
+        _12,
+        _24
+    }
+}

@@ -1,0 +1,7 @@
+namespace SmartWatch.Core.Watch.Models
+{
+    public class BloodOxygenInfo
+    {
+        public int Value { get; set; }
+    }
+}

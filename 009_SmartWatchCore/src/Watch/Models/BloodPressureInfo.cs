@@ -1,0 +1,6 @@
+namespace SmartWatch.Core.Watch.Models
+{
+    public class BloodPressureInfo
+    {
+    }
+}
