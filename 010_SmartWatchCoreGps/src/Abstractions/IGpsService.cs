@@ -74,7 +74,7 @@ namespace SmartWatch.Core.Gps.Abstractions
         /// <summary>
         /// A null lastUpdate asks for the full settings. A value scopes the request by that time.
         /// </summary>
-        Task<IResponse<IWatchSettings>> GetSettingsAsync(ISession session, int watchId, DateTime? lastUpdate);
+        Task<IResponse<IWatchSettings>> GetSettingsAsync(ISession session, int watchId, DateTime? lastUpdate = null);
 
         Task<IResponse> SetSilenceTimeAsync(ISession session, int watchId, IntervalTimeRequest request);
 
@@ -166,7 +166,7 @@ namespace SmartWatch.Core.Gps.Abstractions
         /// <summary>
         /// A null lastUpdate fetches all contacts for the watch.
         /// </summary>
-        Task<IResponse<IEnumerable<IPhoneContact>>> GetPhoneContactsAsync(ISession session, int watchId, DateTime? lastUpdate);
+        Task<IResponse<IEnumerable<IPhoneContact>>> GetPhoneContactsAsync(ISession session, int watchId, DateTime? lastUpdate = null);
 
         Task<IResponse<IPhoneContact>> GetPhoneContactAsync(ISession session, int phoneContactId, DateTime? lastUpdate);
 

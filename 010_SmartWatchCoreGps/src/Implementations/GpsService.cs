@@ -9,7 +9,6 @@ using SmartWatch.Core.Gps.Models;
 using SmartWatch.Core.Gps.Models.Abstractions;
 using SmartWatch.Core.Gps.Models.JsonModel;
 using SmartWatch.Core.Gps.Models.Requests;
-using SmartWatch.Core.Gps.Models.Responses;
 using SmartWatch.Core.Gps.Tools;
 
 namespace SmartWatch.Core.Gps.Implementations

@@ -23,11 +23,11 @@ namespace SmartWatch.Core.Gps.Models.Abstractions
         /// Nullable, so a watch may report no profile.
         /// </summary>
         ProfileType? Profile { get; }
-        IEnumerable<Reminder> Reminders { get; }
+        IEnumerable<Reminder> Reminders { get; set; }
         /// <summary>
         /// Silence and walk time windows are separate lists of intervals.
         /// </summary>
-        IEnumerable<Interval> SilenceTimeIntervals { get; }
+        IEnumerable<Interval> SilenceTimeIntervals { get; set; }
         IEnumerable<Interval> WalkTimeIntervals { get; }
         Sos SosPhones { get; }
         bool SosSmsEnabled { get; }
