@@ -66,7 +66,7 @@ namespace Com.Vallatia.Command {
 		protected BluetoothLeVallatiaLXService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BluetoothLeVallatiaLXService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BluetoothLeVallatiaLXService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creating a Java object when a handle already exists, because the runtime has
 			// already bound this instance to a Java object. Continuing would create a second Java

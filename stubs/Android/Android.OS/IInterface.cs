@@ -8,5 +8,6 @@ namespace Android.OS
     [Register("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
     public partial interface IInterface : IJavaObject, IJavaPeerable
     {
+        IBinder AsBinder();
     }
 }

@@ -49,65 +49,66 @@ namespace Android.Runtime
         public static IntPtr NewArray<T>(T[] array) => IntPtr.Zero;
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
         public static T[] GetArray<T>(IntPtr array_ptr) => null;
+        public static T[] GetArray<T>(IntPtr array_ptr, JniHandleOwnership transfer) => null;
         public static void CopyArray<T>(T[] src, IntPtr dest) { }
         public static void CopyArray<T>(IntPtr src, T[] dest) { }
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) { }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) { }
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) => default;
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) => default;
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) => default;
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) => default;
+        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) => default;
+        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod) => default;
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => default;
-        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue[] parms) => default;
+        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => default;
 
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue[] parms) { }
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => default;
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
 
         public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) { }
         public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { }
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue[] parms) { }
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => default;
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod) => default;
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod) => default;
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
         public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod) => default;
         public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => default;
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, JValue[] parms) => default;
+        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => default;
 
         public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => default;
         public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => default;

@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace Com.Vallatia.Bluetooth {
 	public partial class VALLATIABluetoothManager : global::Java.Lang.Object {
+#if REPEAT // RegisterLogTo (Java.IO.File) also stands in ApiDefinition.cs, which is the copy built
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vallatia.bluetooth']/class[@name='VALLATIABluetoothManager']/method[@name='registerLogTo' and count(parameter)=1 and parameter[1][@type='java.io.File']]"
 		[Register ("registerLogTo", "(Ljava/io/File;)Z", "GetRegisterLogTo_Ljava_io_File_Handler")]
 		public virtual unsafe bool RegisterLogTo (global::Java.IO.File? file)
@@ -35,6 +36,7 @@ namespace Com.Vallatia.Bluetooth {
 			global::System.GC.KeepAlive (file);
 			return __rsval;
 		}
+#endif
 
 		/// <summary>
 		/// The delegate is cached in a static field. It is built once and stays reachable while
@@ -510,6 +512,21 @@ namespace Com.Vallatia.Bluetooth {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Vallatia.Bluetooth.VALLATIABluetoothManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var scanCallback = global::Java.Lang.Object.GetObject<global::Com.Vallatia.Bluetooth.Callback.IScanCallback> (native_scanCallback, JniHandleOwnership.DoNotTransfer)!;
 			__this.StopScan (scanCallback);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vallatia.bluetooth']/class[@name='VALLATIABluetoothManager']/method[@name='stopScan' and count(parameter)=1 and parameter[1][@type='com.vallatia.bluetooth.callback.ScanCallback']]"
+		[Register ("stopScan", "(Lcom/vallatia/bluetooth/callback/ScanCallback;)V", "GetStopScan_Lcom_vallatia_bluetooth_callback_ScanCallback_Handler")]
+		public virtual unsafe void StopScan (global::Com.Vallatia.Bluetooth.Callback.IScanCallback? scanCallback)
+		{
+			if (id_stopScan_Lcom_vallatia_bluetooth_callback_ScanCallback_ == IntPtr.Zero)
+				id_stopScan_Lcom_vallatia_bluetooth_callback_ScanCallback_ = JNIEnv.GetMethodID (class_ref, "stopScan", "(Lcom/vallatia/bluetooth/callback/ScanCallback;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (scanCallback);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_stopScan_Lcom_vallatia_bluetooth_callback_ScanCallback_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "stopScan", "(Lcom/vallatia/bluetooth/callback/ScanCallback;)V"), __args);
+			global::System.GC.KeepAlive (scanCallback);
 		}
 
 	}

@@ -302,5 +302,28 @@ namespace Com.Vallatia.Bluetooth {
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.vallatia.bluetooth']/class[@name='VALLATIABluetoothManager']/method[@name='watchFacePush' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='android.graphics.Bitmap'] and parameter[3][@type='com.brasavo.rallalia.WatchFace.WatchFacePushCallback']]"
+		[Register ("watchFacePush", "(ILandroid/graphics/Bitmap;Lcom/brasavo/rallalia/WatchFace/WatchFacePushCallback;)Lcom/brasavo/rallalia/WatchFace/WatchFacePushController;", "GetWatchFacePush_ILandroid_graphics_Bitmap_Lcom_brasavo_rallalia_WatchFace_WatchFacePushCallback_Handler")]
+		public virtual unsafe global::Com.Brasavo.Rallalia.WatchFace.IWatchFacePushController? WatchFacePush (int faceId, global::Android.Graphics.Bitmap? background, global::Com.Brasavo.Rallalia.WatchFace.IWatchFacePushCallback? callback)
+		{
+			if (id_watchFacePush_ILandroid_graphics_Bitmap_Lcom_brasavo_rallalia_WatchFace_WatchFacePushCallback_ == IntPtr.Zero)
+				id_watchFacePush_ILandroid_graphics_Bitmap_Lcom_brasavo_rallalia_WatchFace_WatchFacePushCallback_ = JNIEnv.GetMethodID (class_ref, "watchFacePush", "(ILandroid/graphics/Bitmap;Lcom/brasavo/rallalia/WatchFace/WatchFacePushCallback;)Lcom/brasavo/rallalia/WatchFace/WatchFacePushController;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (faceId);
+				__args [1] = new JValue (background);
+				__args [2] = new JValue (callback);
+				global::Com.Brasavo.Rallalia.WatchFace.IWatchFacePushController __retVal;
+				if (GetType () == ThresholdType)
+					__retVal = global::Java.Lang.Object.GetObject<global::Com.Brasavo.Rallalia.WatchFace.IWatchFacePushController> (JNIEnv.CallObjectMethod  (Handle, id_watchFacePush_ILandroid_graphics_Bitmap_Lcom_brasavo_rallalia_WatchFace_WatchFacePushCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__retVal = global::Java.Lang.Object.GetObject<global::Com.Brasavo.Rallalia.WatchFace.IWatchFacePushController> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "watchFacePush", "(ILandroid/graphics/Bitmap;Lcom/brasavo/rallalia/WatchFace/WatchFacePushCallback;)Lcom/brasavo/rallalia/WatchFace/WatchFacePushController;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __retVal;
+			} finally {
+				global::System.GC.KeepAlive (background);
+				global::System.GC.KeepAlive (callback);
+			}
+		}
+
 	}
 }

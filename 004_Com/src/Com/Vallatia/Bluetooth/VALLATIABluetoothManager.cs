@@ -196,43 +196,11 @@ namespace Com.Vallatia.Bluetooth
 		static Delegate cb_a_Lcom_brasavo_rallalia_Cmd_;
 		static IntPtr id_a_Lcom_brasavo_rallalia_Cmd_;
 		static Delegate cb_a_Lcom_brasavo_rallalia_WatchFace_WatchFaceItem_Landroid_graphics_Bitmap_Lcom_brasavo_rallalia_WatchFace_WatchFacePushCallback_;
-		static IntPtr id_a_Lcom_brasavo_rallalia_WatchFace_WatchFaceItem_Landroid_graphics_Bitmap_Lcom_brasavo_rallalia_WatchFace_WatchFacePushCallback_;
-		static Delegate cb_a_Lcom_vallatia_bluetooth_bean_BluetoothLeDevice_Lcom_vallatia_bluetooth_conn_Cmd_;
-		static IntPtr id_a_Lcom_vallatia_bluetooth_bean_BluetoothLeDevice_Lcom_vallatia_bluetooth_conn_Cmd_;
-		static Delegate cb_a_Lcom_vallatia_bluetooth_conn_Cmd_;
-		static IntPtr id_a_Lcom_vallatia_bluetooth_conn_Cmd_;
-		/// <summary>
-		/// id_a_I and id_b_I have no cb_ partner. As with id_getInstance, these are only called
-		/// directly and never routed to a managed override.
-		/// </summary>
-		static IntPtr id_a_I;
-		static IntPtr id_b_I;
-		static Delegate cb_checkDFU_upgrade_I;
-		static IntPtr id_checkDFU_upgrade_I;
-		static Delegate cb_cleanBondAuthInfo;
-		static IntPtr id_cleanBondAuthInfo;
-		static Delegate cb_close;
-		static IntPtr id_close;
-		/// <summary>
-		/// The byte[] and stream forms of cmprs1 are separate Java overloads, so each needs its own
-		/// ID. The same holds for dcmprs1.
-		/// </summary>
-		static Delegate cb_cmprs1_arrayB;
-		static IntPtr id_cmprs1_arrayB;
-		static Delegate cb_cmprs1_Ljava_io_InputStream_Ljava_io_OutputStream_I;
-		static IntPtr id_cmprs1_Ljava_io_InputStream_Ljava_io_OutputStream_I;
 		/// <summary>
 		/// The four connect overloads on BluetoothDevice differ only in trailing int and boolean
 		/// arguments. Examples are I, IZ and IZZZ. A missing or extra letter would name a different
 		/// method, or one that does not exist.
 		/// </summary>
-		static Delegate cb_connect_Landroid_bluetooth_BluetoothDevice_;
-		static IntPtr id_connect_Landroid_bluetooth_BluetoothDevice_;
-		static Delegate cb_connect_Landroid_bluetooth_BluetoothDevice_I;
-		static IntPtr id_connect_Landroid_bluetooth_BluetoothDevice_I;
-		static Delegate cb_connect_Landroid_bluetooth_BluetoothDevice_IZ;
-		static IntPtr id_connect_Landroid_bluetooth_BluetoothDevice_IZ;
-		static Delegate cb_connect_Landroid_bluetooth_BluetoothDevice_IZZZ;
 		static IntPtr id_connect_Landroid_bluetooth_BluetoothDevice_IZZZ;
 		/// <summary>
 		/// The connect overloads that take a BluetoothLeDevice go in separate slots from the
@@ -317,33 +285,24 @@ namespace Com.Vallatia.Bluetooth
 		static IntPtr id_getNewestFirmwareVersion_ILjava_lang_String_;
 		static Delegate cb_hidConnect_Landroid_bluetooth_BluetoothDevice_;
 		static IntPtr id_hidConnect_Landroid_bluetooth_BluetoothDevice_;
-		static Delegate cb_hidDisConnect_Landroid_bluetooth_BluetoothDevice_;
 		static IntPtr id_hidDisConnect_Landroid_bluetooth_BluetoothDevice_;
 		/// <summary>
 		/// There are four init overloads. The J forms take a long, which is the type of the
 		/// INIT_MODE_* flag constants. Those flags are single bits that can be combined:
 		/// INIT_MODE_DEFAULT is 5 (BLE 1 | MTK 4), and INIT_MODE_FULL is 15 (1|2|4|8).
 		/// </summary>
-		static Delegate cb_init_Landroid_content_Context_;
 		static IntPtr id_init_Landroid_content_Context_;
-		static Delegate cb_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_J;
 		static IntPtr id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_J;
-		static Delegate cb_init_Landroid_content_Context_J;
 		static IntPtr id_init_Landroid_content_Context_J;
-		static Delegate cb_initLeProfiles;
 		static IntPtr id_initLeProfiles;
-		static Delegate cb_medicineRemindPush_Lcom_vallatia_bluetooth_callback_PushFlashDataCallback_arrayLcom_vallatia_bluetooth_bean_MedicineRemindItem_;
 		static IntPtr id_medicineRemindPush_Lcom_vallatia_bluetooth_callback_PushFlashDataCallback_arrayLcom_vallatia_bluetooth_bean_MedicineRemindItem_;
 		/// <summary>
 		/// There are twelve pushFlashData overloads, all with two leading ints. The payload is a
 		/// Uri, a byte[], a File or an InputStream. Some forms add an int or long, and some add a
 		/// boxed Integer and Long. Each one has its own slot.
 		/// </summary>
-		static Delegate cb_pushFlashData_IILandroid_net_Uri_Lcom_vallatia_bluetooth_callback_PushFlashDataCallback_;
 		static IntPtr id_pushFlashData_IILandroid_net_Uri_Lcom_vallatia_bluetooth_callback_PushFlashDataCallback_;
-		static Delegate cb_pushFlashData_IILandroid_net_Uri_ILcom_vallatia_bluetooth_callback_PushFlashDataCallback_;
 		static IntPtr id_pushFlashData_IILandroid_net_Uri_ILcom_vallatia_bluetooth_callback_PushFlashDataCallback_;
 		static Delegate cb_pushFlashData_IILandroid_net_Uri_ILjava_lang_Integer_Ljava_lang_Long_Lcom_vallatia_bluetooth_callback_PushFlashDataCallback_;
 		static IntPtr id_pushFlashData_IILandroid_net_Uri_ILjava_lang_Integer_Ljava_lang_Long_Lcom_vallatia_bluetooth_callback_PushFlashDataCallback_;

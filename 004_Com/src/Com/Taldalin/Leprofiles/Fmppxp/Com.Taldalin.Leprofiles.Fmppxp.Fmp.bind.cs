@@ -5,7 +5,7 @@ namespace Com.Taldalin.Leprofiles.Fmppxp {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.taldalin.leprofiles.fmppxp']/class[@name='FmpGattServerProxy']"
 	[Register ("com/taldalin/leprofiles/fmppxp/FmpGattServerProxy", DoNotGenerateAcw=true)]
-	public class FmpGattServerProxy : global::Java.Lang.Object, global::Com.Taldalin.Leprofiles.Fmppxp.ILeServer {
+	public class FmpGattServerProxy : global::Java.Lang.Object, global::Com.Taldalin.Leprofiles.ILeServer {
 		/// <summary>
 		/// The class handle is filled in by FindClass on first use and then reused for every method
 		/// lookup in this type.

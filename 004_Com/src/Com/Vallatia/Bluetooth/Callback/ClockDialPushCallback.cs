@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Vallatia.Bluetooth.Callback {
+#if REPEAT // IClockDialPushCallback is built from Com.Vallatia.Bluetooth.Callback.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vallatia.bluetooth.callback']/interface[@name='ClockDialPushCallback']"
 	[Register ("com/vallatia/bluetooth/callback/ClockDialPushCallback", "", "Com.Vallatia.Bluetooth.Callback.IClockDialPushCallbackInvoker")]
 	public interface IClockDialPushCallback : IJavaObject {
@@ -24,6 +25,7 @@ namespace Com.Vallatia.Bluetooth.Callback {
 		void OnValidating (global::Com.Vallatia.Bluetooth.Conn.ClockDialPushController p0);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java object that implements ClockDialPushCallback so managed code can call it

@@ -89,6 +89,7 @@ namespace Com.Taldalin.Ctrl.Notification
     }
 }
 
+#if REPEAT // ISOSChangeListener is built from Ctrl/Sos/SOSChangeListener.cs
 namespace Com.Taldalin.Ctrl.Sos
 {
     [Android.Runtime.Register("com/taldalin/ctrl/sos/SOSChangeListener", "", "Com.Taldalin.Ctrl.Sos.ISOSChangeListenerInvoker")]
@@ -113,7 +114,9 @@ namespace Com.Taldalin.Ctrl.Sos
         void OnNewDataArrived();
     }
 }
+#endif
 
+#if REPEAT // ILeServer and IPxpFmStatusChangeListener are built from Leprofiles/Com.Taldalin.Leprofiles.cs
 namespace Com.Taldalin.Leprofiles
 {
     [Android.Runtime.Register("com/taldalin/leprofiles/LeServer", "", "Com.Taldalin.Leprofiles.ILeServerInvoker")]
@@ -157,6 +160,7 @@ namespace Com.Taldalin.Leprofiles
         void OnStatusChange();
     }
 }
+#endif
 
 namespace Com.Taldalin.Leprofiles.Bas
 {
@@ -215,6 +219,7 @@ namespace Com.Taldalin.Leprofiles.Fmppxp
     }
 }
 
+#if REPEAT // IHRListener is built from Leprofiles/HR/HRListener.cs
 namespace Com.Taldalin.Leprofiles.HR
 {
     [Android.Runtime.Register("com/taldalin/leprofiles/hr/HRListener", "", "Com.Taldalin.Leprofiles.HR.IHRListenerInvoker")]
@@ -224,6 +229,7 @@ namespace Com.Taldalin.Leprofiles.HR
         void OnHRNotify(int p0);
     }
 }
+#endif
 
 namespace Com.Taldalin.Leprofiles.Pdms
 {
