@@ -39,6 +39,9 @@ namespace SmartWatch.Localization.Common
         Greek,
         Danish,
         Georgian,
-        Armenian
+        Armenian,
+        Catalan,
+        Chinese,
+        SimplifiedChinese
     }
 }

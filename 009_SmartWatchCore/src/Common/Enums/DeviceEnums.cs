@@ -36,7 +36,10 @@ namespace SmartWatch.Core.Common.Enums
         SmartWatch,  // Smart watch (bluetooth)
         SeniorWatch, // Smart watch for seniors (bluetooth)
         FitnessWatch, // Fitness watch (bluetooth)
-        GsmKidsWatch // Kids brace (gsm)
+        GsmKidsWatch, // Kids brace (gsm)
+        Default,
+        GATT,
+        WEB_SOCKET = GsmKidsWatch
     }
 
 }

@@ -6,7 +6,12 @@ namespace SmartWatch.Core.Common.Enums
     public enum MessageDestinationType
 	{
         Send,
-        Receive
+        Receive,
+        To = Send,
+        Device = Send,
+        Watch = Send,
+        From = Receive,
+        User = Receive
 	}
 
     /// <summary>
@@ -17,6 +22,9 @@ namespace SmartWatch.Core.Common.Enums
         Done,
         Sending,
         Failed,
+        Success = Done,
+        Waiting = Sending,
+        Error = Failed,
     }
 
     /// <summary>
@@ -27,6 +35,9 @@ namespace SmartWatch.Core.Common.Enums
         NotAvailable,
         Available,
         Failed,
+        NeedToDownload = NotAvailable,
+        Downloaded = Available,
+        FailedDownload = Failed,
     }
 
     public enum GsmMessageType
@@ -35,5 +46,7 @@ namespace SmartWatch.Core.Common.Enums
         Text,
         Voice,
         Photo,
+        Audio = Voice,
+        Image = Photo,
     }
 }

@@ -13,5 +13,9 @@ namespace SmartWatch.Core.Watch.Models
         public int HealthIndex { get; set; }
 
         public float[] DataArray { get; set; }
+
+        public bool EcgFallOff { get; set; }
+
+        public bool GuideOff { get; set; }
     }
 }

@@ -15,6 +15,23 @@ namespace SmartWatch.Core.Bluetooth.Common.Enums
         VeryFit,
         Canyon,
         Zhouhai,
-        TBand
+        TBand,
+        zenmetec,
+        Lintel,
+        LintelGFDT,
+        OSL04,
+        Higson,
+        Weefit,
+        Chisondo,
+        Notie,
+        HuamiV2,
+        ZeBand,
+        Lezyne,
+        Polar,
+        MiBand,
+        Amazfit,
+        Xiaomi,
+        Qcy,
+        Jumper
     }
 }

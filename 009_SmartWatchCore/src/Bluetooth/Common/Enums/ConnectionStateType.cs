@@ -8,6 +8,7 @@ namespace SmartWatch.Core.Bluetooth.Common.Enums
         NoConnected,
         Disconnected,
         Connecting,
-        Connected
+        Connected,
+        None = NoConnected
     }
 }

@@ -33,6 +33,25 @@ namespace SmartWatch.Core.Bluetooth.Common.Enums
         DisplayLock,
         StepLength,
         GPSSport,
-        ExtraSport
+        ExtraSport,
+        LookAtToTakeACamera = CameraRemote,
+        PulseControl = HeartRateSettings,
+        PulseInterval = HeartRateIntervalSettings,
+        GesturesEnabled = Gesture,
+        TurnToShow = GestureMenu,
+        ExtendedSettingsControl = DisplayLock,
+        DoNotDisturb = DoNotDisturbMode,
+        WaterNotifications = DrinkingWaterReminder,
+        TimeSetting = DrinkingWaterReminderHourInterval,
+        DrinkWaterReminderPeriodic = DrinkingWaterReminderStartTimeOnly,
+        DrinkWaterReminderQuota = DrinkingWaterReminderCups,
+        Erase = CanErase,
+        ClearConnections = CanErase,
+        StepCounter = DailySteps,
+        SupportWomanSettings = WomanCalendar,
+        NewUiParameters = CustomWatchFace,
+        Screens = CustomWatchFace,
+        Record = GPSSport,
+        StartGps = BtLocationProblem
     }
 }

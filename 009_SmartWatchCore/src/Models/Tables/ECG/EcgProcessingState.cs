@@ -9,6 +9,12 @@ namespace SmartWatch.Core.Models.Tables.ECG
         Uploaded,
         Processed,
         InCheacking,
-        Completed
+        Completed,
+        NotChecked = New,
+        InitialUploading = New,
+        WaitingForResult = Uploaded,
+        InQueueProcessing = InCheacking,
+        FailedToProcess = InCheacking,
+        Normal = Completed
     }
 }

@@ -9,6 +9,8 @@ namespace SmartWatch.Core.Watch.Common.Enums
         Europe,
         DayMonthYear = Europe,
         Day_Month = Europe,
-        dd_MM = Europe
+        dd_MM = Europe,
+        DayMonth = Europe,
+        ddmmyyyy = Europe
     }
 }

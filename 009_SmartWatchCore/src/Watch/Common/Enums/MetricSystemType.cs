@@ -5,6 +5,8 @@ namespace SmartWatch.Core.Watch.Common.Enums
         Metric,
         Imperial,
         KmsMetresCentimentres = Metric,
-        MilesYardsFeetCentimeters = Imperial
+        MilesYardsFeetCentimeters = Imperial,
+        International = Metric,
+        Statute = Imperial
     }
 }
