@@ -20,7 +20,7 @@ namespace Org.Joda.Time {
 		/// callback lookup in this class goes through it, so the class name must match the Register
 		/// attribute on the type.
 		/// </summary>
-		internal new static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("org/joda/time/Chronology", typeof (Chronology));
+		internal new static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("org/joda/time/Chronology", typeof (Chronology));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -3,9 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Quavilor.Android.Sdk.Healthdata {
-    [global::Android.Runtime.RegisterAttribute ("com/quavilor/android/sdk/healthdata/HealthDataResolver", DoNotGenerateAcw=true)]
     public partial class HealthDataResolver : global::Java.Lang.Object {
-        [global::Android.Runtime.RegisterAttribute ("com/quavilor/android/sdk/healthdata/HealthDataResolver$SortOrder", DoNotGenerateAcw=true)]
         public abstract partial class SortOrder : global::Java.Lang.Enum {
             /// <summary>
             /// "new" hides the base Enum's members so lookups resolve against SortOrder's own Java

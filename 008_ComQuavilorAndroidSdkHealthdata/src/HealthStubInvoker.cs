@@ -12,7 +12,7 @@ namespace Com.Quavilor.Android.Sdk.Healthdata
     /// wraps an existing Java IHealth$Stub object and never becomes one Java code can construct.
     /// </summary>
     [global::Android.Runtime.Register("com/quavilor/android/sdk/healthdata/IHealth$Stub", DoNotGenerateAcw = true)]
-    internal class HealthStubInvoker : HealthStub
+    internal unsafe class HealthStubInvoker : HealthStub
     {
 
         /// <summary>

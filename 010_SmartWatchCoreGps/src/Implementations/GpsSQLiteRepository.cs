@@ -83,6 +83,10 @@ namespace SmartWatch.Core.Gps.Implementations
         /// <inheritdoc />
         public async Task<int> InsertPhoneBookAsync(PhoneBookTable phoneBook)
         {
+            if (phoneBook.Id == 0)
+            {
+                return await this.connection.InsertAsync(phoneBook);
+            }
             return await this.connection.InsertOrReplaceAsync(phoneBook);
         }
 

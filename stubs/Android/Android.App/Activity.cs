@@ -1,15 +1,125 @@
-// Stand-in for the Android host (not rebuilt): android.app.Activity.
+// Stand-in for the Android host (not rebuilt): android.app.Activity. Its lifecycle methods are virtual and do nothing here; the host stand-in calls them in the order the phone would.
 using System;
+using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
 
 namespace Android.App
 {
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
-    public partial class Activity : Android.Content.ContextWrapper
+    public partial class Activity : ContextThemeWrapper
     {
+        Window window;
+        LayoutInflater layoutInflater;
+        FragmentManager fragmentManager;
+
+        public Activity()
+            : base(ContextImpl.Instance)
+        {
+        }
+
         protected Activity(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
         }
+
+        public Intent Intent { get; set; } = new Intent();
+
+        public bool IsFinishing { get; private set; }
+
+        public bool IsDestroyed { get; private set; }
+
+        public override Context ApplicationContext => Application.Context;
+
+        public Window Window => window ??= new Window(this);
+
+        public LayoutInflater LayoutInflater => layoutInflater ??= new LayoutInflater(this);
+
+        public View CurrentFocus => Window.DecorView.FindFocus();
+
+        public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager(this);
+
+        public virtual void Finish()
+        {
+            IsFinishing = true;
+            ActivityThread.RequestFinish(this);
+        }
+
+        public void RunOnUiThread(Action action)
+        {
+            if (Looper.MainLooper.IsCurrentThread)
+                action();
+            else
+                new Handler(Looper.MainLooper).Post(action);
+        }
+
+        public virtual void SetContentView(int layoutResID)
+        {
+            Window.SetContentView(layoutResID);
+        }
+
+        public virtual void SetContentView(View view)
+        {
+            Window.SetContentView(view);
+        }
+
+        public T FindViewById<T>(int id)
+            where T : View
+        {
+            return Window.DecorView.FindViewById<T>(id);
+        }
+
+        public override Java.Lang.Object GetSystemService(string name)
+        {
+            if (name == LayoutInflaterService)
+                return LayoutInflater;
+            return base.GetSystemService(name);
+        }
+
+        protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnStart()
+        {
+        }
+
+        protected virtual void OnResume()
+        {
+        }
+
+        protected virtual void OnPause()
+        {
+        }
+
+        protected virtual void OnStop()
+        {
+        }
+
+        protected virtual void OnDestroy()
+        {
+            IsDestroyed = true;
+        }
+
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+        }
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+        }
+
+        public virtual void OnBackPressed()
+        {
+            Finish();
+        }
+    }
+
+    public enum Result
+    {
+        Canceled = 0,
+        FirstUser = 1,
+        Ok = -1,
     }
 }

@@ -1,12 +1,20 @@
-// Stand-in for the Android host (not rebuilt): android.content.Context.
+// Stand-in for the Android host (not rebuilt): android.content.Context. The base context of the app is Android.App.ContextImpl; wrappers hand their calls on to it.
 using System;
+using Android.Content.Res;
 using Android.Runtime;
+using Android.Util;
 
 namespace Android.Content
 {
     [Register("android/content/Context", DoNotGenerateAcw = true)]
     public abstract partial class Context : Java.Lang.Object
     {
+        public const string BluetoothService = "bluetooth";
+        public const string InputMethodService = "input_method";
+        public const string LayoutInflaterService = "layout_inflater";
+        public const string LocationService = "location";
+        public const string NotificationService = "notification";
+
         protected Context()
         {
         }
@@ -15,5 +23,61 @@ namespace Android.Content
             : base(javaReference, transfer)
         {
         }
+
+        public abstract Context ApplicationContext { get; }
+
+        public abstract Resources Resources { get; }
+
+        public abstract string PackageName { get; }
+
+        public abstract ContentResolver ContentResolver { get; }
+
+        public abstract Java.Lang.Object GetSystemService(string name);
+
+        public abstract ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode);
+
+        public abstract void StartActivity(Intent intent);
+
+        public TypedArray ObtainStyledAttributes(IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes)
+        {
+            return new TypedArray(Resources, set, attrs);
+        }
+    }
+
+    [Register("android/content/ContextWrapper", DoNotGenerateAcw = true)]
+    public partial class ContextWrapper : Context
+    {
+        Context baseContext;
+
+        public ContextWrapper(Context @base)
+        {
+            baseContext = @base;
+        }
+
+        protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        public Context BaseContext => baseContext ??= Android.App.ContextImpl.Instance;
+
+        public override Context ApplicationContext => BaseContext.ApplicationContext;
+
+        public override Resources Resources => BaseContext.Resources;
+
+        public override string PackageName => BaseContext.PackageName;
+
+        public override ContentResolver ContentResolver => BaseContext.ContentResolver;
+
+        public override Java.Lang.Object GetSystemService(string name) => BaseContext.GetSystemService(name);
+
+        public override ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => BaseContext.GetSharedPreferences(name, mode);
+
+        public override void StartActivity(Intent intent) => BaseContext.StartActivity(intent);
+    }
+
+    public enum FileCreationMode
+    {
+        Private = 0,
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Android host (not rebuilt): android.content.Intent, holding what is put on it.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Content
@@ -7,13 +8,77 @@ namespace Android.Content
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
     public partial class Intent : Java.Lang.Object
     {
+        public const string ActionChooser = "android.intent.action.CHOOSER";
+        public const string ActionSendto = "android.intent.action.SENDTO";
+        public const string ActionView = "android.intent.action.VIEW";
+        public const string ExtraIntent = "android.intent.extra.INTENT";
+        public const string ExtraTitle = "android.intent.extra.TITLE";
+
+        readonly Dictionary<string, object> extras = new Dictionary<string, object>();
+
         public Intent()
         {
+        }
+
+        public Intent(string action)
+        {
+            Action = action;
+        }
+
+        public Intent(string action, Android.Net.Uri uri)
+        {
+            Action = action;
+            Data = uri;
+        }
+
+        public Intent(Context packageContext, Type type)
+        {
+            ComponentType = type;
         }
 
         protected Intent(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
         }
+
+        public string Action { get; set; }
+
+        public Android.Net.Uri Data { get; set; }
+
+        public ActivityFlags Flags { get; set; }
+
+        public Type ComponentType { get; }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
+
+        public Intent PutExtra(string name, string value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, Java.Lang.Object value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public string GetStringExtra(string name) => extras.TryGetValue(name, out var value) ? value as string : null;
+
+        public static Intent CreateChooser(Intent target, string title)
+        {
+            return new Intent(ActionChooser).PutExtra(ExtraIntent, target).PutExtra(ExtraTitle, title);
+        }
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        ClearTop = 0x4000000,
+        NewTask = 0x10000000,
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.os.Handler.
+// Stand-in for the Android host (not rebuilt): android.os.Handler, posting work to a looper's thread.
 using System;
 using Android.Runtime;
 
@@ -7,13 +7,17 @@ namespace Android.OS
     [Register("android/os/Handler", DoNotGenerateAcw = true)]
     public partial class Handler : Java.Lang.Object
     {
-        public Handler()
+        readonly Looper looper;
+
+        public Handler(Looper looper)
         {
+            this.looper = looper;
         }
 
-        protected Handler(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
+        public bool Post(Action action)
         {
+            looper.Enqueue(action);
+            return true;
         }
     }
 }

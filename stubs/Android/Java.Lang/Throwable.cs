@@ -24,6 +24,11 @@ namespace Java.Lang
         {
         }
 
+        internal Throwable(string message, System.Exception innerException)
+            : base(message, innerException)
+        {
+        }
+
         public Throwable(IntPtr handle, JniHandleOwnership transfer)
         {
             Handle = handle;
@@ -50,7 +55,7 @@ namespace Java.Lang
 
         public static Throwable FromException(System.Exception e)
         {
-            return e as Throwable ?? new Throwable(e.Message);
+            return e as Throwable ?? new Throwable(e.Message, e);
         }
 
         public void Dispose()
@@ -75,6 +80,11 @@ namespace Java.Lang
         {
         }
 
+        internal Exception(string message, System.Exception innerException)
+            : base(message, innerException)
+        {
+        }
+
         public Exception(IntPtr handle, JniHandleOwnership transfer)
             : base(handle, transfer)
         {
@@ -90,6 +100,11 @@ namespace Java.Lang
 
         public RuntimeException(string message)
             : base(message)
+        {
+        }
+
+        internal RuntimeException(string message, System.Exception innerException)
+            : base(message, innerException)
         {
         }
 
@@ -113,6 +128,30 @@ namespace Java.Lang
 
         public IllegalStateException(IntPtr handle, JniHandleOwnership transfer)
             : base(handle, transfer)
+        {
+        }
+    }
+}
+
+namespace Java.Lang
+{
+    [Register("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+    public partial class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException(string message)
+            : base(message)
+        {
+        }
+    }
+}
+
+namespace Java.Lang
+{
+    [Register("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
+    public partial class IndexOutOfBoundsException : RuntimeException
+    {
+        public IndexOutOfBoundsException(string message)
+            : base(message)
         {
         }
     }

@@ -9,6 +9,10 @@ namespace Xamarin.Essentials
     {
         public static DevicePlatform Platform => DevicePlatform.Android;
 
+        public static string Manufacturer => "Generic";
+
+        public static string VersionString => "13";
+
         public static DeviceType DeviceType { get; set; } = FromSetting(Environment.GetEnvironmentVariable("SMARTWATCH_DEVICE"));
 
         private static DeviceType FromSetting(string setting) =>

@@ -46,7 +46,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata
 		{
 			// A non-zero handle means the runtime is building this wrapper around an existing Java
 			// instance, so no new Java object may be created.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// The Java string is a local reference and must be released in finally, even if
@@ -71,13 +71,13 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when the wrapper is being attached to an existing Java instance.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null throwable is passed to Java as a null reference rather than failing here.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) throwable) != null ? ((global::Java.Lang.Object) throwable).Handle : IntPtr.Zero);
+				__args [0] = new JniArgumentValue (((global::Java.Lang.Throwable?) throwable) != null ? ((global::Java.Lang.Throwable) throwable).Handle : IntPtr.Zero);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
@@ -131,7 +131,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Only creates a Java object when the wrapper is not wrapping one already.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -267,7 +267,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when an existing Java instance is being wrapped.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -287,7 +287,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata
 		public unsafe UpdateRequestImpl (string type, global::Com.Quavilor.Android.Sdk.Healthdata.HealthData obj, global::Com.Quavilor.Android.Sdk.Healthdata.HealthDataResolver.Filter filter, global::System.Collections.Generic.IList<string> deviceUuids, string localTimeProperty, string localTimeOffsetProperty, global::Java.Lang.Long? localTimeBegin, global::Java.Lang.Long? localTimeEnd)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// Three strings and the copied list are local references, all deleted in finally; the

@@ -43,7 +43,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata.Query
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when an existing Java instance is being wrapped.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -63,7 +63,7 @@ namespace Com.Quavilor.Android.Sdk.Internal.Healthdata.Query
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Guard against making a second Java object when wrapping an existing one.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// additionalFilters maps to the Java varargs array; a null array stays a Java null.

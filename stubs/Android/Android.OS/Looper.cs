@@ -1,0 +1,43 @@
+// Stand-in for the Android host (not rebuilt): android.os.Looper. The main looper is one thread that runs posted work in order, as the phone's UI thread does.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Register("android/os/Looper", DoNotGenerateAcw = true)]
+    public sealed partial class Looper : Java.Lang.Object
+    {
+        static readonly Lazy<Looper> mainLooper = new Lazy<Looper>(() => new Looper("main"));
+
+        readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+        readonly Thread thread;
+
+        Looper(string name)
+        {
+            thread = new Thread(Loop) { IsBackground = true, Name = name };
+            thread.Start();
+        }
+
+        public static Looper MainLooper => mainLooper.Value;
+
+        internal bool IsCurrentThread => Thread.CurrentThread == thread;
+
+        internal void Enqueue(Action action) => queue.Add(action);
+
+        void Loop()
+        {
+            foreach (var action in queue.GetConsumingEnumerable())
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e) when (AndroidEnvironment.RaiseUnhandled(e))
+                {
+                }
+            }
+        }
+    }
+}
