@@ -4,6 +4,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using SmartWatch.Core.Abstractions;
+using SmartWatch.Core.Common;
 using SmartWatch.Core.Common.Enums;
 using SmartWatch.Core.Models;
 namespace SmartWatch.Core.Implementations
@@ -13,7 +14,7 @@ namespace SmartWatch.Core.Implementations
     /// </summary>
     public class FirmwareDownloader: IFirmwareDownloader
     {
-        private const string host = "https://fw.watchvendor.example";
+        private static string host => ServerSetting.Apply("https://fw.watchvendor.example");
         
         private const string apiPath = "/api/v2/firmware";
 

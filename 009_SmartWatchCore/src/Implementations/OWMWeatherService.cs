@@ -407,7 +407,7 @@ namespace SmartWatch.Core.Implementations
                 {
                     // Units are requested as metric, so the temperatures that follow are in
                     // degrees Celsius.
-                    string url = URL + "?" + locationParameters + "&appid=" + APP_KEY + "&units=metric";
+                    string url = ServerSetting.Apply(URL) + "?" + locationParameters + "&appid=" + APP_KEY + "&units=metric";
                     HttpResponseMessage httpResult = await client.GetAsync(url);
                     // The status code is sent to analytics before success is checked, so failed
                     // requests are counted too.

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using SmartWatch.Core.Abstractions;
+using SmartWatch.Core.Common;
 using SmartWatch.Core.Models;
 using Newtonsoft.Json;
 using System.Net.Http;
@@ -11,7 +12,7 @@ namespace SmartWatch.Core.Implementations
 {
     public class WatchStylesService : IWatchStylesService
     {
-        private const string host = "https://watchfaces.example";
+        private static string host => ServerSetting.Apply("https://watchfaces.example");
         private const string apiPath = "/api/watchface";
 
 public async Task<IEnumerable<WatchFacePreview>> GetSylesAsync(IEnumerable<int> faceTypes, string watchVersion,int page, int pageSize)
@@ -79,7 +80,7 @@ throw new System.Net.WebException("Exception by [WatchStylesService]. OK status 
             var content = $"{{ \"ExternalId\" : \"{id}\" }}";
             // This URL is written out in full rather than composed from host and apiPath, so
             // changing those constants does not affect it.
-            var response = await httpClient.PostAsync("https://watchfaces.example/api/watchface/preview", new StringContent(content, System.Text.Encoding.UTF8, "application/json"));
+            var response = await httpClient.PostAsync(ServerSetting.Apply("https://watchfaces.example/api/watchface/preview"), new StringContent(content, System.Text.Encoding.UTF8, "application/json"));
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 result = JsonConvert.DeserializeObject<WatchFacePreview>(await response.Content.ReadAsStringAsync()).PreviewData;

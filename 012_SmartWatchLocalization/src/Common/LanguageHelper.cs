@@ -45,6 +45,19 @@ namespace SmartWatch.Localization.Common
         public const string DANISH_CODE = "da-dk";
         public const string GEORGIAN_CODE = "ka-ge";
         public const string ARMENIAN_CODE = "hy-am";
+        public const string CATALAN_CODE = "ca-es";
+        public const string CHINESE_CODE = "zh-tw";
+        public const string SIMPLIFIED_CHINESE_CODE = "zh-cn";
+        public const string BELARUSIAN_CODE = "be-by";
+        public const string PORTUGUESE_BRAZILIAN_CODE = "pt-br";
+        public const string BOSNIAN_CODE = "bs-latn-ba";
+        public const string HEBREW_CODE = "he-il";
+        public const string ICELANDIC_CODE = "is-is";
+        public const string INDONESIAN_CODE = "id-id";
+        public const string JAPANESE_CODE = "ja-jp";
+        public const string KOREAN_CODE = "ko-kr";
+        public const string NORWEGIAN_NYNORSK_CODE = "nn-no";
+        public const string HINDI_CODE = "hi-in";
 
         /// <summary>
         /// Short codes are not all two letters. Azerbaijani and both Serbian scripts carry a script
@@ -86,6 +99,19 @@ namespace SmartWatch.Localization.Common
         const string DANISH_SHORT_CODE = "DA";
         public const string GEORGIAN_SHORT_CODE = "KA";
         public const string ARMENIAN_SHORT_CODE = "HY";
+        const string CATALAN_SHORT_CODE = "CA";
+        const string CHINESE_SHORT_CODE = "ZH";
+        const string SIMPLIFIED_CHINESE_SHORT_CODE = "ZH-CN";
+        const string BELARUSIAN_SHORT_CODE = "BE";
+        const string PORTUGUESE_BRAZILIAN_SHORT_CODE = "PT-BR";
+        const string BOSNIAN_SHORT_CODE = "BS";
+        const string HEBREW_SHORT_CODE = "HE";
+        const string ICELANDIC_SHORT_CODE = "IS";
+        const string INDONESIAN_SHORT_CODE = "ID";
+        const string JAPANESE_SHORT_CODE = "JA";
+        const string KOREAN_SHORT_CODE = "KO";
+        const string NORWEGIAN_NYNORSK_SHORT_CODE = "NN";
+        const string HINDI_SHORT_CODE = "HI";
 
         /// <summary>
         /// Returns English for a null or empty code and for any code not listed below. Because the
@@ -134,6 +160,19 @@ namespace SmartWatch.Localization.Common
                     DANISH_CODE => LanguageType.Danish,
                     GEORGIAN_CODE => LanguageType.Georgian,
                     ARMENIAN_CODE => LanguageType.Armenian,
+                    CATALAN_CODE => LanguageType.Catalan,
+                    CHINESE_CODE => LanguageType.Chinese,
+                    SIMPLIFIED_CHINESE_CODE => LanguageType.SimplifiedChinese,
+                    BELARUSIAN_CODE => LanguageType.Belarusian,
+                    PORTUGUESE_BRAZILIAN_CODE => LanguageType.PortugueseBrazilian,
+                    BOSNIAN_CODE => LanguageType.Bosnian,
+                    HEBREW_CODE => LanguageType.Hebrew,
+                    ICELANDIC_CODE => LanguageType.Icelandic,
+                    INDONESIAN_CODE => LanguageType.Indonesian,
+                    JAPANESE_CODE => LanguageType.Japanese,
+                    KOREAN_CODE => LanguageType.Korean,
+                    NORWEGIAN_NYNORSK_CODE => LanguageType.Norwegian_Nynorsk,
+                    HINDI_CODE => LanguageType.Hindi,
                     _ => LanguageType.English,
                 };
             }
@@ -253,6 +292,45 @@ namespace SmartWatch.Localization.Common
                     break;
                 case LanguageType.Armenian:
                     ret = ARMENIAN_CODE;
+                    break;
+                case LanguageType.Catalan:
+                    ret = CATALAN_CODE;
+                    break;
+                case LanguageType.Chinese:
+                    ret = CHINESE_CODE;
+                    break;
+                case LanguageType.SimplifiedChinese:
+                    ret = SIMPLIFIED_CHINESE_CODE;
+                    break;
+                case LanguageType.Belarusian:
+                    ret = BELARUSIAN_CODE;
+                    break;
+                case LanguageType.PortugueseBrazilian:
+                    ret = PORTUGUESE_BRAZILIAN_CODE;
+                    break;
+                case LanguageType.Bosnian:
+                    ret = BOSNIAN_CODE;
+                    break;
+                case LanguageType.Hebrew:
+                    ret = HEBREW_CODE;
+                    break;
+                case LanguageType.Icelandic:
+                    ret = ICELANDIC_CODE;
+                    break;
+                case LanguageType.Indonesian:
+                    ret = INDONESIAN_CODE;
+                    break;
+                case LanguageType.Japanese:
+                    ret = JAPANESE_CODE;
+                    break;
+                case LanguageType.Korean:
+                    ret = KOREAN_CODE;
+                    break;
+                case LanguageType.Norwegian_Nynorsk:
+                    ret = NORWEGIAN_NYNORSK_CODE;
+                    break;
+                case LanguageType.Hindi:
+                    ret = HINDI_CODE;
                     break;
                 // Reached only by a value cast from an integer outside the enum's members. Such a
                 // value becomes English.
@@ -376,6 +454,45 @@ namespace SmartWatch.Localization.Common
                     break;
                 case LanguageType.Armenian:
                     ret = ARMENIAN_SHORT_CODE;
+                    break;
+                case LanguageType.Catalan:
+                    ret = CATALAN_SHORT_CODE;
+                    break;
+                case LanguageType.Chinese:
+                    ret = CHINESE_SHORT_CODE;
+                    break;
+                case LanguageType.SimplifiedChinese:
+                    ret = SIMPLIFIED_CHINESE_SHORT_CODE;
+                    break;
+                case LanguageType.Belarusian:
+                    ret = BELARUSIAN_SHORT_CODE;
+                    break;
+                case LanguageType.PortugueseBrazilian:
+                    ret = PORTUGUESE_BRAZILIAN_SHORT_CODE;
+                    break;
+                case LanguageType.Bosnian:
+                    ret = BOSNIAN_SHORT_CODE;
+                    break;
+                case LanguageType.Hebrew:
+                    ret = HEBREW_SHORT_CODE;
+                    break;
+                case LanguageType.Icelandic:
+                    ret = ICELANDIC_SHORT_CODE;
+                    break;
+                case LanguageType.Indonesian:
+                    ret = INDONESIAN_SHORT_CODE;
+                    break;
+                case LanguageType.Japanese:
+                    ret = JAPANESE_SHORT_CODE;
+                    break;
+                case LanguageType.Korean:
+                    ret = KOREAN_SHORT_CODE;
+                    break;
+                case LanguageType.Norwegian_Nynorsk:
+                    ret = NORWEGIAN_NYNORSK_SHORT_CODE;
+                    break;
+                case LanguageType.Hindi:
+                    ret = HINDI_SHORT_CODE;
                     break;
                 // Out-of-range enum values display as "EN".
                 default:

@@ -42,6 +42,17 @@ namespace SmartWatch.Localization.Common
         Armenian,
         Catalan,
         Chinese,
-        SimplifiedChinese
+        SimplifiedChinese,
+        Belarusian,
+        PortugueseBrazilian,
+        Bosnian,
+        Hebrew,
+        Icelandic,
+        Indonesian,
+        Japanese,
+        Korean,
+        Norwegian_Nynorsk,
+        Hindi,
+        FarsiIran = Persian
     }
 }

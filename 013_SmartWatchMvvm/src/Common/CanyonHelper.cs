@@ -18,10 +18,10 @@ namespace SmartWatch.Mvvm.Common
 
             switch (language)
             {
-                case LanguageType.Ru:
+                case LanguageType.Russian:
                     helpLink = RU_HELP_LINK;
                     break;
-                case LanguageType.Bg:
+                case LanguageType.Bulgarian:
                     helpLink = BG_HELP_LINK;
                     break;
             }

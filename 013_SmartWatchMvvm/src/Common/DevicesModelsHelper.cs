@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using SmartWatch.Core.Common.DevicesHelper;
+using static SmartWatch.Core.Common.DevicesHelper;
 using SmartWatch.Core.Common.Enums;
 using SmartWatch.Mvvm.Models;
 
@@ -111,7 +111,7 @@ namespace SmartWatch.Mvvm.Common
         /// Follows the same search order as GetDeviceTypeByName but returns null when nothing
         /// matches.
         /// </summary>
-        public static Device? GetDeviceByName(string name)
+        public static Device? GetDeviceByName(this string name)
         {
             var device = GSM.Devices.FirstOrDefault(d => d.Name == name.ToLower());
             if (!string.IsNullOrEmpty(device.Name))

@@ -22,37 +22,37 @@ namespace SmartWatch.Mvvm.Converters
 			var notificationParameters = parameter as NotificationParameters;
 			switch (value)
 			{
-				case NotificationType.SafeZoneEntry:
+				case NotificationType.GeoZoneEnter:
 					return TextSource.GetText("WatchIsInsideSafeZoneTextString");
-				case NotificationType.SafeZoneLeave:
+				case NotificationType.GeoZoneLeave:
 					return TextSource.GetText("WatchHasLeftSafeZoneTextString");
-				case NotificationType.SOS:
+				case NotificationType.SosAlarm:
 					return TextSource.GetText("NotificationSOSString");
 				case NotificationType.LowBattery:
 					return TextSource.GetText("LowBatteryString");
-				case NotificationType.HeartRateMeasure:
+				case NotificationType.CurrentHeartRate:
 					return TextSource.GetText("HeartRateResultsString") + " " + notificationParameters.HeartRate + " " + TextSource.GetText("UnitPulsString");
-				case NotificationType.HeartRateError:
+				case NotificationType.FailedHeartRate:
 					return TextSource.GetText("HeartRateFailedString") + string.Format(TextSource.GetText("HeartRateDetectorIsWrongFormatString", string.Empty));
-				case NotificationType.HeartRateErrorFinger:
+				case NotificationType.FailedOfflineHeartRate:
 					return TextSource.GetText("HeartRateFailedString") + " " + string.Format(TextSource.GetText("HeartRateFailedInfoFormatString", TextSource.GetText("DeviceString")));
-				case NotificationType.HeartRateMax:
+				case NotificationType.MaxHeartRate:
 					return TextSource.GetText("HeartRateMaxString") + " " + notificationParameters.HeartRate + " " + TextSource.GetText("UnitPulsString");
-				case NotificationType.HeartRateMin:
+				case NotificationType.MinHeartRate:
 					return TextSource.GetText("HeartRateMinString") + " " + notificationParameters.HeartRate + " " + TextSource.GetText("UnitPulsString");
 				case NotificationType.Unknown:
 					return "Unknown";
-				case NotificationType.SmsReceived:
+				case NotificationType.SmsMessage:
 					return TextSource.GetText("SmsReceivedNotificationString") + " " + notificationParameters.Sender + " - " + notificationParameters.Message;
 				case NotificationType.FallDown:
 					return TextSource.GetText("FallDownNotificationString");
-				case NotificationType.RejectedCall:
+				case NotificationType.MissedCall:
 					return TextSource.GetText("RejectedCallFromString") + " " + notificationParameters.Phone;
-				case NotificationType.TemperatureMeasure:
+				case NotificationType.CurrentTemperature:
 					// Temperature is converted to the chosen unit and shown with one decimal and
 					// the unit sign.
 					return TextSource.GetText("TemperatureMeasurementResultsNotificationString") + " " + string.Format("{0:0.0}{1}", TemperatureHelper.TemperatureToCorrectUnit(notificationParameters.Temperature), TemperatureHelper.TemperatureFormat);
-				case NotificationType.TemperatureError:
+				case NotificationType.TemperatureNoData:
 					return TextSource.GetText("TemperatureMeasurementFailedString");
 				// Types without a case get an empty title.
 				default:

@@ -11,10 +11,8 @@ using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Core.Gps.Abstractions;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Implementations;
-using SmartWatch.Core.Gps.Implementations.Requests;
 using SmartWatch.Core.Gps.Models.Abstractions;
 using SmartWatch.Core.Gps.Models.FennoMex.ApiResponses;
-using SmartWatch.Core.Gps.Models.FennoMex.ApiResponses.SubModels;
 using SmartWatch.Core.Models.Tables;
 using SmartWatch.Core.Models.Tables.ECG;
 using SmartWatch.Core.Watch.Abstractions;
@@ -121,31 +119,31 @@ namespace SmartWatch.Mvvm.Implementations
                 switch (localizationManager.CurrentLanguage)
                 {
                     case Localization.Common.LanguageType.English:
-                        return Core.Gps.Common.Enums.LanguageType.EN;
+                        return Core.Gps.Common.Enums.LanguageType.English;
                     case Localization.Common.LanguageType.French:
-                        return Core.Gps.Common.Enums.LanguageType.FR;
+                        return Core.Gps.Common.Enums.LanguageType.French;
                     case Localization.Common.LanguageType.German:
-                        return Core.Gps.Common.Enums.LanguageType.DE;
+                        return Core.Gps.Common.Enums.LanguageType.Deutsch;
                     case Localization.Common.LanguageType.Spanish:
-                        return Core.Gps.Common.Enums.LanguageType.SA;
+                        return Core.Gps.Common.Enums.LanguageType.Spain;
                     case Localization.Common.LanguageType.Italian:
-                        return Core.Gps.Common.Enums.LanguageType.IT;
+                        return Core.Gps.Common.Enums.LanguageType.Italian;
                     case Localization.Common.LanguageType.Dutch:
-                        return Core.Gps.Common.Enums.LanguageType.NL;
+                        return Core.Gps.Common.Enums.LanguageType.Netherlands;
                     case Localization.Common.LanguageType.Polish:
-                        return Core.Gps.Common.Enums.LanguageType.PL;
+                        return Core.Gps.Common.Enums.LanguageType.Poland;
                     case Localization.Common.LanguageType.Ukrainian:
-                        return Core.Gps.Common.Enums.LanguageType.UK;
+                        return Core.Gps.Common.Enums.LanguageType.Ukrainian;
                     case Localization.Common.LanguageType.Turkish:
-                        return Core.Gps.Common.Enums.LanguageType.TR;
+                        return Core.Gps.Common.Enums.LanguageType.Turkish;
                     case Localization.Common.LanguageType.Hindi:
                         return Core.Gps.Common.Enums.LanguageType.HI;
                     case Localization.Common.LanguageType.Russian:
-                        return Core.Gps.Common.Enums.LanguageType.RU;
+                        return Core.Gps.Common.Enums.LanguageType.Russian;
                     case Localization.Common.LanguageType.Czech:
-                        return Core.Gps.Common.Enums.LanguageType.CZ;
+                        return Core.Gps.Common.Enums.LanguageType.Czech;
                     default:
-                        return Core.Gps.Common.Enums.LanguageType.EN;
+                        return Core.Gps.Common.Enums.LanguageType.English;
                 }
             }
         }

@@ -188,7 +188,7 @@ namespace SmartWatch.Mvvm.Implementations
 
         #region GpsWatch
 
-        public async Task<(ResponseCode s, IGpsWatch addedWatch)> AddWatchAsync(string code, string name = "New Watch")
+        public async Task<(ResponseCode Result, IGpsWatch Watch)> AddWatchAsync(string code, string name = "New Watch")
         {
             if (Session != null)
             {
@@ -204,10 +204,10 @@ namespace SmartWatch.Mvvm.Implementations
                 }
                 return (response.Code, response.Data);
             }
-            return (ResponseCode.NotLogined, null);
+            return (ResponseCode.Unauthorized, null);
         }
 
-        public async Task<(ResponseCode s, IGpsWatch addedWatch)> LinkSharedWatchAsync(string code)
+        public async Task<(ResponseCode Result, IGpsWatch Watch)> LinkSharedWatchAsync(string code)
         {
             if (Session != null)
             {
@@ -221,7 +221,7 @@ namespace SmartWatch.Mvvm.Implementations
                 }
                 return (response.Code, response.Data);
             }
-            return (ResponseCode.NotLogined, null);
+            return (ResponseCode.Unauthorized, null);
         }
 
         public async Task<bool> RemoveWatchAsync(IGpsWatch watch)
@@ -523,7 +523,7 @@ namespace SmartWatch.Mvvm.Implementations
             GpsMessage result = null;
             if (Session != null)
             {
-                var response = await gpsService.SendMessageAsync(Session, watch.Id, voiceMessage.Guid, contentBase64: Convert.ToBase64String(voiceMessage.DataBuffer));
+                var response = await gpsService.SendMessageAsync(Session, watch.Id, voiceMessage.Guid, voiceMessage: Convert.ToBase64String(voiceMessage.DataBuffer));
                 if (response != null && response.Code == ResponseCode.Success)
                 {
                      result = response.Data;
@@ -613,7 +613,7 @@ namespace SmartWatch.Mvvm.Implementations
                 // NotLogined counts as a successful logout, because the server session is already
                 // gone. Local state is cleared only in these two cases. Any other code returns
                 // false and keeps the session.
-                if (response?.Code == ResponseCode.Success || response?.Code == ResponseCode.NotLogined)
+                if (response?.Code == ResponseCode.Success || response?.Code == ResponseCode.Unauthorized)
                 {
                     Session = null;
                     User = null;
@@ -717,7 +717,7 @@ namespace SmartWatch.Mvvm.Implementations
                 {
                     result = response.Data;
                 }
-                else if (response?.Code == ResponseCode.NotInitialized)
+                else if (response?.Code == ResponseCode.DeviceInitializing)
                 {
                     // NotInitialized turns into a DeviceInitializeException. Every other failure
                     // returns null.

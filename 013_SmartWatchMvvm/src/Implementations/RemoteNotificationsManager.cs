@@ -11,7 +11,6 @@ using SmartWatch.Core.Models;
 using SmartWatch.Core.Gps.Models.JsonModel;
 using SmartWatch.Mvvm.Models.Gps;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Core.Common.Resources;
 using SmartWatch.Core.Gps.Models;
 
 namespace SmartWatch.Mvvm.Implementations
@@ -126,7 +125,7 @@ namespace SmartWatch.Mvvm.Implementations
 
                 switch (notificationJsonModel.Alert.Type)
                 {
-                    case NotificationType.HeartRateNormal:
+                    case NotificationType.CurrentHeartRate:
                     case NotificationType.HeartRateNotNormal:
                     case NotificationType.HeartRateCritical:
                         // Parameters is read without a null check, so a heart rate alert lacking
@@ -150,17 +149,17 @@ namespace SmartWatch.Mvvm.Implementations
                         break;
 
                     // None produces no notification.
-                    case NotificationType.None:
+                    case NotificationType.Unknown:
                         break;
 
-                    case NotificationType.IncomingSms:
+                    case NotificationType.SmsMessage:
                         notificationManager.ShowGpsSmsAlert(notificationJsonModel.WatchId,
                                                             notificationJsonModel.WatchName,
                                                             notificationJsonModel.Alert.Parameters.Sender,
                                                             notificationJsonModel.Alert.Parameters.Message);
                         break;
 
-                    case NotificationType.Temperature:
+                    case NotificationType.CurrentTemperature:
                         notificationManager.ShowGpsTemperatureAlert(notificationJsonModel.WatchId,
                                                                     notificationJsonModel.WatchName,
                                                                     notificationJsonModel.Alert.Parameters.Temperature,
@@ -168,7 +167,7 @@ namespace SmartWatch.Mvvm.Implementations
                                                                     notificationJsonModel.Alert.Parameters.Error);
                         break;
 
-                    case NotificationType.BatteryLow:
+                    case NotificationType.LowBattery:
                         phoneNumber = notificationJsonModel.Alert.Parameters.Phone;
                         notificationManager.ShowGpsAlert(notificationJsonModel.WatchId,
                                                          notificationJsonModel.WatchName,

@@ -110,7 +110,7 @@ namespace SmartWatch.Mvvm.Models
             {
                 DaysOfWeek = days.To(),
                 Time = AlarmTime,
-                Mode = days.Any(d => d.Value) ? ReminderType.Periodic : ReminderType.Onetime,
+                Mode = days.Any(d => d.Value) ? ReminderType.Schedule : ReminderType.Once,
                 IsEnable = IsEnable
             };
     }

@@ -22,7 +22,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 isEnable = value;
 
-                RaisePropertyChanged(PropertyNames.IsEnable);
+                RaisePropertyChanged(nameof(IsEnable));
             }
         }
 
@@ -38,7 +38,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 startTime = value;
 
-                RaisePropertyChanged(PropertyNames.StartTime);
+                RaisePropertyChanged(nameof(StartTime));
             }
         }
 
@@ -54,7 +54,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 endTime = value;
 
-                RaisePropertyChanged(PropertyNames.EndTime);
+                RaisePropertyChanged(nameof(EndTime));
             }
         }
     }

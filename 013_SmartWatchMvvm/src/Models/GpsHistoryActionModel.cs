@@ -32,8 +32,8 @@ namespace SmartWatch.Mvvm.Models
 
                 // IsAvaiableGps is computed from GpsList, so it must be re-announced whenever the
                 // list changes.
-                RaisePropertyChanged(PropertyNames.IsAvaiableGps);
-                RaisePropertyChanged(PropertyNames.GpsList);
+                RaisePropertyChanged(nameof(IsAvaiableGps));
+                RaisePropertyChanged(nameof(GpsList));
             }
         }
     }

@@ -87,7 +87,7 @@ namespace SmartWatch.Mvvm.Models
 
                 // Both flags depend on HeartRates, so both are announced after every list change.
                 RaisePropertyChanged(nameof(IsHeartRateVisible));
-                RaisePropertyChanged(PropertyNames.IsAvaiableHR);
+                RaisePropertyChanged(nameof(IsAvaiableHR));
             }
         }
 
@@ -103,7 +103,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 date = value;
 
-                RaisePropertyChanged(PropertyNames.Date);
+                RaisePropertyChanged(nameof(Date));
             }
         }
 
@@ -119,8 +119,8 @@ namespace SmartWatch.Mvvm.Models
                 }
                 startTime = value;
                 // ActionTimeMinutes is computed from StartTime, so it changes too.
-                RaisePropertyChanged(PropertyNames.ActionTimeMinutes);
-                RaisePropertyChanged(PropertyNames.StartTime);
+                RaisePropertyChanged(nameof(ActionTimeMinutes));
+                RaisePropertyChanged(nameof(StartTime));
             }
         }
 
@@ -137,8 +137,8 @@ namespace SmartWatch.Mvvm.Models
                 endTime = value;
 
                 // EndTime also feeds ActionTimeMinutes.
-                RaisePropertyChanged(PropertyNames.ActionTimeMinutes);
-                RaisePropertyChanged(PropertyNames.EndTime);
+                RaisePropertyChanged(nameof(ActionTimeMinutes));
+                RaisePropertyChanged(nameof(EndTime));
             }
         }
 
@@ -160,8 +160,8 @@ namespace SmartWatch.Mvvm.Models
                 }
                 steps = value;
 
-                RaisePropertyChanged(PropertyNames.IsStepsVisible);
-                RaisePropertyChanged(PropertyNames.Steps);
+                RaisePropertyChanged(nameof(IsStepsVisible));
+                RaisePropertyChanged(nameof(Steps));
             }
         }
 
@@ -177,8 +177,8 @@ namespace SmartWatch.Mvvm.Models
                 }
                 calories = value;
 
-                RaisePropertyChanged(PropertyNames.IsCaloriesVisible);
-                RaisePropertyChanged(PropertyNames.Calories);
+                RaisePropertyChanged(nameof(IsCaloriesVisible));
+                RaisePropertyChanged(nameof(Calories));
             }
         }
 
@@ -194,8 +194,8 @@ namespace SmartWatch.Mvvm.Models
                 }
                 distance = value;
 
-                RaisePropertyChanged(PropertyNames.IsDistanceVisible);
-                RaisePropertyChanged(PropertyNames.Distance);
+                RaisePropertyChanged(nameof(IsDistanceVisible));
+                RaisePropertyChanged(nameof(Distance));
             }
         }
 
@@ -213,13 +213,13 @@ namespace SmartWatch.Mvvm.Models
 
                 // SportType feeds the label and most of the visibility flags, so all of them are
                 // re-announced.
-                RaisePropertyChanged(PropertyNames.SportTypeDisplay);
-                RaisePropertyChanged(PropertyNames.IsDistanceVisible);
-                RaisePropertyChanged(PropertyNames.IsSpeedVisible);
-                RaisePropertyChanged(PropertyNames.IsStepsVisible);
-                RaisePropertyChanged(PropertyNames.IsPaceVisible);
-                RaisePropertyChanged(PropertyNames.IsStepsPerMinVisible);
-                RaisePropertyChanged(PropertyNames.SportType);
+                RaisePropertyChanged(nameof(SportTypeDisplay));
+                RaisePropertyChanged(nameof(IsDistanceVisible));
+                RaisePropertyChanged(nameof(IsSpeedVisible));
+                RaisePropertyChanged(nameof(IsStepsVisible));
+                RaisePropertyChanged(nameof(IsPaceVisible));
+                RaisePropertyChanged(nameof(IsStepsPerMinVisible));
+                RaisePropertyChanged(nameof(SportType));
             }
         }
 
@@ -246,7 +246,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 isLast = value;
 
-                RaisePropertyChanged(PropertyNames.IsLast);
+                RaisePropertyChanged(nameof(IsLast));
             }
         }
 
@@ -278,7 +278,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 isRemoved = value;
 
-                RaisePropertyChanged(PropertyNames.IsRemoved);
+                RaisePropertyChanged(nameof(IsRemoved));
             }
         }
         public bool IsCaloriesVisible => Calories > 0;
@@ -306,7 +306,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 maxFrequency = value;
 
-                RaisePropertyChanged(PropertyNames.MaxFrequency);
+                RaisePropertyChanged(nameof(MaxFrequency));
             }
         }
 
@@ -322,8 +322,8 @@ namespace SmartWatch.Mvvm.Models
                 avgFrequency = value;
                 // IsStepsPerMinVisible depends only on AvgFrequency, so the max and min setters do
                 // not raise it.
-                RaisePropertyChanged(PropertyNames.IsStepsPerMinVisible);
-                RaisePropertyChanged(PropertyNames.AvgFrequency);
+                RaisePropertyChanged(nameof(IsStepsPerMinVisible));
+                RaisePropertyChanged(nameof(AvgFrequency));
             }
         }
 
@@ -338,7 +338,7 @@ namespace SmartWatch.Mvvm.Models
                 }
                 minFrequency = value;
 
-                RaisePropertyChanged(PropertyNames.MinFrequency);
+                RaisePropertyChanged(nameof(MinFrequency));
             }
         }
 
@@ -352,8 +352,8 @@ namespace SmartWatch.Mvvm.Models
                     return;
                 }
                 maxPace = value;
-                RaisePropertyChanged(PropertyNames.IsPaceVisible);
-                RaisePropertyChanged(PropertyNames.MaxPace);
+                RaisePropertyChanged(nameof(IsPaceVisible));
+                RaisePropertyChanged(nameof(MaxPace));
             }
         }
 
@@ -368,8 +368,8 @@ namespace SmartWatch.Mvvm.Models
                     return;
                 }
                 avgPace = value;
-                RaisePropertyChanged(PropertyNames.IsPaceVisible);
-                RaisePropertyChanged(PropertyNames.AvgPace);
+                RaisePropertyChanged(nameof(IsPaceVisible));
+                RaisePropertyChanged(nameof(AvgPace));
             }
         }
 
@@ -383,8 +383,8 @@ namespace SmartWatch.Mvvm.Models
                     return;
                 }
                 minPace = value;
-                RaisePropertyChanged(PropertyNames.IsPaceVisible);
-                RaisePropertyChanged(PropertyNames.MinPace);
+                RaisePropertyChanged(nameof(IsPaceVisible));
+                RaisePropertyChanged(nameof(MinPace));
             }
         }
 

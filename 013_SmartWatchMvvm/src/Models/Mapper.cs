@@ -873,42 +873,42 @@ namespace SmartWatch.Mvvm.Models
         /// Maps the app language to the watch's language code. Any app language without a case
         /// here, including ones added later, falls back to EN.
         /// </summary>
-        public static LanguageType ToInfo(
+        public static WatchLanguageType ToInfo(
             this SmartWatch.Localization.Common.LanguageType languageType)
         {
             switch (languageType)
             {
-                case SmartWatch.Localization.Common.LanguageType.EN:
-                    return LanguageType.EN;
-                case SmartWatch.Localization.Common.LanguageType.ES:
-                    return LanguageType.ES_ES;
-                case SmartWatch.Localization.Common.LanguageType.FR:
-                    return LanguageType.FR_FR;
+                case SmartWatch.Localization.Common.LanguageType.English:
+                    return WatchLanguageType.EN;
+                case SmartWatch.Localization.Common.LanguageType.Spanish:
+                    return WatchLanguageType.ES_ES;
+                case SmartWatch.Localization.Common.LanguageType.French:
+                    return WatchLanguageType.FR_FR;
                 // The app enum names Indonesian rID. The watch code is ID_ID.
-                case SmartWatch.Localization.Common.LanguageType.rID:
-                    return LanguageType.ID_ID;
-                case SmartWatch.Localization.Common.LanguageType.IT:
-                    return LanguageType.IT_IT;
-                case SmartWatch.Localization.Common.LanguageType.NL:
-                    return LanguageType.NL_NL;
-                case SmartWatch.Localization.Common.LanguageType.PL:
-                    return LanguageType.PL_PL;
-                case SmartWatch.Localization.Common.LanguageType.PT:
-                    return LanguageType.PT_PT;
+                case SmartWatch.Localization.Common.LanguageType.Indonesian:
+                    return WatchLanguageType.ID_ID;
+                case SmartWatch.Localization.Common.LanguageType.Italian:
+                    return WatchLanguageType.IT_IT;
+                case SmartWatch.Localization.Common.LanguageType.Dutch:
+                    return WatchLanguageType.NL_NL;
+                case SmartWatch.Localization.Common.LanguageType.Polish:
+                    return WatchLanguageType.PL_PL;
+                case SmartWatch.Localization.Common.LanguageType.Portuguese:
+                    return WatchLanguageType.PT_PT;
                 // BR is Brazilian Portuguese and maps to PT_BR, separate from PT, which maps to
                 // PT_PT.
-                case SmartWatch.Localization.Common.LanguageType.BR:
-                    return LanguageType.PT_BR;
-                case SmartWatch.Localization.Common.LanguageType.RU:
-                    return LanguageType.RU_RU;
-                case SmartWatch.Localization.Common.LanguageType.TR:
-                    return LanguageType.TR_TR;
-                case SmartWatch.Localization.Common.LanguageType.DE:
-                    return LanguageType.DE_DE;
-                case SmartWatch.Localization.Common.LanguageType.ZH_MOON:
-                    return LanguageType.ZH_TW;
+                case SmartWatch.Localization.Common.LanguageType.PortugueseBrazilian:
+                    return WatchLanguageType.PT_BR;
+                case SmartWatch.Localization.Common.LanguageType.Russian:
+                    return WatchLanguageType.RU_RU;
+                case SmartWatch.Localization.Common.LanguageType.Turkish:
+                    return WatchLanguageType.TR_TR;
+                case SmartWatch.Localization.Common.LanguageType.German:
+                    return WatchLanguageType.DE_DE;
+                case SmartWatch.Localization.Common.LanguageType.Chinese:
+                    return WatchLanguageType.ZH_TW;
                 default:
-                    return LanguageType.EN;
+                    return WatchLanguageType.EN;
             }
         }
 

@@ -10,7 +10,6 @@ using SmartWatch.Core.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Mvvm.Services;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using Xamarin.Essentials;
 using IConnectivity = Xamarin.Essentials.Interfaces.IConnectivity;

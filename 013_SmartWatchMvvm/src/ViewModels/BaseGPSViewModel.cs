@@ -6,18 +6,10 @@ using MvvmCross.Commands;
 using MvvmCross.Localization;
 using MvvmCross.Navigation;
 using SmartWatch.Core.Abstractions;
-using SmartWatch.Core.Watch.Models.Requests;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Mvvm.UserSettings;
-using SmartWatch.Core.Watch.Outgoing;
 using SmartWatch.Core.Watch.Abstractions;
-using SmartWatch.Mvvm.Models.Bluetooth;
-using SmartWatch.Mvvm.MvvmSystem.Dialog;
-using SmartWatch.Mvvm.MvvmSystem.Dialog.Progress;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Setup.Bluetooth;
-using SmartWatch.Mvvm.ViewModels.Tools;
-using SmartWatch.Mvvm.ViewModels.Tutorial;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials.Interfaces;
 using Xamarin.Essentials;
@@ -26,9 +18,7 @@ using SmartWatch.Core.Gps.Models;
 using SmartWatch.Core.Gps.Abstractions;
 using SmartWatch.Mvvm.Common;
 using Newtonsoft.Json;
-using SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.NewWatch;
 using SmartWatch.Core.Gps.Models.Requests;
-using SmartWatch.Core.Gps.Models.ResponseResult;
 
 namespace SmartWatch.Mvvm.ViewModels
 {

@@ -48,6 +48,12 @@ namespace SmartWatch.Mvvm.ViewModels
 			get { return TextSource.GetText(key); }
 		}
 
+		IMvxCommand closeCommand;
+		public IMvxCommand CloseCommand
+		{
+			get { return closeCommand = closeCommand ?? new MvxCommand(OnClose); }
+		}
+
 		public BaseViewModel()
 			: base(Mvx.IoCProvider.Resolve<ILoggerFactory>(), Mvx.IoCProvider.Resolve<IMvxNavigationService>())
 		{
@@ -60,6 +66,11 @@ namespace SmartWatch.Mvvm.ViewModels
 			// Each base class sets the current view model on appearing, so whichever screen
 			// appeared last is recorded.
 			MvvmSystem.Statics.ViewModelPresenterInstance.CurrentViewModel = this;
+		}
+
+		protected virtual void OnClose()
+		{
+			NavigationService.Close(this);
 		}
 
 	}

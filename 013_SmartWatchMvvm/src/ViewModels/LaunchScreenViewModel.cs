@@ -3,7 +3,6 @@ using MvvmCross.Commands;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 using SmartWatch.Mvvm.ViewModels.Tracking;
-using SmartWatch.Mvvm.ViewModels.Watch;
 using Xamarin.Essentials;
 
 namespace SmartWatch.Mvvm.ViewModels

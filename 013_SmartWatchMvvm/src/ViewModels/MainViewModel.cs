@@ -104,7 +104,7 @@ namespace SmartWatch.Mvvm.ViewModels
         public void SetAppUseType()
         {
             var watchConnected = this.watchManager.SavedDevice != null || this.watchManager.ConnectedDevice != null;
-            var gsmConnected = this.sessionWatchManager.Session != null;
+            var gsmConnected = this.gpsWatchesManager.Session != null;
 
             if (watchConnected && gsmConnected)
             {

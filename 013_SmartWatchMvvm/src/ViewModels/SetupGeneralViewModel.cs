@@ -4,7 +4,6 @@ using JetBrains.Annotations;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using SmartWatch.Core.Abstractions;
-using SmartWatch.Core.ApiClient.Services;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common;
@@ -38,7 +37,7 @@ namespace SmartWatch.Mvvm.ViewModels
 
             // The rate-app helper is set up once, when the view is created, before TryRateApp runs
             // on appear.
-            RateAppHelper.Init(this.applicationManager, this.NavigationService, this.deviceRepairsProxy, 
+            RateAppHelper.Init(this.applicationManager, this.NavigationService, this.analyticsService, 
                 this.dataManager, Mvx.IoCProvider.Resolve<ILoggerFactory>().CreateLogger<SetupGeneralViewModel>());
         }
 
@@ -47,7 +46,7 @@ namespace SmartWatch.Mvvm.ViewModels
             base.ViewAppeared();
 
             // Bluetooth settings are hidden only when there is a GSM session and no saved watch.
-            IsShowBle = this.watchManager.SavedDevice != null || this.sessionWatchManager.Session == null;
+            IsShowBle = this.watchManager.SavedDevice != null || this.gpsWatchesManager.Session == null;
 
             RateAppHelper.TryRateApp();
         }

@@ -60,6 +60,8 @@ namespace SmartWatch.Core.Gps.Common.Enums
         /// Value is not.
         /// </summary>
         [EnumMember(Value = "BODYTEMP_DAILY_MEASUREMENT")]
-        BodyTemperatureDayly
+        BodyTemperatureDayly,
+        [EnumMember(Value = "FORBID_UPDATE_ALL_PHONES")]
+        ForbidUpdateAllPhones
     }
 }

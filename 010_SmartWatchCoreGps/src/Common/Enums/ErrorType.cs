@@ -15,6 +15,8 @@ namespace SmartWatch.Core.Gps.Common.Enums
         [EnumMember(Value = "NONE")]
         None,
         [EnumMember(Value = "NO_DATA")]
-        NoData
+        NoData,
+        [EnumMember(Value = "WATCH_BUSY")]
+        WatchBusy
     }
 }

@@ -86,6 +86,8 @@ namespace SmartWatch.Core.Gps.Common.Enums
         [EnumMember(Value = "hy")]
         Armenian,
         [EnumMember(Value = "uz")]
-        Uzbekistan
+        Uzbekistan,
+        [EnumMember(Value = "hi")]
+        HI
     }
 }

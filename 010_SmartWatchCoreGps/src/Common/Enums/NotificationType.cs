@@ -43,6 +43,22 @@ namespace SmartWatch.Core.Gps.Common.Enums
         /// Has no EnumMember value, so it cannot be matched by a wire name. It is pinned to 14 so
         /// its number stays fixed if members are added above.
         /// </summary>
-        TemperatureNoData = 14
+        TemperatureNoData = 14,
+        [EnumMember(Value = "ADD_WATCH_FAILED")]
+        AddWatchFailed,
+        [EnumMember(Value = "CHECK_IS_ADDED")]
+        CheckIsAdded,
+        [EnumMember(Value = "HEARTRATE_RESTING_STATE")]
+        HEART_RATE_RESTING_STATE,
+        [EnumMember(Value = "HEARTRATE_NOT_NORMAL")]
+        HeartRateNotNormal,
+        [EnumMember(Value = "HEARTRATE_CRITICAL")]
+        HeartRateCritical,
+        [EnumMember(Value = "BODYTEMP_LOW_NORMAL")]
+        LowTemperatureNormal,
+        [EnumMember(Value = "BODYTEMP_LOW_START")]
+        LowTemperatureStart,
+        [EnumMember(Value = "LOCATION_ERROR")]
+        LocationError
     }
 }

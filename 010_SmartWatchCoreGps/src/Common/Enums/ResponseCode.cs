@@ -40,5 +40,6 @@ namespace SmartWatch.Core.Gps.Common.Enums
         DeviceInitializing = 23,
         DeviceIsBusy = 24,
         Forbidden = 25,
+        WATCH_RESTING = 26,
     }
 }

@@ -44,5 +44,34 @@ namespace SmartWatch.Core.Gps.Common.Enums
         DarkGray = 13,
         [EnumMember(Value = "GRAY")]
         Gray = 14,
+        None,
+        [EnumMember(Value = "WATCH_ORANGE")]
+        WatchOrange,
+        [EnumMember(Value = "WATCH_LIGHT_ORANGE")]
+        WatchLightOrange,
+        [EnumMember(Value = "WATCH_RED")]
+        WatchRed,
+        [EnumMember(Value = "WATCH_SALMON")]
+        WatchSalmon,
+        [EnumMember(Value = "WATCH_MAGENTA")]
+        WatchMagenta,
+        [EnumMember(Value = "WATCH_YELLOW")]
+        WatchYellow,
+        [EnumMember(Value = "WATCH_LIGHT_BLUE")]
+        WatchLightBlue,
+        [EnumMember(Value = "WATCH_BLUE")]
+        WatchBlue,
+        [EnumMember(Value = "WATCH_DARK_TURQUOISE")]
+        WatchDarkTurquoise,
+        [EnumMember(Value = "WATCH_FOREST_GREEN")]
+        WatchForestGreen,
+        [EnumMember(Value = "WATCH_LIGHT_GREEN")]
+        WatchLightGreen,
+        [EnumMember(Value = "WATCH_WHITE")]
+        WatchWhite,
+        [EnumMember(Value = "WATCH_LIGHT_GREY")]
+        WatchLightGrey,
+        [EnumMember(Value = "WATCH_BLACK")]
+        WatchBlack,
     }
 }

@@ -180,7 +180,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
         private void ViewOpened()
         {
-            bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_OPENED, new Dictionary<string, string>());
+            analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_OPENED, new Dictionary<string, string>());
             Log.LogDebug("[PhysiologicalCalendarViewModel][ViewOpened] start...");
 
             // Same gate as ViewAppearing; the settings dialog is only offered when woman
@@ -204,7 +204,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
         private void OnEditModeClick()
         {
-            bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_EDIT_MODE_ENABLED, new Dictionary<string, string>());
+            analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_EDIT_MODE_ENABLED, new Dictionary<string, string>());
             Log.LogDebug("[PhysiologicalCalendarViewModel][OnEditModeClick] start...");
 
             // Edit mode needs a computed cycle; without settings or with a zero cycle length the
@@ -229,7 +229,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
         private void OnSaveClick()
         {
-            bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_EDITED, new Dictionary<string, string>());
+            analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_EDITED, new Dictionary<string, string>());
             Log.LogDebug("[PhysiologicalCalendarViewModel][OnSaveClick] start...");
 
             // Leaving edit mode happens first, so the no-change path below also ends editing.

@@ -28,7 +28,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
         }
         public override void ViewAppearing()
         {
-            bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTINGS_OPENED, new Dictionary<string, string>());
+            analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTINGS_OPENED, new Dictionary<string, string>());
 
             base.ViewAppearing();
 
@@ -65,7 +65,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
             void SendMenstrualAnalytics()
             {
-                bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
                 {
                     { AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_NAME, "menstrual" },
                 });
@@ -73,7 +73,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
             void SendOvulationDayAnalytics()
             {
-                bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
                 {
                     { AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_NAME, "ovulation_max" },
                 });
@@ -81,7 +81,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
             void SendOvulationEndAnalytics()
             {
-                bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
                 {
                     { AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_NAME, "ovulation_end" },
                 });
@@ -89,7 +89,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
             void SendOvulationAnalytics()
             {
-                bvt.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_CHANGED, new Dictionary<string, string>
                 {
                     { AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_NOTIFICATION_SETTING_NAME, "ovulation_start" },
                 });

@@ -10,7 +10,6 @@ using MvvmCross.ViewModels;
 using SmartWatch.Core.Common;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Dialogs;
-using SmartWatch.Mvvm.ViewModels.Diary;
 using SmartWatch.Mvvm.ViewModels.Setup;
 
 namespace SmartWatch.Mvvm.ViewModels.Calendar
@@ -115,7 +114,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
             base.ViewCreated();
 
             var eventArgs = new Dictionary<string, string>();
-            analyticsManager.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTINGS_OPENED, eventArgs);
+            analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTINGS_OPENED, eventArgs);
         }
 
         public override async void ViewAppeared()
@@ -209,7 +208,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
                 var eventArgs = new Dictionary<string, string>();
                 eventArgs.Add(AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_SETTING_NAME, "notification_time");
-                analyticsManager.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
 
                 UpdateInfo();
             }
@@ -231,7 +230,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
                 var eventArgs = new Dictionary<string, string>();
                 eventArgs.Add(AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_SETTING_NAME, "period_length");
-                analyticsManager.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
 
                 UpdateInfo();
             }
@@ -250,7 +249,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
                 var eventArgs = new Dictionary<string, string>();
                 eventArgs.Add(AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_SETTING_NAME, "cycle_length");
-                analyticsManager.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
+                analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
 
                 UpdateInfo();
             }
@@ -265,7 +264,7 @@ namespace SmartWatch.Mvvm.ViewModels.Calendar
 
             var eventArgs = new Dictionary<string, string>();
             eventArgs.Add(AnalyticsHelper.Key.PHYSIOLOGICAL_CALENDAR_SETTING_NAME, "start_date");
-            analyticsManager.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
+            analyticsService.SendEvent(AnalyticsHelper.Event.PHYSIOLOGICAL_CALENDAR_SETTING_CHANGED, eventArgs);
 
             UpdateInfo();
         }

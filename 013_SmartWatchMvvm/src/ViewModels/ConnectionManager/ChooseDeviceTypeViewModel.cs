@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Essential.Localization;
-
 using MvvmCross;
 using MvvmCross.Commands;
 
@@ -11,7 +9,6 @@ using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
 using SmartWatch.Core.Common;
-using SmartWatch.Core.Data;
 using SmartWatch.Core.Gps;
 using SmartWatch.Localization.Abstractions;
 using SmartWatch.Localization.Common;

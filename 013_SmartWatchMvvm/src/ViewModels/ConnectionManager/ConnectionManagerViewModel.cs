@@ -5,7 +5,6 @@ using MvvmCross.ViewModels;
 
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
-using SmartWatch.Core.Data.Abstractions.Models;
 using SmartWatch.Core.Gps;
 using SmartWatch.Localization.Abstractions;
 using SmartWatch.Localization.Common;
@@ -139,7 +138,7 @@ namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
 		public override void ViewCreated()
 		{
 			base.ViewCreated();
-			ActionBarTitle = TextSource.GetText(nameof(Helpers.L10NResources.ConnectingTheDeviceString));
+			ActionBarTitle = TextSource.GetText(nameof(Localization.Strings.ConnectingTheDeviceString));
 		}
 
 		public override void ViewAppearing()
@@ -302,7 +301,7 @@ namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
 		/// </summary>
 		private void OnLanguageChanged(object sender, LanguageType newLanguage)
 		{
-			ActionBarTitle = TextSource.GetText(nameof(Helpers.L10NResources.ConnectingTheDeviceString));
+			ActionBarTitle = TextSource.GetText(nameof(Localization.Strings.ConnectingTheDeviceString));
 		}
 	}
 }

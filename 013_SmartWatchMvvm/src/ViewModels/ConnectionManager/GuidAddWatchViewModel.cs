@@ -1,12 +1,9 @@
 using System;
 
-using Essential.Localization;
-
 using MvvmCross;
 
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Common;
-using SmartWatch.Core.Data.Abstractions.Models;
 using SmartWatch.Core.Gps;
 using SmartWatch.Core.Gps.Models.Abstractions;
 using SmartWatch.Localization.Abstractions;

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using Essential.Localization;
-
 using MvvmCross;
 
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
 using SmartWatch.Core.Common;
-using SmartWatch.Core.Data.Abstractions.Models;
 using SmartWatch.Core.Gps;
 using SmartWatch.Localization.Abstractions;
 using SmartWatch.Localization.Common;
@@ -63,7 +60,7 @@ namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
 			showRemoveMessage = false;
 			_ = NavigationService.Close(this);
 
-			analyticsTracker.SendEvent(AnalyticsHelper.Event.SETUP_GUIDE_REQUESTED,
+			analyticsService.SendEvent(AnalyticsHelper.Event.SETUP_GUIDE_REQUESTED,
 								new Dictionary<string, string>
 								{
 										{ AnalyticsHelper.Key.SETUP_GUIDE_REQUESTED_FROM, "start" }

@@ -1,7 +1,6 @@
 using System;
 
 using SmartWatch.Core.Abstractions;
-using SmartWatch.Core.Data.Abstractions.Models;
 using SmartWatch.Core.Gps;
 using SmartWatch.Localization.Abstractions;
 using SmartWatch.Mvvm.Abstractions;

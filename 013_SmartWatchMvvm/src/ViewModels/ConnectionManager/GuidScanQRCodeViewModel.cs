@@ -1,8 +1,6 @@
 using System;
 
-using SmartWatch.Core.Data.Abstractions.Models;
 using SmartWatch.Core.Gps;
-using SmartWatch.Core.Gps.Services;
 using SmartWatch.Localization.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels.Tracking;

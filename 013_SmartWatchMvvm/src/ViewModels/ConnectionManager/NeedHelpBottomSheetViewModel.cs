@@ -1,7 +1,5 @@
 using System.Threading.Tasks;
 
-using Essential.Localization;
-
 using Microsoft.Extensions.Logging;
 
 using MvvmCross.Commands;

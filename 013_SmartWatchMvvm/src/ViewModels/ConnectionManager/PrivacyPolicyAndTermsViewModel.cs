@@ -108,7 +108,7 @@ namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
 		{
 			Log.LogDebug($"[PrivacyPolicyAndTermsViewModel][ViewAppearing] start...");
 			base.ViewAppearing();
-			ActionBarTitle = TextSource.GetText(nameof(Helpers.L10NResources.ConnectingTheDeviceString));
+			ActionBarTitle = TextSource.GetText(nameof(Localization.Strings.ConnectingTheDeviceString));
 			NavigationService.DidClose += OnDidClose;
 		}
 

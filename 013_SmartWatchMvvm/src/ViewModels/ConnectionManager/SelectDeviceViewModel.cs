@@ -66,7 +66,7 @@ namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
 
         private void OnDeviceSelected(DeviceModel device)
         {
-            AnalyticsService.SendEvent(
+            analyticsService.SendEvent(
             AnalyticsHelper.Event.UNKNOWN_DEVICE_SELECTED, new Dictionary<string, string>{
                 { AnalyticsHelper.Key.DEVICE_MODEL, device.Name } });
             // GATT and WebSocket models go to login; every other type goes to the pairing info

@@ -20,7 +20,7 @@ namespace SmartWatch.Mvvm.ViewModels.Dialogs
 			=> 100;
 
 		public override string Title
-			=> TextSource.GetText(nameof(Helpers.L10NResources.SelectThresholdString));
+			=> TextSource.GetText(nameof(Localization.Strings.SelectThresholdString));
 
 		public override void Prepare(DialogParamModel<int?> parameter)
 		{

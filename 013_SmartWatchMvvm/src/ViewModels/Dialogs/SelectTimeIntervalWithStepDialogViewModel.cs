@@ -12,7 +12,7 @@ namespace SmartWatch.Mvvm.ViewModels.Dialogs
 		: SelectCustomIntervalDialogViewModel<CustomIntermalModel<DialogParamModel<TimeSpan>>, DialogParamModel<TimeSpan>>
 	{
 		public override string Title
-			=> TextSource.GetText(nameof(Helpers.L10NResources.SelectTimeString));
+			=> TextSource.GetText(nameof(Localization.Strings.SelectTimeString));
 
 		public override void Prepare(CustomIntermalModel<DialogParamModel<TimeSpan>> parameter)
 		{

@@ -636,7 +636,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 
         private void ShowSomethingWentWrongMessage()
         {
-            _applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("EcgSomethingWentWrong"));
+            _applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("EcgSomethingWentWrong"), _ => { });
         }
 
         private void OnNeedLogin(object sender, EventArgs e)

@@ -9,9 +9,7 @@ using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Core.Watch.Models;
 using SmartWatch.Mvvm.Abstractions;
 using Microsoft.Extensions.Logging;
-using SmartWatch.Mvvm.Attributes;
 using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.Common.Helpers;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Home.Sport;
 

@@ -6,7 +6,6 @@ using MvvmCross.Commands;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.Common.Helpers;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Home.Sport;
 

@@ -9,8 +9,6 @@ using System.Threading.Tasks;
 
 
 using System.Collections.Generic;
-using SmartWatch.Mvvm.Common.Interfaces;
-using SmartWatch.Mvvm.Shared.Services;
 using SmartWatch.Mvvm.ViewModels.Home.Sport;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.Models;

@@ -372,6 +372,11 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 				TemperatureProgress = 0.75f + t;
 			}
 		}
+
+		private static float InverseLerp(float from, float to, float value)
+		{
+			return Math.Clamp((value - from) / (to - from), 0f, 1f);
+		}
 		#endregion
 		#region Command Handlers
 		private async Task OnViewFullHistoryClick()
@@ -567,7 +572,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 						_userWarningWasShown = true;
 						Log.LogDebug("[HomeTemperatureViewModel][AlertMonitor] BAD: Must show alert to user");
 
-						applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("TemperatureBadContact"));
+						applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("TemperatureBadContact"), _ => { });
 					}
 
 					if (cancellationToken.IsCancellationRequested) { return; }

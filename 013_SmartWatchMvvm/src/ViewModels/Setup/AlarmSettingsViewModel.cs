@@ -4,7 +4,6 @@ using MvvmCross.ViewModels;
 using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Localization;
 using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.Helpers;
 using SmartWatch.Mvvm.Models;
 using System;
 using System.ComponentModel;
@@ -146,7 +145,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 alarmModel.IsEnable = false;
                 var message = string.Format(TextSource.GetText("AlarmNotSetInfoString"), watchCompensationTime);
                 applicationManager.DialogManager.ShowMessage(TextSource.GetText("AlarmNotSetTitleString"),
-                    message, x => { });
+                    message, x => { }, DialogResult.Ok);
             }
             else if (alarmModel.Days.Select(x => x.Value).Where(x => x).Count() == 0 &&
                      watchManager.ConnectedDevice?.Brand == BrandType.Zhouhai)
@@ -154,7 +153,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 alarmModel.IsEnable = false;
                 applicationManager.DialogManager.ShowMessage(TextSource.GetText("AlarmNotSetTitleString"),
                     TextSource.GetText("AlarmNotSetInfoDaysNotSelectedString"),
-                    x => { });
+                    x => { }, DialogResult.Ok);
             }
             else
             {

@@ -11,6 +11,7 @@ using SmartWatch.Mvvm.ViewModels.StartingGuide;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
 using SmartWatch.Core.Common;
 using SmartWatch.Core.Common.Enums;
+using DeviceType = SmartWatch.Core.Common.Enums.DeviceType;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
 {
@@ -296,7 +297,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         {
             showRemoveMessage = false;
             NavigationService.Close(this);
-            bwh.SendEvent(AnalyticsHelper.Event.SETUP_GUIDE_REQUESTED, new Dictionary<string, string>
+            analyticsService.SendEvent(AnalyticsHelper.Event.SETUP_GUIDE_REQUESTED, new Dictionary<string, string>
             {
                 { AnalyticsHelper.Key.SETUP_GUIDE_REQUESTED_FROM, "start" }
             });

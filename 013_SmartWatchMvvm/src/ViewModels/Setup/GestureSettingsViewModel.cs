@@ -190,7 +190,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 }
                 else
                 {
-                    applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("SleepModeWrongTimeSelectedString"));
+                    applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("SleepModeWrongTimeSelectedString"), _ => { });
                     return;
                 }
             }
@@ -214,7 +214,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             // start is accepted.
             if (FromTime > result.Param.Value)
             {
-                applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("SleepModeWrongTimeSelectedString"));
+                applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("SleepModeWrongTimeSelectedString"), _ => { });
                 return;
             }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using System.Linq;
 using MvvmCross.ViewModels;
 using MvvmCross.Commands;
 using SmartWatch.Core.Abstractions;

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Timers;
 using System.Threading.Tasks;
 
-using Essential;
-using Essential.Abstractions;
 
 using Microsoft.Extensions.Logging;
 
@@ -17,11 +15,10 @@ using MvvmCross.ViewModels;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Core.Common;
-using SmartWatch.Core.Data.Preferences;
 using SmartWatch.Core.Watch;
 using SmartWatch.Core.Watch.Common.Enums;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Resources;
+using SmartWatch.Localization;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
 {
@@ -166,7 +163,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             // notified and the screen closes before anything else runs.
             if (watchManager.ConnectedDevice == null)
             {
-                applicationManager.ShowToast(TextSource.GetText(nameof(SmartWatch.Resources.Strings.WatchFaceNoInfoString)));
+                applicationManager.ShowToast(TextSource.GetText(nameof(Strings.WatchFaceNoInfoString)));
 
                 Log.LogDebug("[ScreenStyleViewModel][ViewAppearing] no data, need close");
                 CloseCommand?.Execute();
@@ -224,7 +221,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             if (watchManager.ConnectedDevice == null ||
                 (HasCustomWatchFace && _watchFaceSettingsModel?.WatchLayoutModel == null))
             {
-                applicationManager.ShowToast(TextSource.GetText(nameof(SmartWatch.Resources.Strings.WatchFaceNoInfoString)));
+                applicationManager.ShowToast(TextSource.GetText(nameof(Strings.WatchFaceNoInfoString)));
                 Log.LogDebug("[ScreenStyleViewModel][ViewAppearing] no data, need close");
                 CloseCommand?.Execute();
                 return;
@@ -385,7 +382,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         private void OnEditClick()
         {
-            AnalyticsManager.SendEvent(AnalyticsHelper.Event.WF_CUSTOM_OPEN_SETTINGS, new Dictionary<string, string>
+            analyticsService.SendEvent(AnalyticsHelper.Event.WF_CUSTOM_OPEN_SETTINGS, new Dictionary<string, string>
             {
                 { AnalyticsHelper.Key.DEVICE_NAME, WatchName },
                 { AnalyticsHelper.Key.WF_DEVICE_HAS_CUSTOM, (CustomWatchFace?.CustomBackground != null).ToString() }
@@ -418,7 +415,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 { AnalyticsHelper.Key.WF_TYPE, "Default" }
             };
 
-            AnalyticsManager.SendEvent(AnalyticsHelper.Event.WF_FACE_CHANGED, props);
+            analyticsService.SendEvent(AnalyticsHelper.Event.WF_FACE_CHANGED, props);
 
             // The style number is cast directly to the device's WatchFaceType, which relies on the
             // id layout built in ViewAppearing.
@@ -450,7 +447,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 { AnalyticsHelper.Key.WF_TYPE, "Custom" }
             };
 
-            AnalyticsManager.SendEvent(AnalyticsHelper.Event.WF_FACE_CHANGED, props);
+            analyticsService.SendEvent(AnalyticsHelper.Event.WF_FACE_CHANGED, props);
             watchManager.SetWatchFace((WatchFaceType)CustomWatchFace.StyleNumber);
             watchManager.ConnectedDevice?.CommandService?.RunMiniSync();
             _isSyncing = true;
@@ -487,7 +484,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 { AnalyticsHelper.Key.WF_TYPE, "Downloadable" }
             };
 
-            AnalyticsManager.SendEvent(AnalyticsHelper.Event.WF_FACE_CHANGED, props);
+            analyticsService.SendEvent(AnalyticsHelper.Event.WF_FACE_CHANGED, props);
             watchManager.SetWatchFace((WatchFaceType)DownloadableWatchFace.StyleNumber);
             watchManager.ConnectedDevice?.CommandService?.RunMiniSync();
             _isSyncing = true;
@@ -496,7 +493,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         private void OnLoadMoreStylesClick()
         {
-            AnalyticsManager.SendEvent(AnalyticsHelper.Event.WF_DOWNLOADABLE_OPEN_STYLES, new Dictionary<string, string>
+            analyticsService.SendEvent(AnalyticsHelper.Event.WF_DOWNLOADABLE_OPEN_STYLES, new Dictionary<string, string>
             {
                 { AnalyticsHelper.Key.DEVICE_NAME, WatchName },
                 { AnalyticsHelper.Key.WF_DEVICE_HAS_DOWNLOADABLE, (_watchFaceSettingsModel.DownloadableId != 0).ToString() }

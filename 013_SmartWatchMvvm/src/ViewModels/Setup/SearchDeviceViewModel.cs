@@ -14,10 +14,10 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using DeviceType = SmartWatch.Core.Common.Enums.DeviceType;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
 {
-    using Core.Common.DevicesHelper;
 
     
 
@@ -256,7 +256,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             }
             else
             {
-                applicationManager.ShowToast(TextSource.GetText(LocalizationKeys.SelectDeviceToConnectString));
+                applicationManager.ShowToast(TextSource.GetText(nameof(Localization.Strings.SelectDeviceToConnectString)));
             }
         }
 
@@ -264,7 +264,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         {
             if(!bluetoothManager.IsEnabled)
             {
-                applicationManager.ShowToast(TextSource.GetText(LocalizationKeys.EnableBluetoothString)); 
+                applicationManager.ShowToast(TextSource.GetText(nameof(Localization.Strings.EnableBluetoothString))); 
                 return;
             }
 
@@ -423,7 +423,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 }
             }
 
-            public string MacAddressFormatted => TextSource.GetText(LocalizationKeys.MacAddressString) + " " + MacAddress;
+            public string MacAddressFormatted => TextSource.GetText(nameof(Localization.Strings.MacAddressString)) + " " + MacAddress;
 
             public bool IsPaired
             {

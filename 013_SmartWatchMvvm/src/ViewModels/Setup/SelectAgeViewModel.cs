@@ -12,7 +12,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         private const int MIN_AGE = 4;
         private const int MAX_AGE = 80;
 
-        public override string Title => TextSource.GetText(LocalizationKeys.InputAgeString);
+        public override string Title => TextSource.GetText(nameof(Localization.Strings.InputAgeString));
 
         public override DialogParamModel<int?> MinValue
         {

@@ -10,8 +10,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectCalibrationSystolicBloodPresureViewModel : SelectCalibrationValueViewModel
     {
-        public override string Title => TextSource.GetText(LocalizationKeys.InputSystolicString);
-        public override string NavTitle => TextSource.GetText(LocalizationKeys.CalibraionSystolic);
+        public override string Title => TextSource.GetText(nameof(Localization.Strings.InputSystolicString));
+        public override string NavTitle => TextSource.GetText(nameof(Localization.Strings.CalibraionSystolic));
 
         public override DialogParamModel<int?> MinValue
         {

@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectGenderViewModel : SelectDialogViewModel<DialogParamModel<GenderType?>>
     {
-        public override string Title => TextSource.GetText(LocalizationKeys.GenderString);
+        public override string Title => TextSource.GetText(nameof(Localization.Strings.GenderString));
 
         private IEnumerable<ItemModel<DialogParamModel<GenderType?>>> items;
         public override IEnumerable<ItemModel<DialogParamModel<GenderType?>>> Items

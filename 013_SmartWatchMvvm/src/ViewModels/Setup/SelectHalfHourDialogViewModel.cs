@@ -14,7 +14,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         public override DialogParamModel<TimeSpan?> MinValue => new DialogParamModel<TimeSpan?>(TimeSpan.FromHours(0));
         public override DialogParamModel<TimeSpan?> MaxValue => new DialogParamModel<TimeSpan?>(TimeSpan.FromHours(24));
         public TimeSpan Step => TimeSpan.FromMinutes(30);
-        public override string Title => TextSource.GetText(LocalizationKeys.SelectTimeString);
+        public override string Title => TextSource.GetText(nameof(Localization.Strings.SelectTimeString));
 
         public override void Prepare(DialogParamModel<TimeSpan?> parameter)
         {

@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectHandViewModel : SelectDialogViewModel<DialogParamModel<HandType?>>
     {
-        public override string Title => TextSource.GetText(LocalizationKeys.SelectHandString);
+        public override string Title => TextSource.GetText(nameof(Localization.Strings.SelectHandString));
 
         private IEnumerable<ItemModel<DialogParamModel<HandType?>>> items;
         public override IEnumerable<ItemModel<DialogParamModel<HandType?>>> Items

@@ -12,7 +12,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     {
         private int _initialHeight;
 
-        public override string Title => TextSource.GetText(LocalizationKeys.InputHeightString);
+        public override string Title => TextSource.GetText(nameof(Localization.Strings.InputHeightString));
 
         public int MinValue => 40;
 

@@ -23,7 +23,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         /// </summary>
         public TimeSpan Step => TimeSpan.FromMinutes(60);
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.MeasurementsIntervalString);
+        public override string Title => TextSource.GetText(nameof(Strings.MeasurementsIntervalString));
 
         public override void Prepare(DialogParamModel<TimeSpan?> parameter)
         {

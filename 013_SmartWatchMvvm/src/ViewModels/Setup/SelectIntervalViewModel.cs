@@ -9,7 +9,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectIntervalViewModel : SelectValueDialogViewModel<DialogParamModel<int?>>
     {
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.IntervalString);
+        public override string Title => TextSource.GetText(nameof(Strings.IntervalString));
 
         /// <summary>
         /// Lower bound of the interval, also the smallest value offered.

@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     {
         private const int MIN_TIME_SECOND = 5;
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.LockScreenString);
+        public override string Title => TextSource.GetText(nameof(Strings.LockScreenString));
 
         public override DialogParamModel<int?> MinValue =>
             new DialogParamModel<int?>(MIN_TIME_SECOND);

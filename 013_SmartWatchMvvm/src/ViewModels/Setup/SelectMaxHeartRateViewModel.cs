@@ -12,7 +12,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(30);
         public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(200);
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.MaximumHeartRateAlertString);
+        public override string Title => TextSource.GetText(nameof(Strings.MaximumHeartRateAlertString));
 
         /// <summary>
         /// Always accepts; it does not check this limit against the minimum alert.

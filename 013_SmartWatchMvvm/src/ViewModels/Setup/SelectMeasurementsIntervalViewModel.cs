@@ -12,7 +12,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(10);
         public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(480);
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.MeasurementsIntervalString);
+        public override string Title => TextSource.GetText(nameof(Strings.MeasurementsIntervalString));
 
         /// <summary>
         /// Always accepts; the range bounds are the only restriction on the chosen value.

@@ -13,7 +13,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(30);
         public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(200);
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.MinimumHeartRateAlertString);
+        public override string Title => TextSource.GetText(nameof(Strings.MinimumHeartRateAlertString));
 
         /// <summary>
         /// Always accepts; it does not check this limit against the maximum alert.

@@ -18,7 +18,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         public int MaxValue => 108;
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.StepLengthString);
+        public override string Title => TextSource.GetText(nameof(Strings.StepLengthString));
 
         private MvvmCross.Commands.IMvxCommand _cancelCommand;
         public MvvmCross.Commands.IMvxCommand CancelCommand

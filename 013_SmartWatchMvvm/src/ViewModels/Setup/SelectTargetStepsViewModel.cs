@@ -17,7 +17,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         public int Step => 1000;
 
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.SelectTargetStepsString);
+        public override string Title => TextSource.GetText(nameof(Strings.SelectTargetStepsString));
 
         /// <summary>
         /// Clamps the incoming value into the range; a null value is left unchanged.

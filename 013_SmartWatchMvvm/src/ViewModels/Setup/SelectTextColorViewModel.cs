@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectTextColorViewModel : SelectDialogViewModel<DialogParamModel<FaceWatchColorType?>>
     {
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.TextColorString);
+        public override string Title => TextSource.GetText(nameof(Strings.TextColorString));
 
         private IEnumerable<ItemModel<DialogParamModel<FaceWatchColorType?>>> items;
         public override IEnumerable<ItemModel<DialogParamModel<FaceWatchColorType?>>> Items

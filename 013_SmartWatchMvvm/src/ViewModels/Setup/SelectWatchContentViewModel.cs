@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectWatchContentViewModel : SelectDialogViewModel<DialogParamModel<ContentType?>>
     {
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.SelectBlockString);
+        public override string Title => TextSource.GetText(nameof(Strings.SelectBlockString));
 
         private IEnumerable<ItemModel<DialogParamModel<ContentType?>>> items;
         public override IEnumerable<ItemModel<DialogParamModel<ContentType?>>> Items

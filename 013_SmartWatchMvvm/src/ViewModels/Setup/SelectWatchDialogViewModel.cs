@@ -15,7 +15,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     public class SelectWatchDialogViewModel : SelectDialogViewModel<GpsWatch>
     {
         private readonly IGPSWatchesManager gpsWatchesManager;
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.SelectWatchString);
+        public override string Title => TextSource.GetText(nameof(Strings.SelectWatchString));
 
         private IEnumerable<ItemModel<GpsWatch>> items;
         public override IEnumerable<ItemModel<GpsWatch>> Items

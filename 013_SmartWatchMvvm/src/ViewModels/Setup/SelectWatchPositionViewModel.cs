@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectWatchPositionViewModel : SelectDialogViewModel<DialogParamModel<PositionType?>>
     {
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.TimePositionString);
+        public override string Title => TextSource.GetText(nameof(Strings.TimePositionString));
 
         private IEnumerable<ItemModel<DialogParamModel<PositionType?>>> items;
         public override IEnumerable<ItemModel<DialogParamModel<PositionType?>>> Items

@@ -9,7 +9,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectWeightViewModel : SelectValueDialogViewModel<DialogParamModel<int?>>
     {
-        public override string Title => TextSource.GetText(LocalizationResourceHelper.InputWeightString);
+        public override string Title => TextSource.GetText(nameof(Strings.InputWeightString));
 
         private const int MIN_WEIGHT = 10;
 

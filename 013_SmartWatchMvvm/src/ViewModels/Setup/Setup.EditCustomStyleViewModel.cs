@@ -11,7 +11,6 @@ using SmartWatch.Core.Watch.Common;
 using SmartWatch.Core.Watch.Common.Enums;
 using SmartWatch.Mvvm.Common;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Localization.Core.Localization.Enums;
 using SmartWatch.Mvvm.Common.Enums;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
@@ -175,7 +174,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             {
                 Log.LogDebug("[EditCustomStyleViewModel][OnSelectPictureClick] change background...");
 
-                analyticsManager.SendEvent(AnalyticsHelper.Event.WF_CUSTOM_SET_BACKGROUND_STARTED, new Dictionary<string, string>
+                analyticsService.SendEvent(AnalyticsHelper.Event.WF_CUSTOM_SET_BACKGROUND_STARTED, new Dictionary<string, string>
                 {
                     { AnalyticsHelper.Key.DEVICE_NAME, WatchName }
                 });
@@ -187,7 +186,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 {
                     // The layout holds an MD5 hash of the picture bytes, not the picture itself;
                     // reset sets it to an empty string.
-                    watchLayout.Background = md5.GetMd5Hash(WatchFaceStyle.CustomBackground);
+                    watchLayout.Background = Md5Helper.GetMd5Hash(md5, WatchFaceStyle.CustomBackground);
                 }
                 // This dialog is updated by the progress handler and closed by the completed or
                 // error handler.
@@ -312,7 +311,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         private void SwitchWatchFaceBackgroundError(object sender, EventArgs e)
         {
-            analyticsManager.SendEvent(AnalyticsHelper.Event.WF_CUSTOM_SET_BACKGROUND_FAILED, new Dictionary<string, string>
+            analyticsService.SendEvent(AnalyticsHelper.Event.WF_CUSTOM_SET_BACKGROUND_FAILED, new Dictionary<string, string>
             {
                 { AnalyticsHelper.Key.DEVICE_NAME, WatchName }
             });

@@ -728,7 +728,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                     // higher placeholder would make string.Format throw.
                     var fullMsg = string.Format(message, route);
 
-                    applicationManager.DialogManager.ShowOkMessage(fullMsg);
+                    applicationManager.DialogManager.ShowOkMessage(fullMsg, _ => { });
                     // When permissions cannot be requested, only the tip is shown and no request
                     // is made.
                     return;

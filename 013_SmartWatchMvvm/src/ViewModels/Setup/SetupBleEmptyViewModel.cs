@@ -1,5 +1,4 @@
 using MvvmCross.Commands;
-using SmartWatch.Mvvm.ViewModels.Connecting;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
 {

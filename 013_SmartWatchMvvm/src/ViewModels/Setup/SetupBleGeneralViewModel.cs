@@ -1,7 +1,6 @@
 using System;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Common.Enums;
-using SmartWatch.Core.Watch.Common.Helpers;
 using MvvmCross;
 using MvvmCross.Commands;
 using Xamarin.Essentials;

@@ -2,9 +2,7 @@ using System;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using SmartWatch.Core.Gps.Models.Abstractions;
-using SmartWatch.Core.Watch.Common.Helpers;
 using SmartWatch.Mvvm.Abstractions;
-using SmartWatch.Mvvm.ViewModels.Connecting;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup

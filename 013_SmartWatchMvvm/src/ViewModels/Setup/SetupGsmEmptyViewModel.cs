@@ -1,6 +1,5 @@
 using MvvmCross.Commands;
 using SmartWatch.Mvvm.ViewModels.Tracking;
-using SmartWatch.Core.Watch.Common.Helpers;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
 {

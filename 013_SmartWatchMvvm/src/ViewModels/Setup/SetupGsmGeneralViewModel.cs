@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using MvvmCross.Commands;
 using SmartWatch.Core.Gps.Models;
-using SmartWatch.Core.Watch.Common.Helpers;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 
 namespace SmartWatch.Mvvm.ViewModels.Setup
@@ -41,13 +40,13 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             UpdateState();
             // Refresh is started without awaiting; the result arrives through WatchesChanged,
             // which is why the state is recomputed there.
-            trackingService.GetWatchModelsAsync();
+            gpsWatchesManager.GetWatchModelsAsync();
         }
 
         public override void ViewAppeared()
         {
             base.ViewAppeared();
-            trackingService.WatchesChanged += OnWatchChanged;
+            gpsWatchesManager.WatchesChanged += OnWatchChanged;
         }
 
         /// <summary>
@@ -57,7 +56,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         public override void ViewDisappeared()
         {
             base.ViewDisappeared();
-            trackingService.WatchesChanged -= OnWatchChanged;
+            gpsWatchesManager.WatchesChanged -= OnWatchChanged;
         }
 
         #endregion
@@ -73,13 +72,13 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         {
             // The order matters: no session always means the login layout, even if watches are
             // still cached.
-            if (trackingService.Session == null)
+            if (gpsWatchesManager.Session == null)
             {
                 this.ShowState = ShowStateType.Login;
                 return;
             }
             // Null and zero watches both give the empty layout.
-            if (trackingService.Watches == null || trackingService.Watches.Count() == 0)
+            if (gpsWatchesManager.Watches == null || gpsWatchesManager.Watches.Count() == 0)
             {
                 this.ShowState = ShowStateType.Empty;
                 return;

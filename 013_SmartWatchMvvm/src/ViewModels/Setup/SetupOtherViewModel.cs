@@ -99,7 +99,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 HelpLink = CanyonHelper.GetHelpLinkByLanguage(localizationManager.CurrentLanguage);
             }
 
-            IsLogin = trackingService.Session != null;
+            IsLogin = gpsWatchesManager.Session != null;
         }
 
         #endregion
@@ -128,7 +128,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         private void OnAccountDetailsClick()
         {
             // Without a session the account entry leads to login instead of account settings.
-            if (this.trackingService.Session == null)
+            if (this.gpsWatchesManager.Session == null)
             {
                 this.NavigationService.Navigate<LoginViewModel>();
                 return;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using MvvmCross.Commands;
 using MvvmCross.Localization;
-using SmartWatch.Core.Base.Bluetooth.Devices;
 using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Dialogs;

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.Logging;
 using MvvmCross.Commands;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common;

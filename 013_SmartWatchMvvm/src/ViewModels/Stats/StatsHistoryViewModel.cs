@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Essential.Localization;
 using Microsoft.Extensions.Logging;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using Smartwatch.Core.Domain.Models;
 using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common.Enums;

@@ -13,4 +13,19 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
         Productivity,
         StressLevel
     }
+
+    public static class StatsModeExtensions
+    {
+        private const int Count = (int)StatsMode.StressLevel + 1;
+
+        public static StatsMode Next(this StatsMode mode)
+        {
+            return (StatsMode)(((int)mode + 1) % Count);
+        }
+
+        public static StatsMode Prev(this StatsMode mode)
+        {
+            return (StatsMode)(((int)mode + Count - 1) % Count);
+        }
+    }
 }

@@ -1,11 +1,8 @@
 using Microsoft.Extensions.Logging;
 using MvvmCross.Commands;
-using SmartWatch.Core.Common.Extensions;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
-using SmartWatch.Mvvm.Common.Constants;
 using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.Common.Extensions;
 using SmartWatch.Mvvm.Models;
 using System;
 using System.Collections.Generic;

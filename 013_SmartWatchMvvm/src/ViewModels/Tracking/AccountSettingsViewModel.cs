@@ -111,7 +111,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // This local shadows the field; assigning through User keeps the bound property and
             // change notification in step with the field.
-            var user = await bvs.GetUserAsync();
+            var user = await gpsWatchesManager.GetUserAsync();
 
             if (user != null)
             {
@@ -121,11 +121,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             IsLoading = false;
 
             // Validating show / hide logic
-            if (bvs.Watches != null)
+            if (gpsWatchesManager.Watches != null)
             {
                 // The username row is shown only when the account has at least one watch; when
                 // Watches is null the flag keeps its previous value.
-                IsUsernameShown = bvs.Watches.Any();
+                IsUsernameShown = gpsWatchesManager.Watches.Any();
             }
         }
 
@@ -194,7 +194,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                      if (result == DialogResult.Yes)
                      {
                          // Send a message to server 
-                         if (await bvs.Logout())
+                         if (await gpsWatchesManager.Logout())
                          {
                              // Close account settings 
                              await NavigationService.Close(this);

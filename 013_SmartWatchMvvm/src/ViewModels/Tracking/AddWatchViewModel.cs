@@ -467,7 +467,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             Log.LogDebug("[AddWatchViewModel][OnAction]");
 
             // Send
-            bvt.SendEvent(AnalyticsHelper.Event.GSM_ADD_ATTEMPT, new Dictionary<string, string>()
+            analyticsService.SendEvent(AnalyticsHelper.Event.GSM_ADD_ATTEMPT, new Dictionary<string, string>()
             {
                 {AnalyticsHelper.Key.GSM_REG_CODE, CodeInput},
             });
@@ -510,19 +510,19 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // if registration code
                 if (InputValidationHelper.IsRegistrationCodeValid(codeInput))
                 {
-                    result = await bvs.AddWatchAsync(CodeInput, "New Watch");
+                    result = await gpsWatchesManager.AddWatchAsync(CodeInput, "New Watch");
                 }
                 // else use sharing code
                 else
                 {
-                    result = await bvs.LinkSharedWatchAsync(CodeInput);
+                    result = await gpsWatchesManager.LinkSharedWatchAsync(CodeInput);
                 }
             }
             catch
             {
                 // Any exception from either call is turned into ErrorOrTimeout so the shared
                 // failure handling below runs.
-                result.responseCode = ResponseCode.ErrorOrTimeout;
+                result.responseCode = ResponseCode.Timeout;
                 result.watch = null;
             }
             finally
@@ -532,15 +532,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             }
 
             // If output is not ok, raise error message
-            if (result.responseCode != ResponseCode.Ok)
+            if (result.responseCode != ResponseCode.Success)
             {
-                bvt.SendEvent(AnalyticsHelper.Event.GSM_ADD_FAILED, new Dictionary<string, string>()
+                analyticsService.SendEvent(AnalyticsHelper.Event.GSM_ADD_FAILED, new Dictionary<string, string>()
                 {
                     {AnalyticsHelper.Key.ERROR, Enum.GetName(typeof(ResponseCode), result.responseCode)},
                 });
 
                 // If raw registration code was send but device has already been registered
-                if (result.responseCode == ResponseCode.RRCNotFound)
+                if (result.responseCode == ResponseCode.ObjectNotFound)
                 {
 
 
@@ -562,7 +562,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 }
 
                 // If device is already added
-                else if (result.responseCode == ResponseCode.DeviceAlreadyAdded)
+                else if (result.responseCode == ResponseCode.DeviceAlreadyRegistered)
                 {
                     // Clearing the code also clears the error flag, which is set again at the end
                     // of this branch.
@@ -571,7 +571,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 }
 
                 // If wrong sharing code
-                else if (result.responseCode == ResponseCode.WrongSharingCode)
+                else if (result.responseCode == ResponseCode.DeviceSharingCodeWrong)
                 {
                     CodeInputErrorText = TextSource.GetText("DeviceSharingCodeWrongString");
                 }
@@ -606,7 +606,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             // If success
             if (watch != null)
             {
-                bvt.SendEvent(AnalyticsHelper.Event.GSM_ADD_SUCCESS, new Dictionary<string, string>()
+                analyticsService.SendEvent(AnalyticsHelper.Event.GSM_ADD_SUCCESS, new Dictionary<string, string>()
                 {
                     {AnalyticsHelper.Key.GSM_DEVICE_MODEL, watch.Definition.Model},
                 });

@@ -209,7 +209,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             var watchDefinition = await gpsWatchesManager.GetDefinitionAsync(param.Watch);
             if (watchDefinition != null)
             {
-                IsMessageSupported = watchDefinition.Capabilities.Contains(Capabilitie.WristbandChat);
+                IsMessageSupported = watchDefinition.Capabilities.Contains(Capabilitie.Messaging);
             }
 
             // Local history shows the 20 most recent stored messages for this watch; the server

@@ -147,7 +147,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             base.ViewAppearing();
 
             if (ShowReloginUI != null && ShowReloginUI.Param)
-                sessionManager.Logout();
+                gpsWatchesManager.Logout();
         }
 
         public override void ViewAppeared()
@@ -156,14 +156,14 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // With a live session only the email is prefilled; the stored password is used only
             // when there is no session and both stored values are non-empty.
-            if (sessionManager.Session != null && !string.IsNullOrWhiteSpace(sessionManager.Session.Login))
+            if (gpsWatchesManager.Session != null && !string.IsNullOrWhiteSpace(gpsWatchesManager.Session.Login))
             {
-                EmailInput = appSettings.Login;
+                EmailInput = sessionManager.Login;
             }
-            else if (!string.IsNullOrEmpty(appSettings.Login) && !string.IsNullOrEmpty(appSettings.Password))
+            else if (!string.IsNullOrEmpty(sessionManager.Login) && !string.IsNullOrEmpty(sessionManager.Password))
             {
-                EmailInput = appSettings.Login;
-                PasswordInput = appSettings.Password;
+                EmailInput = sessionManager.Login;
+                PasswordInput = sessionManager.Password;
             }
         }
 
@@ -192,16 +192,16 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             applicationManager.DialogManager.ShowProgress(TextSource.GetText("LoginProgressString"));
 
             string email = EmailInput.Replace(" ", "");
-            ResponseCode responseCode = await sessionManager.LoginAsync(email, PasswordInput, applicationManager.AppId);
+            ResponseCode responseCode = await gpsWatchesManager.LoginAsync(email, PasswordInput, applicationManager.AppId);
             applicationManager.DialogManager.CloseDialog();
 
-            if (responseCode == ResponseCode.OK)
+            if (responseCode == ResponseCode.Success)
             {
                 // Set only on a successful login; other codes leave the flag untouched.
                 ReloginHelper.SetNeedRelogin(true);
                 NavigateToNextViewModel();
             }
-            else if (responseCode == ResponseCode.EmailOrPasswordIsWrong)
+            else if (responseCode == ResponseCode.BadCredentials)
             {
                 applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("UserNotExistString"), result => { }, string.Empty);
             }
@@ -239,7 +239,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         {
             Log.LogDebug("[LoginViewModel][OnLogoutAndDeleteWatches]");
 
-            appSettings.Clear();
+            sessionManager.Clear();
             await NavigationService.Close(this);
         }
 

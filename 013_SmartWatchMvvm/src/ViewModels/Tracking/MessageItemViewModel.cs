@@ -2,7 +2,6 @@ using MvvmCross.Commands;
 using MvvmCross.Localization;
 using MvvmCross.ViewModels;
 using SmartWatch.Mvvm.Common;
-using SmartWatch.Mvvm.Interfaces;
 using SmartWatch.Mvvm.Models;
 
 namespace SmartWatch.Mvvm.ViewModels.Tracking

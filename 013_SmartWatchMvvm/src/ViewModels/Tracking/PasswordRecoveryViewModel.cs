@@ -238,13 +238,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // Spaces are stripped for the request only; the entered text keeps them.
             string email = EmailInput.Replace(" ", "");
-            ResponseCode responseCode = await passwordManager.RecoverPasswordAsync(
+            ResponseCode responseCode = await gpsWatchesManager.RecoverPasswordAsync(
                 email,
                 LanguageHelper.GetShortCodeByLanguage(localizationManager.CurrentLanguage)
             );
             applicationManager.DialogManager.CloseDialog();
 
-            if (responseCode == ResponseCode.OK)
+            if (responseCode == ResponseCode.Success)
             {
                 // Success switches to the change-password view and hides the limit view, in case
                 // an earlier attempt had shown it.
@@ -254,7 +254,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // stripped address that was sent.
                 SendTempPasswordText = string.Format(TextSource.GetText("WeSentTempPasswordLabel"), EmailInput);
             }
-            else if (responseCode == ResponseCode.EmailOrPasswordIsWrong)
+            else if (responseCode == ResponseCode.BadCredentials)
             {
                 applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("UserNotExistString"), result => { }, string.Empty);
             }
@@ -282,10 +282,10 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             applicationManager.DialogManager.ShowProgress(TextSource.GetText("ProcessingPasswordChange"));
 
             // Unlike SendLink, the email is sent here without removing spaces.
-            ResponseCode responseCode = await passwordManager.ConfirmResetPasswordAsync(EmailInput, TemporaryPasswordInput, NewPasswordInput);
+            ResponseCode responseCode = await gpsWatchesManager.ConfirmResetPasswordAsync(EmailInput, TemporaryPasswordInput, NewPasswordInput);
             applicationManager.DialogManager.CloseDialog();
 
-            if (responseCode == ResponseCode.OK)
+            if (responseCode == ResponseCode.Success)
             {
                 SuccessReset?.Invoke(this, EventArgs.Empty);
 
@@ -294,11 +294,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 sessionManager.Login = EmailInput;
                 await NavigationService.Navigate<LoginViewModel, DialogParamModel<bool>>(new DialogParamModel<bool>(false));
             }
-            else if (responseCode == ResponseCode.WrongTemporaryPasswordUsed)
+            else if (responseCode == ResponseCode.ResetCodeInvalid)
             {
                 TemporaryPasswordInputErrorShown = true;
             }
-            else if (responseCode == ResponseCode.PasswordRecoveryLimitReached)
+            else if (responseCode == ResponseCode.ResetCodeAttempLimit)
             {
                 // Hitting the recovery limit swaps the change-password view for the limit view.
                 ExceedLimitViewShown = true;

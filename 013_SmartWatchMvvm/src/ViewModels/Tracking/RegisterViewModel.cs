@@ -278,12 +278,12 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             model.PhoneNumber = PhoneNumberInput.Replace(" ", "");
 
             applicationManager.DialogManager.ShowProgress(TextSource.GetText("CreatingAccountString"));
-            ResponseCode responseCode = await accountService.RegisterAsync(model.Email, model.Password, model.PhoneNumber);
-            if (responseCode == ResponseCode.OK)
+            ResponseCode responseCode = await gpsWatchesManager.RegisterAsync(model.Email, model.Password, model.PhoneNumber);
+            if (responseCode == ResponseCode.Success)
             {
                 // The result of the sign-in is not checked; the screen closes after a successful
                 // registration either way.
-                responseCode = await accountService.LoginAsync(model.Email, model.Password, applicationManager.AppId);
+                responseCode = await gpsWatchesManager.LoginAsync(model.Email, model.Password, applicationManager.AppId);
                 applicationManager.DialogManager.CloseDialog();
                 await NavigationService.Close(this);
             }

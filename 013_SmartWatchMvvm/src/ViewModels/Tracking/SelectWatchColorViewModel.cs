@@ -241,7 +241,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // Needs an item to be selected, because selectedItem.Item.Value is read with no null
             // check. The watch name is passed back unchanged and only the colour differs.
-            var success = await gpsManager.UpdateWatchAsync(param, param.Name, selectedItem.Item.Value);
+            var success = await gpsWatchesManager.UpdateWatchAsync(param, param.Name, selectedItem.Item.Value);
             if (success)
             {
                 // The local watch is updated only after the save succeeds, so a failed save leaves

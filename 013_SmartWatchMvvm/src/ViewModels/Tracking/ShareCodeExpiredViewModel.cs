@@ -59,7 +59,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // Asks for a new sharing session for this watch; the progress dialog stays up until
             // the call returns.
-            var shareSession = await gpsManager.ShareWatchAsync(param.GpsWatch.Id);
+            var shareSession = await gpsWatchesManager.ShareWatchAsync(param.GpsWatch.Id);
 
             applicationManager.DialogManager.CloseDialog();
             

@@ -593,7 +593,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 		{
 			IsRefreshing = true;
 
-			var heartRate = await gpsHeartRate.GetHeartRateHistoryAsync(gpsWatch, startDate.ToUniversalTime(), endData.ToUniversalTime());
+			var heartRate = await gpsWatchesManager.GetHeartRateHistoryAsync(gpsWatch, startDate.ToUniversalTime(), endData.ToUniversalTime());
 			if (heartRate == null)
 				heartRate = new List<HistoryHeartRateModel>();
 

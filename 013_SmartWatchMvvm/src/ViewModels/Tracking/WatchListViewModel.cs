@@ -156,7 +156,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // The list is rebuilt from watchesStorage, not from apiWatches, so it shows only what
             // the storage holds at this point.
-            Watches = new MvxObservableCollection<IGpsWatch>(watchesStorage.Watches);
+            Watches = new MvxObservableCollection<IGpsWatch>(gpsWatchesManager.Watches);
             var _ = Watches;
         }
 
@@ -212,7 +212,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 Shared = w.Shared,
             }).ToList();
 
-            Watches = new MvxObservableCollection<IGpsWatch>(watchesStorage.Watches);
+            Watches = new MvxObservableCollection<IGpsWatch>(gpsWatchesManager.Watches);
 
             IsBusy = false;
             var _ = Watches;

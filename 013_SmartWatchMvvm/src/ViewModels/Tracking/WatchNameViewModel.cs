@@ -108,7 +108,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             IsActivityIndicatorOnScreen = true;
 
             // WatchColor.Value throws if the watch has no color set.
-            var isSuccess = await dataManager.UpdateWatchAsync(param, newName, param.WatchColor.Value);
+            var isSuccess = await gpsWatchesManager.UpdateWatchAsync(param, newName, param.WatchColor.Value);
 
             if (isSuccess)
             {

@@ -121,7 +121,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             await ReloadNotifications(true);
         }
 
-        protected override async Task OnExecuteRefresh()
+        protected override async Task ExecuteRefresh()
         {
             IsBusy = true;
             Notifications.Clear();

@@ -34,7 +34,6 @@ using SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook;
 using SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime;
 
 using Gps = SmartWatch.Core.Gps.Models;
-using static SmartWatch.Mvvm.Common.TaskHelper;
 using GpsWatch = SmartWatch.Core.Gps.Models.Abstractions.IGpsWatch;
 
 namespace SmartWatch.Mvvm.ViewModels.Tracking
@@ -842,8 +841,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // Prepare blocks until both local lookups finish, so Watch has Settings and Definition
             // attached before the appearance is chosen.
-            var watchDefinition = Task.Run(() => this.watchRepository.FetchDefinitionFor(Watch)).Result;
-            var watchSetting = Task.Run(() => this.watchRepository.FetchSettingsFor(Watch)).Result;
+            var watchDefinition = Task.Run(() => this.gpsWatchesManager.FetchDefinitionFor(Watch)).Result;
+            var watchSetting = Task.Run(() => this.gpsWatchesManager.FetchSettingsFor(Watch)).Result;
             Watch.SetInverseRelationship(watchSetting);
             Watch.SetInverseRelationship(watchDefinition);
 
@@ -917,7 +916,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                                     // The init flag is cleared only when the server accepts
                                     // turning geolocation off. On failure it stays set, so the
                                     // prompt can appear again.
-                                    if (await this.watchRepository.SetGeolocationTimeAsync(Watch, GeolocationWatchType.TurnedOff))
+                                    if (await this.gpsWatchesManager.SetGeolocationTimeAsync(Watch, GeolocationWatchType.TurnedOff))
                                     {
                                         this.dataManager.SetGpsWatchInitState(Watch.Id, false);
                                     }
@@ -930,32 +929,32 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                                 {
                                     ShowGpsLocationConfirm();
                                 }
-                            });
+                            }, DialogResult.Ok, DialogResult.Cancel);
                     }
                     else
                     {
                         this.dataManager.SetGpsWatchInitState(Watch.Id, false);
                     }
-                });
+                }, DialogResult.Allow, DialogResult.Cancel);
         }
 
         public override async void ViewAppeared()
         {
             base.ViewAppeared();
 
-            this.LastHeartRate = await this.watchRepository.LoadCurrentHeartRateAsync(Watch.Id);
+            this.LastHeartRate = await this.gpsWatchesManager.LoadCurrentHeartRateAsync(Watch.Id);
             this.IsHeartRateMeasurementNull = LastHeartRate == null;
 
-            this.LastTemperature = await this.watchRepository.LoadCurrentTemperatureAsync(Watch.Id);
+            this.LastTemperature = await this.gpsWatchesManager.LoadCurrentTemperatureAsync(Watch.Id);
             this.IsTemperatureMeasurementNull = LastTemperature == null;
 
-            this.watchRepository.CurrentHeartRateUpdated += OnCurrentHeartRateUpdated;
-            this.watchRepository.CurrentTemperatureUpdated += OnCurrentTemperatureUpdated;
+            this.gpsWatchesManager.CurrentHeartRateUpdated += OnCurrentHeartRateUpdated;
+            this.gpsWatchesManager.CurrentTemperatureUpdated += OnCurrentTemperatureUpdated;
 
             // The server reading replaces the local one only when it is newer or no local one
             // exists, and the winner is saved locally. An older server value never overwrites a
             // newer cached one.
-            this.watchRepository.GetLastHeartRateAsync(Watch).ContinueWith(async task =>
+            this.gpsWatchesManager.GetLastHeartRateAsync(Watch).ContinueWith(async task =>
             {
                 var serverHeartRate = await task;
                 if (serverHeartRate != null)
@@ -969,12 +968,12 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                             WatchId = Watch.Id
                         };
 
-                        await this.watchRepository.SaveCurrentHeartRateAsync(LastHeartRate);
+                        await this.gpsWatchesManager.SaveCurrentHeartRateAsync(LastHeartRate);
                     }
                 }
             });
 
-            this.watchRepository.GetLastTemperatureAsync(Watch).ContinueWith(async task =>
+            this.gpsWatchesManager.GetLastTemperatureAsync(Watch).ContinueWith(async task =>
             {
                 var serverTemperature = await task;
                 if (serverTemperature != null)
@@ -988,7 +987,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                             WatchId = Watch.Id
                         };
 
-                        await this.watchRepository.SaveCurrentTemperatureAsync(LastTemperature);
+                        await this.gpsWatchesManager.SaveCurrentTemperatureAsync(LastTemperature);
                     }
                 }
             });
@@ -1000,8 +999,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // This mirrors the subscriptions made in ViewAppearing and ViewAppeared.
             Connectivity.ConnectivityChanged -= ConnectivityChangedHandler;
-            this.watchRepository.CurrentHeartRateUpdated -= OnCurrentHeartRateUpdated;
-            this.watchRepository.CurrentTemperatureUpdated -= OnCurrentTemperatureUpdated;
+            this.gpsWatchesManager.CurrentHeartRateUpdated -= OnCurrentHeartRateUpdated;
+            this.gpsWatchesManager.CurrentTemperatureUpdated -= OnCurrentTemperatureUpdated;
         }
 
         private void OnBack()
@@ -1017,7 +1016,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             {
                 await PerformInitializationSync();
                 // The status is refreshed after the retried sync, whatever that sync returned.
-                var newStatus = await this.watchRepository.GetStatusAsync(Watch);
+                var newStatus = await this.gpsWatchesManager.GetStatusAsync(Watch);
                 if (newStatus != null) IsWatchActive = newStatus.Status;
             });
         }
@@ -1083,7 +1082,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             IsActivityIndicatorOnScreen = true;
             // The indicator stays up while the find request is in flight, and a false result shows
             // a failure toast.
-            if (!await this.watchRepository.FindKidWatchAsync(Watch))
+            if (!await this.gpsWatchesManager.FindKidWatchAsync(Watch))
             {
                 applicationManager.ShowToast(TextSource.GetText("CommandFailedString"));
             }
@@ -1108,8 +1107,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 {
                     if (result == DialogResult.Confirm)
                     {
-                        var responseCode = await this.watchRepository.RequestCurrentHeartRateAsync(Watch);
-                        if (responseCode == ResponseCode.WATCH_SUCCESS)
+                        var responseCode = await this.gpsWatchesManager.RequestCurrentHeartRateAsync(Watch);
+                        if (responseCode == ResponseCode.Success)
                         {
                             applicationManager.ShowToast(TextSource.GetText("WaitForResponseString"));
                         }
@@ -1119,7 +1118,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                             // value instead of a toast.
                             notificationManager.ShowHeartRateAlert(Watch.Id, Watch.Name, NotificationType.HEART_RATE_RESTING_STATE, -1, DateTime.Now);
                         }
-                        else if (responseCode == ResponseCode.WATCH_BUSY)
+                        else if (responseCode == ResponseCode.DeviceIsBusy)
                         {
                             // A busy watch gets the same "wait for response" toast as a success.
                             applicationManager.ShowToast(TextSource.GetText("WaitForResponseString"));
@@ -1257,7 +1256,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     if (dialogResult == DialogResult.Call)
                     {
                         IsActivityIndicatorOnScreen = true;
-                        if (!await this.watchRepository.SilentCallbackAsync(Watch))
+                        if (!await this.gpsWatchesManager.SilentCallbackAsync(Watch))
                         {
                             applicationManager.ShowToast(TextSource.GetText("CommandFailedString"));
                         }
@@ -1347,7 +1346,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                         IsActivityIndicatorOnScreen = true;
 
                         // Task all result
-                        var isActionSuccess = await this.watchRepository.ShutdownDeviceAsync(Watch);
+                        var isActionSuccess = await this.gpsWatchesManager.ShutdownDeviceAsync(Watch);
 
                         // Ui with main thread
                         this.InvokeOnMainThreadAsync(() =>
@@ -1379,7 +1378,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             this.applicationManager.DialogManager.ShowProgress(base.TextSource.GetText("GeneratingSharingCode"));
             // A null share session closes the progress dialog and stays on this screen without
             // further messages.
-            var shareSession = await this.watchRepository.ShareWatchAsync(param.Id);
+            var shareSession = await this.gpsWatchesManager.ShareWatchAsync(param.Id);
             this.applicationManager.DialogManager.CloseDialog();
             if (shareSession == null)
             {
@@ -1426,7 +1425,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                         Task.Run(async () =>
                         {
                             // Task all result
-                            var isRemoved = await this.watchRepository.RemoveWatchAsync(Watch);
+                            var isRemoved = await this.gpsWatchesManager.RemoveWatchAsync(Watch);
 
                             // Ui with main thread
                             this.InvokeOnMainThreadAsync(() =>
@@ -1493,7 +1492,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             Task.Run(async () =>
             {
                 // Task all result
-                var isSuccess = await this.watchRepository.SetPedometerEnableAsync(Watch, !Watch.Settings.PedometerEnabled);
+                var isSuccess = await this.gpsWatchesManager.SetPedometerEnableAsync(Watch, !Watch.Settings.PedometerEnabled);
 
                 // Ui with main thread
                 this.InvokeOnMainThreadAsync(() =>
@@ -1507,7 +1506,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                         // that was sent.
                         Watch.Settings.PedometerEnabled = !Watch.Settings.PedometerEnabled;
                         IsPedometerEnabled = Watch.Settings.PedometerEnabled;
-                        this.watchRepository.SaveWatchSettings(Watch.Settings);
+                        this.gpsWatchesManager.SaveWatchSettings(Watch.Settings);
                     }
                     else
                     {
@@ -1541,7 +1540,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                         Task.Run(async () =>
                         {
                             // Task all result
-                            var isSuccess = await this.watchRepository.RestartDeviceAsync(Watch);
+                            var isSuccess = await this.gpsWatchesManager.RestartDeviceAsync(Watch);
 
                             // Ui with main thread
                             this.InvokeOnMainThreadAsync(() =>
@@ -1614,7 +1613,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             Task.Run(async () =>
             {
                 // Task all result
-                var isSuccess = await this.watchRepository.SetTimesoundEnableAsync(Watch, !Watch.Settings.TimesoundEnabled);
+                var isSuccess = await this.gpsWatchesManager.SetTimesoundEnableAsync(Watch, !Watch.Settings.TimesoundEnabled);
 
                 // Ui with main thread
                 this.InvokeOnMainThreadAsync(() =>
@@ -1626,7 +1625,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     {
                         Watch.Settings.TimesoundEnabled = !Watch.Settings.TimesoundEnabled;
                         IsTimesoundEnabled = Watch.Settings.TimesoundEnabled;
-                        this.watchRepository.SaveWatchSettings(Watch.Settings);
+                        this.gpsWatchesManager.SaveWatchSettings(Watch.Settings);
                     }
                     else
                     {
@@ -1662,14 +1661,14 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 {
                     if (result == DialogResult.Confirm)
                     {
-                        var responseCode = await this.watchRepository.RequestCurrentTemperatureAsync(Watch);
-                        if (responseCode == ResponseCode.WATCH_SUCCESS)
+                        var responseCode = await this.gpsWatchesManager.RequestCurrentTemperatureAsync(Watch);
+                        if (responseCode == ResponseCode.Success)
                         {
                             applicationManager.ShowToast(TextSource.GetText("WaitForResponseString"));
                         }
                         else if (responseCode != ResponseCode.WATCH_RESTING)
                         {
-                            if (responseCode == ResponseCode.WATCH_BUSY)
+                            if (responseCode == ResponseCode.DeviceIsBusy)
                             {
                                 applicationManager.ShowToast(TextSource.GetText("WaitForResponseString"));
                             }
@@ -1733,7 +1732,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             Task.Run(async () =>
             {
                 // Task all result
-                var isSuccess = await this.watchRepository.SetAutoAnswerEnableAsync(Watch, !Watch.Settings.AutoAnswerEnabled);
+                var isSuccess = await this.gpsWatchesManager.SetAutoAnswerEnableAsync(Watch, !Watch.Settings.AutoAnswerEnabled);
 
                 // Ui with main thread
                 this.InvokeOnMainThreadAsync(() =>
@@ -1745,7 +1744,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     {
                         Watch.Settings.AutoAnswerEnabled = !Watch.Settings.AutoAnswerEnabled;
                         IsAutoAnswerEnabled = Watch.Settings.AutoAnswerEnabled;
-                        this.watchRepository.SaveWatchSettings(Watch.Settings);
+                        this.gpsWatchesManager.SaveWatchSettings(Watch.Settings);
                     }
                     else
                     {
@@ -1759,7 +1758,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         private async Task<bool> SyncWatches()
         {
             Log.LogDebug("[WatchSetupViewModel][SyncWatches] start...");
-            var watch = await this.watchRepository.GetWatchAsync(Watch);
+            var watch = await this.gpsWatchesManager.GetWatchAsync(Watch);
             // The value is already resolved here. Wrapping it in Task.Run only yields the same
             // object, and the check is just for null.
             var isWatchSuccess = await Task.Run(() => watch) != null;
@@ -1786,7 +1785,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         private async Task<bool> SyncWatchDefinition()
         {
             Log.LogDebug("[WatchSetupViewModel][SyncWatchDefinition] start...");
-            var watchDefinition = await watchRepository.GetWatchDefinitionAsync(param);
+            var watchDefinition = await gpsWatchesManager.GetWatchDefinitionAsync(param);
             var isWatchDefinitionSuccess = await Task.Run(() => watchDefinition) != null;
             if (isWatchDefinitionSuccess)
             {
@@ -1796,7 +1795,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     // Definition sync works from param rather than Watch, so it runs against the
                     // watch the screen was opened with.
                     Watch.SetInverseRelationship(watchDefinition);
-                    this.watchRepository.SaveWatchDefinition(Watch.Definition);
+                    this.gpsWatchesManager.SaveWatchDefinition(Watch.Definition);
                     PopulateBinding(Watch);
                 });
             }
@@ -1819,7 +1818,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 {
                     // Any exception other than DeviceInitializeException is not caught here and
                     // reaches the caller.
-                    watchSettings = await watchRepository.GetSettingsAsync(param.Id);
+                    watchSettings = await gpsWatchesManager.GetSettingsAsync(param.Id);
                 }
                 catch (DeviceInitializeException)
                 {
@@ -1837,7 +1836,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     MeasurementsHeartRateInterval = Watch.Settings.HeartRateSettings.Interval / 60;
                     IsEnableHeartRateInterval = Watch.Settings.HeartRateSettings.IsEnable;
 
-                    await this.watchRepository.SaveWatchSettings(Watch.Settings);
+                    await this.gpsWatchesManager.SaveWatchSettings(Watch.Settings);
                     PopulateBinding(Watch);
                 }
 
@@ -1897,7 +1896,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // The watch status is fetched only after a full successful sync.
                 if (isInitialized)
                 {
-                    var newStatus = await this.watchRepository.GetStatusAsync(Watch);
+                    var newStatus = await this.gpsWatchesManager.GetStatusAsync(Watch);
                     if (newStatus != null) IsWatchActive = newStatus.Status;
                 }
             }
@@ -2028,7 +2027,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             // capability. On all other watches it comes from the first SOS phone.
             if (watch?.Definition != null && watch.Definition.Capabilities != null)
             {
-                if (watch.Definition.Capabilities.Contains(Capabilitie.Monitoring))
+                if (watch.Definition.Capabilities.Contains(Capabilitie.CentralPhone))
                 {
                     SilentCallbackString = watch.Settings.CentralPhone;
                 }
@@ -2038,7 +2037,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 }
 
                 // Once the health section is set to shown here, it is never set back to hidden.
-                if (watch.Definition.Capabilities.Contains(Capabilitie.HeartRateMeasurement) || watch.Definition.Capabilities.Contains(Capabilitie.BodyTemperature_366))
+                if (watch.Definition.Capabilities.Contains(Capabilitie.HeartRate) || watch.Definition.Capabilities.Contains(Capabilitie.BodyTemperatureMeasurement))
                 {
                     IsHealthSettingsShown = true;
                 }
@@ -2047,7 +2046,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 {
                     // Watches with the general SMS capability use one flag. Other watches report
                     // SOS as on when either the SOS or the low-battery SMS flag is set.
-                    if (watch.Definition.Capabilities.Contains(Capabilitie.SmsSosGeneral))
+                    if (watch.Definition.Capabilities.Contains(Capabilitie.SmsGeneralSwitch))
                     {
                         this.IsEnableSosSettings = this.Watch.Settings.GeneralSmsEnabled;
                     }
@@ -2092,13 +2091,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     case ProfileType.Vibration:
                         AlarmModeString = TextSource.GetText("VibrationString");
                         break;
-                    case ProfileType.Silent:
+                    case ProfileType.Mute:
                         AlarmModeString = TextSource.GetText("SilentString");
                         break;
                     case ProfileType.Default:
                         // The default profile on a watch that has a capability list without Buzzer
                         // is labelled with the plain alarm text instead of sound and vibration.
-                        if (watch.Definition != null && watch.Definition.Capabilities != null && !watch.Definition.Capabilities.Contains(Capabilitie.Buzzer))
+                        if (watch.Definition != null && watch.Definition.Capabilities != null && !watch.Definition.Capabilities.Contains(Capabilitie.Vibration))
                         {
                             AlarmModeString = TextSource.GetText("AlarmItemString");
                         }
@@ -2184,15 +2183,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     var capabilities = definition?.Capabilities;
                     if (capabilities != null)
                     {
-                        this.IsBatterySaverItemShown = capabilities.Contains(Capabilitie.OnOffSchedule);
-                        this.IsTemperatureMeasurementShown = capabilities.Contains(Capabilitie.BodyTemperature_366);
-                        this.IsFallAlertShown = capabilities.Contains(Capabilitie.FallDownSetting);
-                        this.IsAutoAnswerItemShown = capabilities.Contains(Capabilitie.AutoAnswerEnable);
-                        this.IsProfilesMenuItemShown = capabilities.Contains(Capabilitie.Profile);
-                        this.IsPedometerMenuItemShown = capabilities.Contains(Capabilitie.PedometerEnable);
-                        this.IsCameraMenuItemShown = capabilities.Contains(Capabilitie.KidsWatchFunction);
-                        this.IsTimesoundMenuItemShown = capabilities.Contains(Capabilitie.SwitchTimeSound);
-                        this.IsHeartRateMenuItemShown = capabilities.Contains(Capabilitie.HeartRateMeasurement);
+                        this.IsBatterySaverItemShown = capabilities.Contains(Capabilitie.SwitchOnOffTime);
+                        this.IsTemperatureMeasurementShown = capabilities.Contains(Capabilitie.BodyTemperatureMeasurement);
+                        this.IsFallAlertShown = capabilities.Contains(Capabilitie.FallAlert);
+                        this.IsAutoAnswerItemShown = capabilities.Contains(Capabilitie.AutoAnswer);
+                        this.IsProfilesMenuItemShown = capabilities.Contains(Capabilitie.Profiles);
+                        this.IsPedometerMenuItemShown = capabilities.Contains(Capabilitie.Pedometer);
+                        this.IsCameraMenuItemShown = capabilities.Contains(Capabilitie.Camera);
+                        this.IsTimesoundMenuItemShown = capabilities.Contains(Capabilitie.TimeSound);
+                        this.IsHeartRateMenuItemShown = capabilities.Contains(Capabilitie.HeartRate);
                     }
                 }
 
@@ -2321,7 +2320,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             // When interval measuring is off, the cell shows "off" instead of the interval.
             if (IsEnableHeartRateInterval)
             {
-                return MinutesToHoursValueConverter.GetTimeString(MeasurementsHeartRateInterval);
+                return MinutesToHoursValueConverter.GetTimeString(MeasurementsHeartRateInterval, null);
             }
 
             return TextSource.GetText("OffString");
@@ -2344,13 +2343,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.WatchNotifications, null, true, () => WatchNotificationsCommand.Execute(), default(WatchColor), false, null, false));
                 watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.Chats, null, true, () => ChatCommand.Execute(), default(WatchColor), false, null, false));
 
-                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.OnOffSchedule))
+                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.SwitchOnOffTime))
                 {
                     IsCameraMenuItemShown = true;
                     watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.RemoteCamera, null, false, () => RemoteCameraCommand.Execute(), default(WatchColor), false, null, false));
                 }
 
-                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.HeartRateMeasurement))
+                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.HeartRate))
                 {
                     IsHeartRateMenuItemShown = true;
                     watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.MeasureHeartRate, GenerateHearthRateInfoString, true, () => MeasureHeartRateCommand.Execute(), default(WatchColor), false, null, false));
@@ -2360,7 +2359,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.Alarm, () => AlarmsState, true, () => AlarmsCommand.Execute(), default(WatchColor), false, null, false));
                 watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.DoNotDisturbMode, () => DoNotDisturbState, true, () => DoNotDisturbModeCommand.Execute(), default(WatchColor), false, null, false));
                 
-                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.HeartRateMeasurement))
+                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.HeartRate))
                 {
                     watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.HeartRateSettings, SetMeasurementsHeartRateInterval, true, () => HeartRateMeasureSettingsCommand.Execute(), default(WatchColor), false, null, false));
                 }
@@ -2368,7 +2367,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.CallbackFromKidWatch, null, false, () => CallbackFromKidWatchCommand.Execute(), default(WatchColor), false, null, false));
                 watchSetupCellModel.Add(new WatchSetupCellModel(WatchSetupCellType.PhoneBook, null, true, () => PhoneBookCommand.Execute(), default(WatchColor), false, null, false));
 
-                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.PedometerEnable))
+                if (Watch?.Definition != null && Watch.Definition.Capabilities.Contains(Capabilitie.Pedometer))
                 {
                     IsPedometerMenuItemShown = true;
 

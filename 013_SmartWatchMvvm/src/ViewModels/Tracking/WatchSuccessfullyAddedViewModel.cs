@@ -1,14 +1,13 @@
 using System;
 using System.Threading.Tasks;
 using MvvmCross.Commands;
-using SmartWatch.Core.Common.DevicesHelper;
+using static SmartWatch.Core.Common.DevicesHelper;
 using SmartWatch.Core.Gps.Models.Abstractions;
-using SmartWatch.Localization.Resources;
 using SmartWatch.Mvvm.Common;
 
 namespace SmartWatch.Mvvm.ViewModels.Tracking
 {
-    public class WatchSuccessfullyAddedViewModel : BaseParamViewModel<IGpsWatch>, IGPSViewModel
+    public class WatchSuccessfullyAddedViewModel : BaseGPSParamViewModel<IGpsWatch>, IGPSViewModel
     {
         private IGpsWatch _gpsWatch;
         private IMvxAsyncCommand _goNextCommand;

@@ -722,7 +722,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         {
             IsRefreshing = true;
 
-            var temperatureHistory = await watchService.GetTemperatureHistoryAsync(gpsWatch, startDate.ToUniversalTime(), endData.ToUniversalTime());
+            var temperatureHistory = await gpsWatchesManager.GetTemperatureHistoryAsync(gpsWatch, startDate.ToUniversalTime(), endData.ToUniversalTime());
 
             if (temperatureHistory == null)
             {

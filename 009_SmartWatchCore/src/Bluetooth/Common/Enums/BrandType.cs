@@ -31,7 +31,6 @@ namespace SmartWatch.Core.Bluetooth.Common.Enums
         MiBand,
         Amazfit,
         Xiaomi,
-        Qcy,
-        Jumper
+        Qcy
     }
 }

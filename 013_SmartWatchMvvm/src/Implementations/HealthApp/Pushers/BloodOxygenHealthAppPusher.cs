@@ -5,8 +5,6 @@ using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Models.Fitness;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Abstractions.HealthApp.Pushers;
-using SmartWatch.Mvvm.Models.HealthApp;
-using SmartWatch.Mvvm.Models.Interface;
 using Xamarin.Essentials;
 
 namespace SmartWatch.Mvvm.Implementations.HealthApp.Pushers

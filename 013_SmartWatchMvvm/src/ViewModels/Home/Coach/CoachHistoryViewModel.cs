@@ -515,7 +515,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Coach
                 .OrderByDescending(x => x.OrderingDate);
 
 
-            if (!watchManager.IsConnected || bvs.Session == null || watchManager?.ConnectedDevice?.Id == null)
+            if (!watchManager.IsConnected || gpsWatchesManager.Session == null || watchManager?.ConnectedDevice?.Id == null)
             {
                 if (withDialog)
                 {
@@ -530,7 +530,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Coach
             // value falls back to the current time.
             var dateString =
                 await SecureStorage.GetAsync(
-                    StorageConstants.CoachHistoryLastKnownDate(bvs.Session.Login, watchManager.ConnectedDevice.Id));
+                    StorageConstants.CoachHistoryLastKnownDate(gpsWatchesManager.Session.Login, watchManager.ConnectedDevice.Id));
 
             if (!DateTime.TryParse(dateString, out DateTime lastKnowDate))
             {
@@ -557,8 +557,8 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Coach
                 to = history.Last().Date;
             }
 
-            var data = await fennoMexService.GetEcgAndStateData(bvs.Session, ecgManager.DeviceID, from.Value, to.Value);
-            if (data?.Data != null && data.Code == SmartWatch.Core.Gps.Common.Enums.ResponseCode.OK)
+            var data = await fennoMexService.GetEcgAndStateData(gpsWatchesManager.Session, ecgManager.DeviceID, from.Value, to.Value);
+            if (data?.Data != null && data.Code == SmartWatch.Core.Gps.Common.Enums.ResponseCode.Success)
             {
                 foreach (var dt in data.Data)
                 {
@@ -572,7 +572,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Coach
                 // The start of the fetched range is recorded only after a successful response has
                 // been stored.
                 await SecureStorage.SetAsync(
-                    StorageConstants.CoachHistoryLastKnownDate(bvs.Session.Login, watchManager.ConnectedDevice.Id),
+                    StorageConstants.CoachHistoryLastKnownDate(gpsWatchesManager.Session.Login, watchManager.ConnectedDevice.Id),
                     from.Value.ToString());
 
                 // The event history is read again after the refresh so that the newly stored

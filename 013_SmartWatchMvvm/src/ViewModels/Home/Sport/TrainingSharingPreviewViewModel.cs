@@ -162,35 +162,35 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Sport
 
             switch (result)
             {
-                case StravaResultType.Success:
+                case StravaResultType.Created:
                     ClearRepeatRequest();
                     applicationManager.DialogManager.CloseDialog();
                     applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("ActivitySuccessfullySendedString"), _ => { });
                     break;
-                case StravaResultType.Error:
+                case StravaResultType.Failed:
                     ClearRepeatRequest();
                     applicationManager.DialogManager.CloseDialog();
                     applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("FailedToSendActivityString"), _ => { });
                     break;
                 // The progress dialog stays open and the flag is stored, so the upload repeats
                 // when a code arrives or the view reappears.
-                case StravaResultType.RequestPermission:
+                case StravaResultType.WaitForCode:
                     needRepeatRequest = true;
                     dataContainer.AddValue("IsStravaRepeatRequestKey", "str");
                     break;
-                case StravaResultType.NotSupportSportType:
+                case StravaResultType.DublicateOfActivity:
                     ClearRepeatRequest();
                     applicationManager.DialogManager.CloseDialog();
                     applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("DublicateOfActivityString"), _ => { });
                     break;
-                case StravaResultType.PermissionDenied:
+                case StravaResultType.PermissionMissing:
                     ClearRepeatRequest();
                     applicationManager.DialogManager.CloseDialog();
                     applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("DidNotGivePermissionForActivityString"), _ => { });
                     break;
                 // A second upload is awaited but its result is not inspected, so this path shows
                 // no success or failure message itself.
-                case StravaResultType.TokenRequesting:
+                case StravaResultType.TokenInvalid:
                     ClearRepeatRequest();
                     applicationManager.DialogManager.CloseDialog();
                     applicationManager.DialogManager.ShowProgress(TextSource.GetText("SendingActivityString"));

@@ -230,7 +230,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
                     var response = await gpsService.UpdatePhoneContactAsync(session, phoneContact);
 
                     // A null response counts as a failure, the same as a non-Ok code.
-                    if (response != null && response.Code == ResponseCode.Ok)
+                    if (response != null && response.Code == ResponseCode.Success)
                     {
                         // A failed watch sync only shows a message; the local copy is still
                         // updated and the dialog still closes, because the service already

@@ -202,7 +202,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 
 			if (Validate())
 			{
-				var session = new Session { Token = dataManager.Account.Token };
+				var session = new Session { Token = sessionManager.Token };
 				try
 				{
 					IsLoadingShown = true;
@@ -230,7 +230,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 
 						// A failed watch sync only shows a notice; the contact stays saved and the
 						// screen still closes.
-						if (!await watchConnectionManager.SyncPhoneBookAsync(Param.Param))
+						if (!await gpsWatchesManager.SyncPhoneBookAsync(Param.Param))
 						{
 							applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("DeviceMessageNotSentInfoString"), (_) => { });
 						}

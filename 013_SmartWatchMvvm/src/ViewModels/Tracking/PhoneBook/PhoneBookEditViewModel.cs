@@ -189,7 +189,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 				phone = InputValidationHelper.CleanPhoneNumber(phone);
 				var updateContact = Param.Item2;
 				((Core.Gps.Models.JsonModel.PhoneContact)updateContact).Phone = phone;
-				var session = new Core.Gps.Models.Session { Token = dataManager.Account.Token };
+				var session = new Core.Gps.Models.Session { Token = sessionManager.Token };
 				var response = await gpsService.UpdatePhoneContactAsync(session, updateContact);
 				if (response?.Code == Core.Gps.Common.Enums.ResponseCode.Success)
 				{
@@ -205,7 +205,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 
 					applicationManager.ShowToast(TextSource.GetText("CommandSuccessString"));
 
-					if (!await watchConnectionManager.SyncPhoneBookAsync(Param.Item1))
+					if (!await gpsWatchesManager.SyncPhoneBookAsync(Param.Item1))
 					{
 						applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("DeviceMessageNotSentInfoString"), (_) => { });
 					}

@@ -173,7 +173,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 				{
 					if (result == Common.Enums.DialogResult.Yes)
 					{
-						var session = new Session { Token = dataManager.Account.Token };
+						var session = new Session { Token = sessionManager.Token };
 						// On success the whole list is reloaded from the server rather than
 						// removing the item locally.
 						var response = await gpsService.RemovePhoneContactAsync(session, contact.Id);
@@ -181,7 +181,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 						{
 							await LoadItemsFromServer(session);
 							applicationManager.ShowToast(TextSource.GetText("CommandSuccessString"));
-							if (!await watchConnectionManager.SyncPhoneBookAsync(watch.Id))
+							if (!await gpsWatchesManager.SyncPhoneBookAsync(watch.Id))
 							{
 								applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("DeviceMessageNotSentInfoString"), (_) => { });
 							}
@@ -209,7 +209,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 
 			// The allow-list switch is offered only when the watch declares the device allow-list
 			// capability.
-			HasWhiteListMode = watch.Definition?.Capabilities?.Contains(Core.Gps.Common.Enums.Capabilitie.DeviceWhiteList) == true;
+			HasWhiteListMode = watch.Definition?.Capabilities?.Contains(Core.Gps.Common.Enums.Capabilitie.PhoneBookWhiteList) == true;
 			IsAllowPhoneBookContacts = watch.Settings.WhiteListEnabled;
 		}
 
@@ -279,7 +279,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 
 		async Task SyncContactsAsync()
 		{
-			var session = new Session { Token = dataManager.Account.Token };
+			var session = new Session { Token = sessionManager.Token };
 			// With no network the server is not asked and the screen goes straight to the
 			// connection-lost state.
 			if (Connectivity.NetworkAccess != NetworkAccess.None)
@@ -317,7 +317,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 			{
 				IsLoadingShown = true;
 
-				var result = await watchConnectionManager.SetWhiteListEnableAsync(watch, isAllowPhoneBookContacts);
+				var result = await gpsWatchesManager.SetWhiteListEnableAsync(watch, isAllowPhoneBookContacts);
 
 				if (result)
 				{

@@ -198,7 +198,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
 
             var session = new Session
             {
-                Token = currentUser.Token
+                Token = sessionManager.Token
             };
 
             // Copy the three SOS numbers so the cached settings stay unchanged until the server

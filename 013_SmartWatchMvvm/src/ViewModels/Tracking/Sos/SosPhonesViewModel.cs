@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Essential.Localization;
 using Microsoft.Extensions.Logging;
 using MvvmCross.Commands;
 using SmartWatch.Core.Gps.Abstractions;
@@ -17,7 +16,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
     /// <summary>
     /// View model for the SOS phones and SMS alert settings of one watch, passed in as the dialog
     /// parameter. Each toggle is sent to the watch service first and written to local settings only
-    /// after the service answers with ResponseCode.None.
+    /// after the service answers with ResponseCode.Success.
     /// </summary>
     public class SosPhonesViewModel : CheckNetworkUpdateTitleViewModel<DialogParamModel<IGpsWatch>>
     {
@@ -213,8 +212,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
             watchId = param.Param.Id;
             // A missing definition or capability list counts as "not supported" and hides the
             // matching section.
-            HasCentralPhone = param.Param.Definition?.Capabilities?.Contains(Capabilitie.SetSos) ?? false;
-            HasGeneralAlert = param.Param.Definition?.Capabilities?.Contains(Capabilitie.SetGeneralSms) ?? false;
+            HasCentralPhone = param.Param.Definition?.Capabilities?.Contains(Capabilitie.SosSms) ?? false;
+            HasGeneralAlert = param.Param.Definition?.Capabilities?.Contains(Capabilitie.SmsGeneralSwitch) ?? false;
 
             if (watchSetting == null)
                 watchSetting = new WatchSettingsModel
@@ -271,7 +270,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
         private async void UpdateGeneral(bool value)
         {
             Log.LogDebug($"[SosPhonesViewModel][UpdateGeneral] start...");
-            var session = new Session { Token = bwm.Token };
+            var session = new Session { Token = sessionManager.Token };
             string message = string.Empty;
 
             try
@@ -280,7 +279,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                 IsLoadingShown = true;
 
                 var response = await gpsService.SetSmsGeneralAsync(session, param.Param.Id, value);
-                if (response.Code == ResponseCode.None)
+                if (response.Code == ResponseCode.Success)
                 {
                     ((WatchSettingsModel)watchSetting).GeneralSmsEnabled = value;
 
@@ -314,7 +313,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
         private async void UpdateWatchRemove(bool value)
         {
             Log.LogDebug($"[SosPhonesViewModel][UpdateWatchRemove] start...");
-            var session = new Session { Token = bwm.Token };
+            var session = new Session { Token = sessionManager.Token };
             string message = string.Empty;
 
             try
@@ -323,7 +322,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                 IsLoadingShown = true;
 
                 var response = await gpsService.SetSmsWatchRemoveAsync(session, param.Param.Id, value);
-                if (response.Code == ResponseCode.None)
+                if (response.Code == ResponseCode.Success)
                 {
                     ((WatchSettingsModel)watchSetting).WatchRemoveSmsEnabled = value;
 
@@ -369,7 +368,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
         private async void OnSmsSosCommandClick()
         {
             Log.LogDebug($"[SosPhonesViewModel][OnSmsSosCommandClick] start...");
-            var session = new Session { Token = bwm.Token };
+            var session = new Session { Token = sessionManager.Token };
             string message = string.Empty;
 
             try
@@ -380,7 +379,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                 // The command reads the backing field. The two-way binding has already set the new
                 // switch value before the command runs.
                 var response = await gpsService.SetSmsSosAsync(session, param.Param.Id, smsSosAlert);
-                if (response.Code == ResponseCode.None)
+                if (response.Code == ResponseCode.Success)
                 {
                     ((WatchSettingsModel)watchSetting).SosSmsEnabled = smsSosAlert;
 
@@ -412,7 +411,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
         private async void OnSmsLowBatteryCommandCommandClick()
         {
             Log.LogDebug($"[SosPhonesViewModel][OnSmsLowBatCommandClick] start...");
-            var session = new Session { Token = bwm.Token };
+            var session = new Session { Token = sessionManager.Token };
             string message = string.Empty;
 
             try
@@ -421,7 +420,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                 IsLoadingShown = true;
 
                 var response = await gpsService.SetSmsLowBatAsync(session, param.Param.Id, smsLowBatteryAlert);
-                if (response.Code == ResponseCode.None)
+                if (response.Code == ResponseCode.Success)
                 {
                     ((WatchSettingsModel)watchSetting).LowBatterySmsEnabled = smsLowBatteryAlert;
 

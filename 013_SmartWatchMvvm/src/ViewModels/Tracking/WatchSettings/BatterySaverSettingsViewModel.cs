@@ -276,13 +276,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 {
                     IsEnabled = isOffDeviceEnabled,
                     Time = offTime,
-                    Type = ScheduleType.Off,
+                    Type = ScheduleType.Shutdown,
                     Days = _allDays
                 };
 
                 // offSettings is left unchanged until the watch accepts the change, so a rejected
                 // request leaves the saved state as it was.
-                if (await watchLoyaltyManager.SetOnOffScheduleAsync(param.Param, settings, onSettings))
+                if (await gpsWatchesManager.SetOnOffScheduleAsync(param.Param, settings, onSettings))
                 {
                     // Fields are copied into the existing object rather than replacing it, so the
                     // instance held in watchSettings.OnOffSchedules is what gets saved.
@@ -325,11 +325,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 {
                     IsEnabled = isOnDeviceEnabled,
                     Time = onTime,
-                    Type = ScheduleType.On,
+                    Type = ScheduleType.Boot,
                     Days = _allDays
                 };
 
-                if (await watchLoyaltyManager.SetOnOffScheduleAsync(param.Param, offSettings, settings))
+                if (await gpsWatchesManager.SetOnOffScheduleAsync(param.Param, offSettings, settings))
                 {
                     onSettings.IsEnabled = settings.IsEnabled;
                     onSettings.Time = settings.Time;
@@ -360,7 +360,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         {
             if (watchSettings.OnOffSchedules != null)
             {
-                offSettings = watchSettings.OnOffSchedules.FirstOrDefault(s => s.Type == ScheduleType.Off);
+                offSettings = watchSettings.OnOffSchedules.FirstOrDefault(s => s.Type == ScheduleType.Shutdown);
 
                 if (offSettings == null)
                 {
@@ -393,7 +393,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         {
             if (watchSettings.OnOffSchedules != null)
             {
-                onSettings = watchSettings.OnOffSchedules.FirstOrDefault(s => s.Type == ScheduleType.On);
+                onSettings = watchSettings.OnOffSchedules.FirstOrDefault(s => s.Type == ScheduleType.Boot);
 
                 if (onSettings == null)
                 {

@@ -145,7 +145,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 IsLoadingShown = true;
 
                 fallDownSettings.IsEnabled = isFallAlertEnabled;
-                if (await watchLoyaltyManager.SetFallDownAsync(param.Param, fallDownSettings))
+                if (await gpsWatchesManager.SetFallDownAsync(param.Param, fallDownSettings))
                 {
                     await dataManager.SaveWatchSettings(watchSettings);
                     message = TextSource.GetText("CommandSuccessString");
@@ -185,7 +185,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 IsLoadingShown = true;
 
                 fallDownSettings.IsDial = isCallSosNumbersEnabled;
-                if (await watchLoyaltyManager.SetFallDownAsync(param.Param, fallDownSettings))
+                if (await gpsWatchesManager.SetFallDownAsync(param.Param, fallDownSettings))
                 {
                     await dataManager.SaveWatchSettings(watchSettings);
                     message = TextSource.GetText("CommandSuccessString");
@@ -231,7 +231,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 // The new level is written into the shared object before sending, because the
                 // whole object is what gets sent.
                 fallDownSettings.Sensitivity = result.Param.Value;
-                if (await watchLoyaltyManager.SetFallDownAsync(param.Param, fallDownSettings))
+                if (await gpsWatchesManager.SetFallDownAsync(param.Param, fallDownSettings))
                 {
                     await dataManager.SaveWatchSettings(watchSettings);
                     message = TextSource.GetText("CommandSuccessString");

@@ -1,14 +1,11 @@
 using System;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using Essential.Localization;
 using Microsoft.Extensions.Logging;
-using SmartWatch.Core.Common.Extensions;
 using SmartWatch.Core.Gps.Abstractions;
 using SmartWatch.Core.Gps.Models;
 using SmartWatch.Core.Gps.Models.Abstractions;
 using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.NetworkStrategies.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking.Base;
 
 namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
@@ -162,7 +159,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 {
                     IsLoadingShown = true;
                     Log.LogDebug("[GeolocationSettingsViewModel][UpdateRelatedProp] send geolocation time");
-                    if (await bwn.SetGeolocationTimeAsync(param, geolocationWatchType))
+                    if (await gpsWatchesManager.SetGeolocationTimeAsync(param, geolocationWatchType))
                     {
                         applicationManager.ShowToast(TextSource.GetText("CommandSuccessString"));
                         // The selected mode is remembered only when the watch accepts it; on

@@ -308,7 +308,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             // the new alarms saved locally.
             _gpsWatch.Settings.TemperatureSettings.Alarms = dailySettings.Alarms;
             UpdateWatchSettings();
-            bool resut = await bwn.SetDailyTemperatureAsync(_gpsWatch, dailySettings);
+            bool resut = await gpsWatchesManager.SetDailyTemperatureAsync(_gpsWatch, dailySettings);
             LoadingCount--;
             IsActivityIndicatorOnScreen = false;
 
@@ -329,7 +329,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 IsEnabled = value,
                 Interval = _periodicMeasurementFrequency
             };
-            var resut = await bwn.SetPeriodicTemperatureAsync(_gpsWatch, periodicSettings);
+            var resut = await gpsWatchesManager.SetPeriodicTemperatureAsync(_gpsWatch, periodicSettings);
             LoadingCount--;
             IsActivityIndicatorOnScreen = false;
             if (!resut)
@@ -342,7 +342,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
         private void UpdateWatchSettings()
         {
-            bwn.SaveWatchSettings(_gpsWatch.Settings);
+            gpsWatchesManager.SaveWatchSettings(_gpsWatch.Settings);
         }
 
         private void ShowIsLoading()

@@ -7,9 +7,8 @@ using MvvmCross.ViewModels;
 using Newtonsoft.Json.Linq;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Gps.Models.Abstractions;
-using SmartWatch.Core.Gps.Constants;
 using SmartWatch.Core.Gps.Models;
-using SmartWatch.Mvvm.Common.Helpers;
+using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.Models;
 using Xamarin.Essentials.Interfaces;
 
@@ -210,7 +209,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     
                     var text = string.Format(TextSource.GetText("AlarmNotSetInfoString"), reminderLimit);
                     
-                   _ = applicationManager.DialogManager.ShowMessage(TextSource.GetText("AlarmNotSetTitleString"), text, res => { });
+                   applicationManager.DialogManager.ShowMessage(TextSource.GetText("AlarmNotSetTitleString"), text, res => { }, DialogResult.Ok);
 
                     return;
                 }
@@ -269,7 +268,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             };
             // Local settings are changed only after the watch accepts the list, keeping the stored
             // copy in step with the device.
-            var isSuccess = await watchNetworkService.SetReminderAsync(param, reminders);
+            var isSuccess = await gpsWatchesManager.SetReminderAsync(param, reminders);
             
             if (isSuccess)
             {

@@ -5,8 +5,6 @@ using System.Linq;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using SmartWatch.Core.Gps.Models.Abstractions;
-using SmartWatch.Core.Gps.Constants;
-using SmartWatch.Mvvm.Common.Extensions;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Core.Gps.Models;
 
@@ -102,11 +100,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             // sees onScreen already true.
             ReloadTimes();
             
-            connectivityService.ConnectivityChanged += ConnectivityChangedHandler;
+            connectivity.ConnectivityChanged += ConnectivityChangedHandler;
             // Called once by hand so the banner and item interactivity match the current network
             // state without waiting for an event.
             ConnectivityChangedHandler(null,
-                new Xamarin.Essentials.ConnectivityChangedEventArgs(connectivityService.NetworkAccess, null));
+                new Xamarin.Essentials.ConnectivityChangedEventArgs(connectivity.NetworkAccess, null));
         }
         
         /// <inheritdoc />
@@ -115,7 +113,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             base.ViewDisappearing();
             onScreen = false;
             // Unsubscribed so a hidden screen no longer reloads or saves on network changes.
-            connectivityService.ConnectivityChanged -= ConnectivityChangedHandler;
+            connectivity.ConnectivityChanged -= ConnectivityChangedHandler;
         }
         
         #region -- Private helpers --
@@ -131,7 +129,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         private void OnEditTimeClick(DoNotDisturbModel time)
         {
             // Editing is blocked offline because the edit screen sends changes to the watch.
-            if (connectivityService.NetworkAccess == Xamarin.Essentials.NetworkAccess.None)
+            if (connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.None)
             {
                 return;
             }
@@ -174,7 +172,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 return;
             }
 
-            if (connectivityService.NetworkAccess == Xamarin.Essentials.NetworkAccess.None)
+            if (connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.None)
             {
                 applicationManager.ShowToast(TextSource.GetText("ServerNoneString"));
                 return;
@@ -201,7 +199,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             }
             
             // Local settings are updated only after the watch accepts the intervals.
-            var isSuccess = await watchNetworkService.SetSilenceTimeAsync(param, intervals);
+            var isSuccess = await gpsWatchesManager.SetSilenceTimeAsync(param, intervals);
             if (isSuccess)
             {
                 ((GPSWatchSettings)param.Settings).SilenceTimeIntervals = intervals;
@@ -246,7 +244,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                         EndTime = item.Till,
                         Days = days,
                         IsEnable = item.IsEnable,
-                        IsUserInteractionEnable = connectivityService.NetworkAccess != Xamarin.Essentials.NetworkAccess.None
+                        IsUserInteractionEnable = connectivity.NetworkAccess != Xamarin.Essentials.NetworkAccess.None
                     });
                 }
             }
@@ -261,7 +259,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     EndTime = new TimeSpan(0, 0, 0),
                     Days = days,
                     IsEnable = false,
-                    IsUserInteractionEnable = connectivityService.NetworkAccess != Xamarin.Essentials.NetworkAccess.None
+                    IsUserInteractionEnable = connectivity.NetworkAccess != Xamarin.Essentials.NetworkAccess.None
                 });
             }
 

@@ -8,7 +8,6 @@ using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Core.Gps.Models;
 using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Mvvm.Models.EventPayloads;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using Xamarin.Essentials;
 using Xamarin.Essentials.Interfaces;
@@ -257,10 +256,10 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 applicationManager.ShowToast(TextSource.GetText("ServerNoneString"));
                 return;
             }
-            // Example: a Jumper watch and an alarm at 08:03 set at 08:00 differ by 3 minutes,
+            // Example: a Zhouhai watch and an alarm at 08:03 set at 08:00 differ by 3 minutes,
             // which is under 5, so the save is refused. Another brand has a 2 minute limit and
             // would accept it.
-            var minPeriod = watchManager.ConnectedDevice?.Brand == BrandType.Jumper ? 5 : 2;
+            var minPeriod = watchManager.ConnectedDevice?.Brand == BrandType.Zhouhai ? 5 : 2;
             // Only times later today are checked. A time already past today counts as tomorrow and
             // is never refused.
             if (param.EditableAlarm.AlarmTime > DateTime.Now.TimeOfDay)
@@ -274,7 +273,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     applicationManager.DialogManager.ShowMessage(
                         TextSource.GetText("AlarmNotSetTitleString"),
                         dialog,
-                        dr => { });
+                        dr => { }, DialogResult.Ok);
                     param.EditableAlarm = previousVersion.Copy();
                     // Restores the switch so it does not stay in a state the watch never got.
                     IsEnabled = param.EditableAlarm.IsEnable;
@@ -299,7 +298,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 reminders.Add(alarm.ToReminder());
             }
 
-            if (await gpsWatchManager.SetReminderAsync(param.GpsWatch, reminders))
+            if (await gpsWatchesManager.SetReminderAsync(param.GpsWatch, reminders))
             {
                 param.GpsWatch.Settings.Reminders = reminders;
                 await dataManager.SaveWatchSettings(param.GpsWatch.Settings);

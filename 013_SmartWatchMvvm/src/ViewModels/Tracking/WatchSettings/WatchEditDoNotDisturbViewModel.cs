@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using MvvmCross.Commands;
 using SmartWatch.Core.Gps.Models;
 using SmartWatch.Mvvm.Models;
-using SmartWatch.Mvvm.Models.EventPayloads;
-using SmartWatch.Mvvm.Extensions;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using Xamarin.Essentials;
 using Xamarin.Essentials.Interfaces;
@@ -254,7 +252,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 });
             }
 
-            if (await gpsWatchManager.SetSilenceTimeAsync(param.GpsWatch, intervals))
+            if (await gpsWatchesManager.SetSilenceTimeAsync(param.GpsWatch, intervals))
             {
                 param.GpsWatch.Settings.SilenceTimeIntervals = intervals;
                 await dataManager.SaveWatchSettings(param.GpsWatch.Settings);

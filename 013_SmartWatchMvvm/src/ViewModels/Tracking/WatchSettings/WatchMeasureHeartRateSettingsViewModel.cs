@@ -144,7 +144,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
         public WatchMeasureHeartRateSettingsViewModel(IConnectivity connectivity)
         {
-            NetworkConnectivity = connectivity ?? throw new ArgumentNullException(nameof(connectivity));
+            this.connectivity = connectivity ?? throw new ArgumentNullException(nameof(connectivity));
         }
 
         public override void Prepare(IGpsWatch watch)
@@ -252,7 +252,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             loadTimer = Task.Delay(500);
             var errorText = string.Empty;
             IsLoadingShown = true;
-            var result = await GpsWatchService.UpdateHeartRateSettingsAsync(GpsWatch, heartRateSettings);
+            var result = await gpsWatchesManager.UpdateHeartRateSettingsAsync(GpsWatch, heartRateSettings);
             if(!result)
             {
                 errorText = TextSource.GetText(nameof(Localization.Strings.CommandFailedString));

@@ -99,7 +99,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             base.ViewAppeared();
             // Online: sync right away. Offline: wait for the first connectivity change that has
             // access.
-            if (NetworkConnectivity.NetworkAccess != NetworkAccess.None)
+            if (connectivity.NetworkAccess != NetworkAccess.None)
             {
                 InvokeOnMainThreadAsync(async () =>
                 {
@@ -107,7 +107,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 });
                 return;
             }
-            NetworkConnectivity.ConnectivityChanged += ConnectivityChangedSettingsSync;
+            connectivity.ConnectivityChanged += ConnectivityChangedSettingsSync;
         }
 
         void OnBackClicked()
@@ -154,7 +154,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
         void OnConnectionLostClicked()
         {
-            if (NetworkConnectivity.NetworkAccess != NetworkAccess.None)
+            if (connectivity.NetworkAccess != NetworkAccess.None)
             {
                 var t = Task.Run(SyncWatchSettignsAsync);
             }
@@ -177,16 +177,16 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                 IsPasswordInputError = true;
                 return;
             }
-            if (NetworkConnectivity.NetworkAccess != NetworkAccess.None)
+            if (connectivity.NetworkAccess != NetworkAccess.None)
             {
                 IsActivityIndicatorOnScreen = true;
                 var t = Task.Run(async () =>
                 {
 
                     var session = new Session();
-                    session.Login = DataManager.Login;
-                    session.Token = DataManager.Token;
-                    var result = await GpsWatchService.SetControlPasswordAsync(WatchSettings.Watch, ControlPassword);
+                    session.Login = sessionManager.Login;
+                    session.Token = sessionManager.Token;
+                    var result = await gpsWatchesManager.SetControlPasswordAsync(WatchSettings.Watch, ControlPassword);
 
                     // UI state and the stored settings are only updated on the main thread. The
                     // local copy changes only when the server reports success.
@@ -195,7 +195,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                         if (result)
                         {
                             WatchSettings.ControlPassword = ControlPassword;
-                            GpsWatchService.SaveWatchSettings(WatchSettings);
+                            gpsWatchesManager.SaveWatchSettings(WatchSettings);
                             IsActivityIndicatorOnScreen = false;
                             applicationManager.ShowToast(TextSource.GetText(nameof(Localization.Strings.CommandSuccessString)));
                         }
@@ -234,15 +234,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         {
             IsActivityIndicatorOnScreen = true;
             var session = new Session();
-            session.Login = DataManager.Login;
-            session.Token = DataManager.Token;
+            session.Login = sessionManager.Login;
+            session.Token = sessionManager.Token;
 
             Core.Gps.Models.Abstractions.IWatchSettings settings = null;
             try
             {
                 // Any exception is swallowed, which leaves settings null. The screen then keeps
                 // its current values and only the activity indicator is cleared.
-                settings = await GpsWatchService.GetSettingsAsync(WatchSettings.Watch.Id);
+                settings = await gpsWatchesManager.GetSettingsAsync(WatchSettings.Watch.Id);
             }
             catch
             {
@@ -259,7 +259,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     // before they replace WatchSettings.
                     watchSettingsToSave.SetInverseRelationship(WatchSettings.Watch);
                     WatchSettings = watchSettingsToSave;
-                    GpsWatchService.SaveWatchSettings(WatchSettings);
+                    gpsWatchesManager.SaveWatchSettings(WatchSettings);
                     // Both values are reset so the next reset click sees the password as unedited
                     // and generates a new one.
                     ControlPassword = WatchSettings.ControlPassword;
@@ -274,7 +274,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             if (connectivityChangedEventArgs.NetworkAccess != NetworkAccess.None)
             {
                 // Unsubscribe before syncing so one reconnect triggers only one sync.
-                NetworkConnectivity.ConnectivityChanged -= ConnectivityChangedSettingsSync;
+                connectivity.ConnectivityChanged -= ConnectivityChangedSettingsSync;
                 var task = Task.Run(SyncWatchSettignsAsync);
             }
         }

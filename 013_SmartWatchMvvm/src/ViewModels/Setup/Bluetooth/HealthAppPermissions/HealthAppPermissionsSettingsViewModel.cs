@@ -52,9 +52,9 @@ namespace SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions
                 // look at the new array.
                 SetProperty(ref _permissions, value);
 
-                RaisePropertyChanged(BindingKeys.RequestGrantCommand);
-                RaisePropertyChanged(BindingKeys.SwitchSelectionCommand);
-                RaisePropertyChanged(BindingKeys.RequestRevokeAllCommand);
+                RaisePropertyChanged(nameof(RequestGrantCommand));
+                RaisePropertyChanged(nameof(SwitchSelectionCommand));
+                RaisePropertyChanged(nameof(RequestRevokeAllCommand));
             }
         }
 
@@ -116,7 +116,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions
             bool granted = await PermissionsManager.RequestGrant(Permissions.Where(p => p.Selected).Select(p => p.DataType).ToArray());
             if (granted == false)
             {
-                applicationManager.DialogManager.ShowMessage(TextSource.GetText("GrantFailedDialog.Title"), TextSource.GetText("GrantFailedDialog.Message"));
+                applicationManager.DialogManager.ShowMessage(TextSource.GetText("GrantFailedDialog.Title"), TextSource.GetText("GrantFailedDialog.Message"), _ => { }, DialogResult.Ok);
                 Log.LogError("Native health app permission grant failed");
             }
 
@@ -130,7 +130,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions
             var revoked = await PermissionsManager.RevokeAll();
             if (revoked == false)
             {
-                applicationManager.DialogManager.ShowMessage(TextSource.GetText("RevokeFailedDialog.Title"), TextSource.GetText("RevokeFailedDialog.Message"));
+                applicationManager.DialogManager.ShowMessage(TextSource.GetText("RevokeFailedDialog.Title"), TextSource.GetText("RevokeFailedDialog.Message"), _ => { }, DialogResult.Ok);
                 Log.LogError("Native health app permission grant failed");
             }
 

@@ -37,9 +37,9 @@ namespace SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions.Item
 
                 _selected = value;
 
-                // Raised through BindingKeys.Selected, and the parent screen listens for a
+                // Raised through nameof(Selected), and the parent screen listens for a
                 // property name equal to nameof(Selected).
-                RaisePropertyChanged(BindingKeys.Selected);
+                RaisePropertyChanged(nameof(Selected));
             }
         }
 
