@@ -35,6 +35,7 @@ namespace MvvmCross.Core
             }
 
             IocProvider.RegisterSingleton<ILoggerFactory>(logFactory);
+            IocProvider.RegisterType(typeof(ILogger<>), typeof(Logger<>));
             IocProvider.RegisterSingleton<IMvxMainThreadAsyncDispatcher>(CreateMainThreadDispatcher());
         }
 

@@ -11,6 +11,7 @@ namespace MvvmCross.IoC
     public class MvxIoCProvider : IMvxIoCProvider
     {
         private readonly Dictionary<Type, Func<object>> resolvers = new Dictionary<Type, Func<object>>();
+        private readonly Dictionary<Type, Type> openGenericTypes = new Dictionary<Type, Type>();
         private readonly object lockObject = new object();
 
         public static IMvxIoCProvider Instance { get; private set; }
@@ -53,9 +54,19 @@ namespace MvvmCross.IoC
         public bool TryResolve(Type type, out object resolved)
         {
             Func<object> resolver;
+            Type openConstructType = null;
             lock (lockObject)
             {
-                resolvers.TryGetValue(type, out resolver);
+                if (!resolvers.TryGetValue(type, out resolver) && type.IsConstructedGenericType)
+                {
+                    openGenericTypes.TryGetValue(type.GetGenericTypeDefinition(), out openConstructType);
+                }
+            }
+
+            if (openConstructType != null)
+            {
+                var closedType = openConstructType.MakeGenericType(type.GetGenericArguments());
+                resolver = () => IoCConstruct(closedType);
             }
 
             resolved = resolver?.Invoke();
@@ -103,8 +114,19 @@ namespace MvvmCross.IoC
             where TToConstruct : class, TInterface =>
             RegisterType(typeof(TInterface), typeof(TToConstruct));
 
-        public void RegisterType(Type interfaceType, Type constructType) =>
+        public void RegisterType(Type interfaceType, Type constructType)
+        {
+            if (interfaceType.IsGenericTypeDefinition)
+            {
+                lock (lockObject)
+                {
+                    openGenericTypes[interfaceType] = constructType;
+                }
+                return;
+            }
+
             SetResolver(interfaceType, () => IoCConstruct(constructType));
+        }
 
         public void ConstructAndRegisterSingleton<TInterface, TType>()
             where TInterface : class
