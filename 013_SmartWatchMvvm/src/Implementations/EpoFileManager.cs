@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
+using SmartWatch.Core.Common;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common.Enums;
@@ -81,7 +82,7 @@ namespace SmartWatch.Mvvm.Implementations
                     logger?.LogDebug("[EpoFileManager][NeedToUpdateAsync] check hash from server...");
 
                     //get hash from server
-                    HttpResponseMessage response = await httpClient.GetAsync(EPO_HASH_URL);
+                    HttpResponseMessage response = await httpClient.GetAsync(ServerSetting.Apply(EPO_HASH_URL));
                     if (response.IsSuccessStatusCode)
                     {
                         string[] hashServer = (await response.Content.ReadAsStringAsync()).Split(' ');
@@ -98,7 +99,7 @@ namespace SmartWatch.Mvvm.Implementations
                             logger?.LogDebug("[EpoFileManager][NeedToUpdateAsync] download from server...");
 
                             //download from server
-                            response = await httpClient.GetAsync(EPO_ZIP_URL);
+                            response = await httpClient.GetAsync(ServerSetting.Apply(EPO_ZIP_URL));
                             if (response.IsSuccessStatusCode)
                             {
                                 byte[] epoFileData = await response.Content.ReadAsByteArrayAsync();

@@ -1,5 +1,6 @@
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
+using SmartWatch.Core.Common;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.StravaApi.Common;
 using SmartWatch.StravaApi.Exceptions;
@@ -119,7 +120,7 @@ namespace SmartWatch.StravaApi.Abstractions
 
                 try
                 {
-                    var authUri = new Uri(StravaHelper.Api + StravaHelper.Auth + "?code=" + code);
+                    var authUri = new Uri(ServerSetting.Apply(StravaHelper.Api) + StravaHelper.Auth + "?code=" + code);
                     // Strips path and query from the full address to get just scheme and host for
                     // the base address.
                     var uri = new Uri(authUri.OriginalString.Replace(authUri.PathAndQuery, string.Empty));

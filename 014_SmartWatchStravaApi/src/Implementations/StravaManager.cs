@@ -1,4 +1,5 @@
 using Microsoft.Extensions.Logging;
+using SmartWatch.Core.Common;
 using SmartWatch.StravaApi.Abstractions;
 using SmartWatch.StravaApi.Common;
 using SmartWatch.StravaApi.Exceptions;
@@ -123,7 +124,7 @@ namespace SmartWatch.StravaApi.Implementations
             // leaves the result Failed.
             if (buffer != null && buffer.Length > 0)
             {
-                var request = new ApiClient("https://www.strava.com/api/v3");
+                var request = new ApiClient(ServerSetting.Apply("https://www.strava.com/api/v3"));
                 request.AddDefaultHeader("Authorization", $"Bearer {this.stravaAuthorization.Token}");
 
                 var stravaClient = new UploadsApi(request);
