@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app.Activity. Its lifecycle methods are virtual and do nothing here; the host stand-in calls them in the order the phone would.
+// Stand-in for the Android host (not rebuilt): android.app.Activity. The host stand-in calls its lifecycle methods (through Instrumentation) in the order the phone would; the base methods only tell the application's lifecycle callbacks.
 using System;
 using Android.Content;
 using Android.OS;
@@ -31,6 +31,8 @@ namespace Android.App
         public bool IsDestroyed { get; private set; }
 
         public override Context ApplicationContext => Application.Context;
+
+        public Application Application => (Application)Application.Context;
 
         public Window Window => window ??= new Window(this);
 
@@ -77,32 +79,38 @@ namespace Android.App
             return base.GetSystemService(name);
         }
 
-        protected virtual void OnCreate(Bundle savedInstanceState)
+        protected internal virtual void OnCreate(Bundle savedInstanceState)
         {
+            Application.Dispatch(c => c.OnActivityCreated(this, savedInstanceState));
         }
 
-        protected virtual void OnStart()
+        protected internal virtual void OnStart()
         {
+            Application.Dispatch(c => c.OnActivityStarted(this));
         }
 
-        protected virtual void OnResume()
+        protected internal virtual void OnResume()
         {
+            Application.Dispatch(c => c.OnActivityResumed(this));
         }
 
-        protected virtual void OnPause()
+        protected internal virtual void OnPause()
         {
+            Application.Dispatch(c => c.OnActivityPaused(this));
         }
 
-        protected virtual void OnStop()
+        protected internal virtual void OnStop()
         {
+            Application.Dispatch(c => c.OnActivityStopped(this));
         }
 
-        protected virtual void OnDestroy()
+        protected internal virtual void OnDestroy()
         {
             IsDestroyed = true;
+            Application.Dispatch(c => c.OnActivityDestroyed(this));
         }
 
-        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
         }
 

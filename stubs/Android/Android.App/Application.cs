@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app.Application, the app's process-wide context.
+// Stand-in for the Android host (not rebuilt): android.app.Application, the app's process-wide context; it tells registered lifecycle callbacks of every activity's lifecycle.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -25,6 +25,41 @@ namespace Android.App
         public static Context Context => current ??= new Application();
 
         public override Context ApplicationContext => current ??= this;
+
+        readonly System.Collections.Generic.List<IActivityLifecycleCallbacks> lifecycleCallbacks = new System.Collections.Generic.List<IActivityLifecycleCallbacks>();
+
+        public void RegisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback)
+        {
+            lock (lifecycleCallbacks)
+                lifecycleCallbacks.Add(callback);
+        }
+
+        internal void Dispatch(Action<IActivityLifecycleCallbacks> call)
+        {
+            IActivityLifecycleCallbacks[] callbacks;
+            lock (lifecycleCallbacks)
+                callbacks = lifecycleCallbacks.ToArray();
+            foreach (var callback in callbacks)
+                call(callback);
+        }
+
+        [Register("android/app/Application$ActivityLifecycleCallbacks", "", "Android.App.Application/IActivityLifecycleCallbacksInvoker")]
+        public partial interface IActivityLifecycleCallbacks : IJavaObject, Java.Interop.IJavaPeerable
+        {
+            void OnActivityCreated(Activity activity, Android.OS.Bundle savedInstanceState);
+
+            void OnActivityStarted(Activity activity);
+
+            void OnActivityResumed(Activity activity);
+
+            void OnActivityPaused(Activity activity);
+
+            void OnActivityStopped(Activity activity);
+
+            void OnActivitySaveInstanceState(Activity activity, Android.OS.Bundle outState);
+
+            void OnActivityDestroyed(Activity activity);
+        }
     }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -1,6 +1,8 @@
-// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, starting activities), and ActivityThread, where the host stand-in hears of activities to start or finish and finds the windows (dialogs, popups) and toasts on screen.
+// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder, starting activities), and ActivityThread, where the host stand-in hears of activities to start or finish and finds the windows (dialogs, popups) and toasts on screen.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Android.OS;
 using Android.Bluetooth;
 using Android.Content;
 using Android.Content.Res;
@@ -24,11 +26,22 @@ namespace Android.App
 
         public override Context ApplicationContext => Application.Context;
 
-        public override Resources Resources => resources ??= new Resources(ResourceTable.Load());
+        public override Resources Resources => resources != null && resources.Table == ResourceTable.Load() ? resources : resources = new Resources(ResourceTable.Load());
 
         public override string PackageName => ResourceTable.Load().PackageName;
 
         public override ContentResolver ContentResolver => contentResolver ??= new ContentResolver();
+
+        public override Java.IO.File FilesDir => DataDirectory("files");
+
+        public override Java.IO.File CacheDir => DataDirectory("cache");
+
+        Java.IO.File DataDirectory(string name)
+        {
+            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-data", PackageName ?? "app", name);
+            System.IO.Directory.CreateDirectory(path);
+            return new Java.IO.File(path);
+        }
 
         public override Java.Lang.Object GetSystemService(string name)
         {
@@ -64,6 +77,20 @@ namespace Android.App
         {
             ActivityThread.RequestStart(intent);
         }
+
+        public override bool BindService(Intent service, IServiceConnection conn, Bind flags) => ActivityThread.BindService(this, service, conn);
+
+        public override void UnbindService(IServiceConnection conn) => ActivityThread.UnbindService(conn);
+
+        public override Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            ActivityThread.RegisterReceiver(receiver, filter);
+            return null;
+        }
+
+        public override void UnregisterReceiver(BroadcastReceiver receiver) => ActivityThread.UnregisterReceiver(receiver);
+
+        public override void SendBroadcast(Intent intent) => ActivityThread.SendBroadcast(this, intent);
     }
 
     public static class ActivityThread
@@ -93,7 +120,89 @@ namespace Android.App
             }
         }
 
+        static readonly Dictionary<Type, (Service service, IBinder binder, List<IServiceConnection> clients)> services = new Dictionary<Type, (Service, IBinder, List<IServiceConnection>)>();
+        static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)>();
+
         internal static void RequestStart(Intent intent) => StartActivityRequested?.Invoke(null, intent);
+
+        internal static bool BindService(Context context, Intent intent, IServiceConnection conn)
+        {
+            var type = intent.ComponentType;
+            if (type == null || !typeof(Service).IsAssignableFrom(type))
+                return false;
+            (Service service, IBinder binder, List<IServiceConnection> clients) entry;
+            bool created = false;
+            lock (services)
+            {
+                if (!services.TryGetValue(type, out entry))
+                {
+                    entry = ((Service)Activator.CreateInstance(type, true), null, new List<IServiceConnection>());
+                    services[type] = entry;
+                    created = true;
+                }
+                entry.clients.Add(conn);
+            }
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                if (created)
+                {
+                    entry.service.OnCreate();
+                    var binder = entry.service.OnBind(intent);
+                    lock (services)
+                        services[type] = entry = (entry.service, binder, entry.clients);
+                }
+                lock (services)
+                {
+                    if (!services.TryGetValue(type, out entry) || !entry.clients.Contains(conn))
+                        return;
+                }
+                conn.OnServiceConnected(new ComponentName(context.PackageName, type.FullName), entry.binder);
+            });
+            return true;
+        }
+
+        internal static void UnbindService(IServiceConnection conn)
+        {
+            lock (services)
+            {
+                foreach (var pair in services.ToArray())
+                {
+                    if (!pair.Value.clients.Remove(conn) || pair.Value.clients.Count > 0)
+                        continue;
+                    services.Remove(pair.Key);
+                    var service = pair.Value.service;
+                    new Handler(Looper.MainLooper).Post(() =>
+                    {
+                        service.OnUnbind(null);
+                        service.OnDestroy();
+                    });
+                }
+            }
+        }
+
+        internal static void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            lock (receivers)
+                receivers.Add((receiver, filter));
+        }
+
+        internal static void UnregisterReceiver(BroadcastReceiver receiver)
+        {
+            lock (receivers)
+            {
+                if (receivers.RemoveAll(r => r.receiver == receiver) == 0)
+                    throw new Java.Lang.IllegalArgumentException("Receiver not registered: " + receiver);
+            }
+        }
+
+        internal static void SendBroadcast(Context context, Intent intent)
+        {
+            (BroadcastReceiver receiver, IntentFilter filter)[] targets;
+            lock (receivers)
+                targets = receivers.Where(r => r.filter.HasAction(intent.Action)).ToArray();
+            foreach (var target in targets)
+                new Handler(Looper.MainLooper).Post(() => target.receiver.OnReceive(context, intent));
+        }
 
         internal static void RequestFinish(Activity activity) => FinishRequested?.Invoke(null, activity);
 

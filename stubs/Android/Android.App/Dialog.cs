@@ -36,6 +36,19 @@ namespace Android.App
 
         public bool CanceledOnTouchOutside { get; private set; } = true;
 
+        public View ContentView { get; private set; }
+
+        public void SetContentView(View view)
+        {
+            ContentView = view;
+        }
+
+        public T FindViewById<T>(int id)
+            where T : View
+        {
+            return ContentView?.FindViewById<T>(id);
+        }
+
         public virtual void SetTitle(string title)
         {
             Title = title;

@@ -1,9 +1,10 @@
-// Stand-in for the Android host (not rebuilt): the phone's Bluetooth stack (android.bluetooth). The adapter is on; a device is connected while some code holds a GATT connection to it (ConnectGatt until Disconnect/Close). There is no radio: no device is in range unless a device stand-in connects one.
+// Stand-in for the Android host (not rebuilt): the phone's Bluetooth stack (android.bluetooth). The adapter starts on (Enable/Disable switch it and broadcast STATE_CHANGED); a device is connected while some code holds a GATT connection to it (ConnectGatt until Disconnect/Close). There is no radio: a device is near the phone only while a device stand-in sets its IsAdvertising.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Android.Bluetooth.LE;
 using Android.Content;
 using Android.Runtime;
 
@@ -39,7 +40,11 @@ namespace Android.Bluetooth
     [Register("android/bluetooth/BluetoothAdapter", DoNotGenerateAcw = true)]
     public sealed partial class BluetoothAdapter : Java.Lang.Object
     {
+        public const string ActionStateChanged = "android.bluetooth.adapter.action.STATE_CHANGED";
+        public const string ExtraState = "android.bluetooth.adapter.extra.STATE";
+
         static readonly Dictionary<string, BluetoothDevice> devices = new Dictionary<string, BluetoothDevice>();
+        readonly BluetoothLeScanner scanner = new BluetoothLeScanner();
 
         BluetoothAdapter()
         {
@@ -47,7 +52,60 @@ namespace Android.Bluetooth
 
         public static BluetoothAdapter DefaultAdapter { get; } = new BluetoothAdapter();
 
-        public bool IsEnabled => true;
+        public State State { get; private set; } = State.On;
+
+        public bool IsEnabled => State == State.On;
+
+        public string Address => "02:00:00:00:00:00";
+
+        public BluetoothLeScanner BluetoothLeScanner => IsEnabled ? scanner : null;
+
+        public ICollection<BluetoothDevice> BondedDevices
+        {
+            get
+            {
+                lock (devices)
+                    return devices.Values.Where(d => d.BondState == Bond.Bonded).ToList();
+            }
+        }
+
+        internal IEnumerable<BluetoothDevice> KnownDevices
+        {
+            get
+            {
+                lock (devices)
+                    return devices.Values.ToArray();
+            }
+        }
+
+        public bool Enable() => ChangeState(State.TurningOn, State.On);
+
+        public bool Disable()
+        {
+            if (State == State.Off)
+                return false;
+            BluetoothLeScanner.StopAll();
+            lock (BluetoothManager.Connections)
+            {
+                foreach (var gatt in BluetoothManager.Connections.ToArray())
+                    gatt.Disconnect();
+            }
+            return ChangeState(State.TurningOff, State.Off);
+        }
+
+        bool ChangeState(State passing, State final)
+        {
+            if (State == final)
+                return false;
+            foreach (var state in new[] { passing, final })
+            {
+                State = state;
+                var intent = new Intent(ActionStateChanged);
+                intent.PutExtra(ExtraState, (int)state);
+                Android.App.Application.Context.SendBroadcast(intent);
+            }
+            return true;
+        }
 
         public BluetoothDevice GetRemoteDevice(string address)
         {
@@ -75,9 +133,26 @@ namespace Android.Bluetooth
         {
         }
 
+        bool advertising;
+
         public string Address { get; }
 
         public string Name { get; set; }
+
+        public Bond BondState { get; internal set; } = Bond.None;
+
+        public bool IsAdvertising
+        {
+            get => advertising;
+            set
+            {
+                if (advertising == value)
+                    return;
+                advertising = value;
+                if (value && BluetoothAdapter.DefaultAdapter.IsEnabled)
+                    BluetoothLeScanner.Advertised(this);
+            }
+        }
 
         public BluetoothGatt ConnectGatt(Context context, bool autoConnect, BluetoothGattCallback callback)
         {
@@ -87,6 +162,21 @@ namespace Android.Bluetooth
             Task.Run(() => callback?.OnConnectionStateChange(gatt, GattStatus.Success, ProfileState.Connected));
             return gatt;
         }
+    }
+
+    public enum State
+    {
+        Off = 10,
+        TurningOn = 11,
+        On = 12,
+        TurningOff = 13,
+    }
+
+    public enum Bond
+    {
+        None = 10,
+        Bonding = 11,
+        Bonded = 12,
     }
 
     [Register("android/bluetooth/BluetoothGatt", DoNotGenerateAcw = true)]
@@ -115,6 +205,9 @@ namespace Android.Bluetooth
             if (removed)
                 Task.Run(() => callback?.OnConnectionStateChange(this, GattStatus.Success, ProfileState.Disconnected));
         }
+
+        [Register("refresh", "()Z", "")]
+        internal bool Refresh() => true;
 
         public void Close()
         {

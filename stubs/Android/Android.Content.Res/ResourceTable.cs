@@ -28,7 +28,14 @@ namespace Android.Content.Res
             {
                 foreach (var nested in resourceClass.GetNestedTypes())
                 {
-                    var type = nested.Name.ToLowerInvariant();
+                    var type = nested.Name switch
+                    {
+                        "Animation" => "anim",
+                        "Attribute" => "attr",
+                        "Boolean" => "bool",
+                        "Dimension" => "dimen",
+                        _ => nested.Name.ToLowerInvariant(),
+                    };
                     foreach (var field in nested.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(int)))
                     {
                         var id = (int)field.GetValue(null);
@@ -68,8 +75,9 @@ namespace Android.Content.Res
                 if (designer != null && designer.IsApplication)
                     resourceClass = assembly.GetType(designer.FullName);
             }
-            var baseDirectory = resourceClass == null ? AppContext.BaseDirectory : Path.GetDirectoryName(resourceClass.Assembly.Location);
-            return loaded = new ResourceTable(resourceClass, baseDirectory);
+            if (resourceClass == null)
+                return new ResourceTable(null, AppContext.BaseDirectory);
+            return loaded = new ResourceTable(resourceClass, Path.GetDirectoryName(resourceClass.Assembly.Location));
         }
 
         public string NameOf(string type, int id)
@@ -78,6 +86,8 @@ namespace Android.Content.Res
                 throw new Resources.NotFoundException($"Resource ID #0x{id:x}");
             return name;
         }
+
+        public string TypeOf(int id) => names.Keys.FirstOrDefault(k => k.id == id).type;
 
         public int IdOf(string type, string name) => ids.TryGetValue((type, name), out var id) ? id : 0;
 

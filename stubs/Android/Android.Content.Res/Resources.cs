@@ -32,6 +32,8 @@ namespace Android.Content.Res
 
         public Drawable GetDrawable(int id)
         {
+            if (table.TypeOf(id) == "color")
+                return new ColorDrawable(GetColor(id));
             return table.DrawableRoot(id) == "animation-list" ? new AnimationDrawable(id) : new Drawable(id);
         }
 

@@ -32,11 +32,25 @@ namespace Android.Content
 
         public abstract ContentResolver ContentResolver { get; }
 
+        public abstract Java.IO.File FilesDir { get; }
+
+        public abstract Java.IO.File CacheDir { get; }
+
         public abstract Java.Lang.Object GetSystemService(string name);
 
         public abstract ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode);
 
         public abstract void StartActivity(Intent intent);
+
+        public abstract bool BindService(Intent service, IServiceConnection conn, Bind flags);
+
+        public abstract void UnbindService(IServiceConnection conn);
+
+        public abstract Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter);
+
+        public abstract void UnregisterReceiver(BroadcastReceiver receiver);
+
+        public abstract void SendBroadcast(Intent intent);
 
         public TypedArray ObtainStyledAttributes(IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes)
         {
@@ -69,15 +83,35 @@ namespace Android.Content
 
         public override ContentResolver ContentResolver => BaseContext.ContentResolver;
 
+        public override Java.IO.File FilesDir => BaseContext.FilesDir;
+
+        public override Java.IO.File CacheDir => BaseContext.CacheDir;
+
         public override Java.Lang.Object GetSystemService(string name) => BaseContext.GetSystemService(name);
 
         public override ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => BaseContext.GetSharedPreferences(name, mode);
 
         public override void StartActivity(Intent intent) => BaseContext.StartActivity(intent);
+
+        public override bool BindService(Intent service, IServiceConnection conn, Bind flags) => BaseContext.BindService(service, conn, flags);
+
+        public override void UnbindService(IServiceConnection conn) => BaseContext.UnbindService(conn);
+
+        public override Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) => BaseContext.RegisterReceiver(receiver, filter);
+
+        public override void UnregisterReceiver(BroadcastReceiver receiver) => BaseContext.UnregisterReceiver(receiver);
+
+        public override void SendBroadcast(Intent intent) => BaseContext.SendBroadcast(intent);
     }
 
     public enum FileCreationMode
     {
         Private = 0,
+    }
+
+    [Flags]
+    public enum Bind
+    {
+        AutoCreate = 1,
     }
 }

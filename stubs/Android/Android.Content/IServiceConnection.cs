@@ -17,5 +17,14 @@ namespace Android.Content
     [Register("android/content/ComponentName", DoNotGenerateAcw = true)]
     public sealed partial class ComponentName : Java.Lang.Object
     {
+        public ComponentName(string pkg, string cls)
+        {
+            PackageName = pkg;
+            ClassName = cls;
+        }
+
+        public string PackageName { get; }
+
+        public string ClassName { get; }
     }
 }

@@ -67,6 +67,14 @@ namespace Android.Content
             return this;
         }
 
+        public Intent PutExtra(string name, int value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var value) && value is int i ? i : defaultValue;
+
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var value) ? value as string : null;
 
         public static Intent CreateChooser(Intent target, string title)

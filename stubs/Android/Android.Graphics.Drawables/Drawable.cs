@@ -35,6 +35,8 @@ namespace Android.Graphics.Drawables
             ColorFilter = (color, mode);
         }
 
+        public Drawable Mutate() => this;
+
         public virtual void Draw(Canvas canvas)
         {
         }

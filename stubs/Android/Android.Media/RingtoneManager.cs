@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.media.RingtoneManager.
+// Stand-in for the Android host (not rebuilt): android.media.RingtoneManager, naming the phone's default sounds.
 using System;
 using Android.Runtime;
 
@@ -7,9 +7,14 @@ namespace Android.Media
     [Register("android/media/RingtoneManager", DoNotGenerateAcw = true)]
     public partial class RingtoneManager : Java.Lang.Object
     {
-        protected RingtoneManager(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
+        public static Android.Net.Uri GetDefaultUri(RingtoneType type) => Android.Net.Uri.Parse(type == RingtoneType.Notification ? "content://settings/system/notification_sound" : "content://settings/system/ringtone");
+    }
+
+    [Flags]
+    public enum RingtoneType
+    {
+        Ringtone = 1,
+        Notification = 2,
+        Alarm = 4,
     }
 }

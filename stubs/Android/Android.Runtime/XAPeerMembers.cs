@@ -10,11 +10,6 @@ namespace Android.Runtime
             : base(jniPeerTypeName, managedPeerType)
         {
         }
-
-        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface)
-            : base(jniPeerTypeName, managedPeerType)
-        {
-        }
     }
 
     public static class JNINativeWrapper

@@ -53,6 +53,17 @@ namespace Android.Text
     }
 
     [Flags]
+    public enum InputTypes
+    {
+        Null = 0,
+        ClassText = 1,
+        ClassNumber = 2,
+        ClassPhone = 3,
+        TextVariationEmailAddress = 32,
+        TextVariationPassword = 128,
+    }
+
+    [Flags]
     public enum SpanTypes
     {
         ExclusiveExclusive = 33,

@@ -13,7 +13,6 @@ namespace Android.Views
     [Register("android/view/View", DoNotGenerateAcw = true)]
     public partial class View : Java.Lang.Object
     {
-        IOnClickListener onClickListener;
         IOnTouchListener onTouchListener;
         ViewStates visibility = ViewStates.Visible;
 
@@ -121,12 +120,6 @@ namespace Android.Views
             }
         }
 
-        public void SetOnClickListener(IOnClickListener l)
-        {
-            onClickListener = l;
-            Clickable = true;
-        }
-
         public void SetOnTouchListener(IOnTouchListener l)
         {
             onTouchListener = l;
@@ -134,10 +127,9 @@ namespace Android.Views
 
         public virtual bool PerformClick()
         {
-            if (onClickListener == null && Click == null)
+            if (Click == null)
                 return false;
-            onClickListener?.OnClick(this);
-            Click?.Invoke(this, EventArgs.Empty);
+            Click(this, EventArgs.Empty);
             return true;
         }
 
@@ -260,6 +252,12 @@ namespace Android.Views
         {
         }
 
+        public void RefreshDrawableState()
+        {
+        }
+
+        public static View Inflate(Context context, int resource, ViewGroup root) => LayoutInflater.From(context).Inflate(resource, root);
+
         public void RequestLayout()
         {
         }
@@ -268,12 +266,6 @@ namespace Android.Views
 
         public void CancelPendingInputEvents()
         {
-        }
-
-        [Register("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
-        public partial interface IOnClickListener : IJavaObject, Java.Interop.IJavaPeerable
-        {
-            void OnClick(View v);
         }
 
         [Register("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]

@@ -65,3 +65,11 @@ namespace Android.Views
         AdjustPan = 32,
     }
 }
+
+namespace Android.Views
+{
+    [Register("android/view/SurfaceHolder", "", "Android.Views.ISurfaceHolderInvoker")]
+    public partial interface ISurfaceHolder : IJavaObject, Java.Interop.IJavaPeerable
+    {
+    }
+}

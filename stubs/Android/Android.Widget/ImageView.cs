@@ -53,6 +53,8 @@ namespace Android.Widget
 
             public static ScaleType FitCenter { get; } = new ScaleType("FIT_CENTER", 3);
 
+            public static ScaleType FitEnd { get; } = new ScaleType("FIT_END", 4);
+
             public static ScaleType FitXy { get; } = new ScaleType("FIT_XY", 1);
 
             ScaleType(string name, int ordinal)
@@ -60,5 +62,16 @@ namespace Android.Widget
             {
             }
         }
+    }
+}
+
+namespace Android.Widget
+{
+    [Register("android/widget/ImageButton", DoNotGenerateAcw = true)]
+    public partial class ImageButton : ImageView
+    {
+        public ImageButton(Context context) : base(context) { }
+        public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        protected ImageButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

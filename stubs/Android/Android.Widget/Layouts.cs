@@ -73,6 +73,13 @@ namespace Android.Widget
         public RelativeLayout(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs) { }
         protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
+        public GravityFlags Gravity { get; private set; } = GravityFlags.Start | GravityFlags.Top;
+
+        public void SetGravity(GravityFlags gravity)
+        {
+            Gravity = gravity;
+        }
+
         internal override ViewGroup.LayoutParams GenerateLayoutParams(int width, int height) => new LayoutParams(width, height);
 
         [Register("android/widget/RelativeLayout$LayoutParams", DoNotGenerateAcw = true)]

@@ -83,3 +83,57 @@ namespace Android.Widget
         }
     }
 }
+
+namespace Android.Widget
+{
+    [Register("android/widget/TimePicker", DoNotGenerateAcw = true)]
+    public partial class TimePicker : FrameLayout
+    {
+        int hour;
+        int minute;
+
+        public TimePicker(Context context) : base(context) { }
+        public TimePicker(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        protected TimePicker(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public event EventHandler<TimeChangedEventArgs> TimeChanged;
+
+        public int Hour
+        {
+            get => hour;
+            set
+            {
+                if (hour == value)
+                    return;
+                hour = value;
+                TimeChanged?.Invoke(this, new TimeChangedEventArgs(this, hour, minute));
+            }
+        }
+
+        public int Minute
+        {
+            get => minute;
+            set
+            {
+                if (minute == value)
+                    return;
+                minute = value;
+                TimeChanged?.Invoke(this, new TimeChangedEventArgs(this, hour, minute));
+            }
+        }
+
+        public partial class TimeChangedEventArgs : EventArgs
+        {
+            public TimeChangedEventArgs(TimePicker view, int hourOfDay, int minute)
+            {
+                View = view;
+                HourOfDay = hourOfDay;
+                Minute = minute;
+            }
+
+            public TimePicker View { get; }
+            public int HourOfDay { get; }
+            public int Minute { get; }
+        }
+    }
+}

@@ -63,8 +63,6 @@ namespace Android.Widget
 
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
-        public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
-
         public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
 
         internal override void OnProgressRefresh(bool fromUser)
@@ -74,7 +72,6 @@ namespace Android.Widget
 
         public void Drag(int progress)
         {
-            StartTrackingTouch?.Invoke(this, new StartTrackingTouchEventArgs(this));
             SetProgress(progress, true);
             StopTrackingTouch?.Invoke(this, new StopTrackingTouchEventArgs(this));
         }
@@ -91,16 +88,6 @@ namespace Android.Widget
             public SeekBar SeekBar { get; }
             public int Progress { get; }
             public bool FromUser { get; }
-        }
-
-        public partial class StartTrackingTouchEventArgs : EventArgs
-        {
-            public StartTrackingTouchEventArgs(SeekBar seekBar)
-            {
-                SeekBar = seekBar;
-            }
-
-            public SeekBar SeekBar { get; }
         }
 
         public partial class StopTrackingTouchEventArgs : EventArgs

@@ -46,6 +46,8 @@ namespace Android.Widget
 
         public string Hint { get; set; }
 
+        public InputTypes InputType { get; set; }
+
         public Color CurrentTextColor { get; private set; } = Color.Black;
 
         public float TextSize { get; set; }

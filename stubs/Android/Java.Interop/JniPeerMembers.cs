@@ -38,8 +38,6 @@ namespace Java.Interop
             public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
             public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
@@ -49,18 +47,11 @@ namespace Java.Interop
             public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
             public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 
             public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-            public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-            public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
             public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
         }
@@ -69,11 +60,7 @@ namespace Java.Interop
         {
             public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) { }
             public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => default;
-            public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => default;
-            public char InvokeCharMethod(string encodedMember, JniArgumentValue* parameters) => default;
-            public short InvokeInt16Method(string encodedMember, JniArgumentValue* parameters) => default;
             public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => default;
-            public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => default;
             public float InvokeSingleMethod(string encodedMember, JniArgumentValue* parameters) => default;
             public double InvokeDoubleMethod(string encodedMember, JniArgumentValue* parameters) => default;
             public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => default;
@@ -83,10 +70,7 @@ namespace Java.Interop
         {
             public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => default;
             public sbyte GetSByteValue(string encodedMember, IJavaPeerable self) => default;
-            public char GetCharValue(string encodedMember, IJavaPeerable self) => default;
-            public short GetInt16Value(string encodedMember, IJavaPeerable self) => default;
             public int GetInt32Value(string encodedMember, IJavaPeerable self) => default;
-            public long GetInt64Value(string encodedMember, IJavaPeerable self) => default;
             public float GetSingleValue(string encodedMember, IJavaPeerable self) => default;
             public double GetDoubleValue(string encodedMember, IJavaPeerable self) => default;
             public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => default;
@@ -106,10 +90,7 @@ namespace Java.Interop
         {
             public bool GetBooleanValue(string encodedMember) => default;
             public sbyte GetSByteValue(string encodedMember) => default;
-            public char GetCharValue(string encodedMember) => default;
-            public short GetInt16Value(string encodedMember) => default;
             public int GetInt32Value(string encodedMember) => default;
-            public long GetInt64Value(string encodedMember) => default;
             public float GetSingleValue(string encodedMember) => default;
             public double GetDoubleValue(string encodedMember) => default;
             public JniObjectReference GetObjectValue(string encodedMember) => default;

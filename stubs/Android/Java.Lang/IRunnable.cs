@@ -1,5 +1,4 @@
 // Stand-in for the Android host (not rebuilt): java.lang.Runnable.
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -9,20 +8,5 @@ namespace Java.Lang
     public interface IRunnable : IJavaObject, IJavaPeerable
     {
         void Run();
-    }
-
-    public sealed class Runnable : Object, IRunnable
-    {
-        readonly Action handler;
-
-        public Runnable(Action handler)
-        {
-            this.handler = handler;
-        }
-
-        public void Run()
-        {
-            handler();
-        }
     }
 }

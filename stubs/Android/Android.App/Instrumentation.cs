@@ -1,0 +1,24 @@
+// Stand-in for the Android host (not rebuilt): android.app.Instrumentation, through which the host stand-in drives an activity's lifecycle.
+using System;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.App
+{
+    [Register("android/app/Instrumentation", DoNotGenerateAcw = true)]
+    public partial class Instrumentation : Java.Lang.Object
+    {
+        public void CallActivityOnCreate(Activity activity, Bundle icicle) => activity.OnCreate(icicle);
+
+        public void CallActivityOnStart(Activity activity) => activity.OnStart();
+
+        public void CallActivityOnResume(Activity activity) => activity.OnResume();
+
+        public void CallActivityOnPause(Activity activity) => activity.OnPause();
+
+        public void CallActivityOnStop(Activity activity) => activity.OnStop();
+
+        public void CallActivityOnDestroy(Activity activity) => activity.OnDestroy();
+    }
+}
