@@ -22,6 +22,12 @@ namespace SmartWatch.Droid.Controls
         private GraphView _graphView;
         private readonly DataPoint[] _data;
 
+        public CustomBarGraphSeries(Context context, DataPoint[] data) : base(data)
+        {
+            _context = context;
+            _data = data;
+        }
+
         public string DrawText
         {
             get => _drawText;

@@ -7,7 +7,6 @@ using Android.Util;
 using Com.Jalrevex.Graphview;
 using Com.Jalrevex.Graphview.Series;
 using MvvmCross.Plugin.ResxLocalization;
-using SmartWatch.Core.Smartband.Common;
 using SmartWatch.Mvvm.Common;
 using SmartWatch.Mvvm.Common.Enums;
 using Color = Android.Graphics.Color;

@@ -55,7 +55,7 @@ namespace SmartWatch.Droid.Controls
 			{
 				if (isValueX)
 				{
-					if (_graphView._period == PeriodType.Mounth)
+					if (_graphView._period == PeriodType.Month)
 					{
 						// The zero test works because 0 is not in the array. If 0 were added it
 						// would count as "not found".
@@ -329,7 +329,7 @@ namespace SmartWatch.Droid.Controls
 					Viewport.SetMaxX(7);
 					GridLabelRenderer.NumHorizontalLabels = 7;
 					break;
-				case PeriodType.Mounth:
+				case PeriodType.Month:
 					Viewport.SetMinX(1);
 					Viewport.SetMaxX(PeriodLength);
 					// In Month view there is one label per day. Only the formatter's chosen days

@@ -9,6 +9,7 @@ using Java.Lang;
 using MvvmCross;
 using MvvmCross.Localization;
 using SmartWatch.Mvvm.Common;
+using Enums = SmartWatch.Mvvm.Common.Enums;
 
 namespace SmartWatch.Droid.Controls
 {

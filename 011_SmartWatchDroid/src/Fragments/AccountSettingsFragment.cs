@@ -2,7 +2,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using SmartWatch.Mvvm.ViewModels;
-using SmartWatch.Mvvm.ViewModels.Settings;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 
 namespace SmartWatch.Droid.Fragments

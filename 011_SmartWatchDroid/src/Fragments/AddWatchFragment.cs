@@ -1,5 +1,6 @@
 using Android.App;
 using Android.OS;
+using Android.Runtime;
 using Android.Text;
 using Android.Text.Style;
 using Android.Views;
@@ -164,7 +165,7 @@ namespace SmartWatch.Droid.Fragments
                     TextSource.GetText("CameraPermissionsAlertTitle"),
                     TextSource.GetText("CameraPermissionsAlertMessage"), (dialogResult) =>
                     {
-                        if (dialogResult is DialogResult.Positive)
+                        if (dialogResult is DialogResult.Yes)
                         {
                             // The system permission request is made only after the user accepts
                             // the explanation dialog, so the rationale is always shown before the
@@ -194,7 +195,7 @@ namespace SmartWatch.Droid.Fragments
                             // permission, and no system request is made.
                             Toast.MakeText(Context, TextSource.GetText("NeedCameraPermissionString"), ToastLength.Short).Show();
                         }
-                    }, DialogResult.Positive, DialogResult.Negative);
+                    }, DialogResult.Yes, DialogResult.No);
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using MvvmCross.ViewModels;
-using SmartWatch.Mvvm.Models.Groups;
 
 namespace SmartWatch.Droid.Fragments
 {

@@ -11,7 +11,6 @@ using SmartWatch.Core.Abstractions;
 using SmartWatch.Droid.Implementaions;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
-using SmartWatch.Mvvm.Extensions;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using MvvmCross.Platforms.Android.Presenters.Attributes;

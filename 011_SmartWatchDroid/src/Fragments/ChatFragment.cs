@@ -12,7 +12,6 @@ using MvvmCross.Presenters;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Droid.Interfaces;
 using SmartWatch.Droid.TemplatesSelectors;
-using SmartWatch.Mvvm.Extensions;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 

@@ -5,7 +5,6 @@ using Android.Views;
 using MvvmCross.ViewModels;
 using SmartWatch.Mvvm.ViewModels;
 using Android.Widget;
-using SmartWatch.Core.Enums;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using MvvmCross.Binding.BindingContext;
 using SmartWatch.Droid.Activities;

@@ -13,9 +13,7 @@ using Microsoft.Extensions.Logging;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using SmartWatch.Droid.Implementaions;
 using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.Managers;
 using SmartWatch.Mvvm.ViewModels;
-using SmartWatch.Mvvm.ViewModels.Common;
 using SmartWatch.Mvvm.ViewModels.Setup;
 
 namespace SmartWatch.Droid.Fragments

@@ -31,7 +31,7 @@ namespace SmartWatch.Droid.Fragments
                 var viewModel = ViewModel as PhoneBookViewModel;
                 // Adding a contact is allowed only while the network is available; otherwise the
                 // tap is ignored without any message.
-                if (viewModel is not null && viewModel.IsNetworkAvailable)
+                if (viewModel is not null && !viewModel.IsNoConnectionBannerShown)
                 {
                     viewModel.AddPhoneCommand.Execute();
                 }

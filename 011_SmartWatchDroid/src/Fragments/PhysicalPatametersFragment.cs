@@ -4,17 +4,9 @@ using Android.Views;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using MvvmCross;
 using SmartWatch.Mvvm.ViewModels;
-using SmartWatch.Mvvm.ViewModels.PhysicalParameters;
 using MvvmCross.Plugin.Color.Platforms.Android;
 using Android.App;
 using SmartWatch.Mvvm.ViewModels.Tracking.Base;
-using SmartWatch.Core.Stravaapi.Api;
-using SmartWatch.Core.Stravaapi.Activity;
-using SmartWatch.Core.Stravaapi.Client;
-using SmartWatch.StravaApi.Api;
-using SmartWatch.StravaApi.Activity;
-using SmartWatch.StravaApi.Client;
-using SmartWatch.Droid.Fragments.dialogs;
 using Android.Widget;
 using Android.Content;
 

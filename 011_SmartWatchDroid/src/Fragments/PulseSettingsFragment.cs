@@ -3,7 +3,6 @@ using Android.Runtime;
 using Android.Views;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using SmartWatch.Mvvm.ViewModels;
-using SmartWatch.Mvvm.ViewModels.PhysicalParameters;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using static Android.Renderscripts.Sampler;
 using Android.Widget;

@@ -7,7 +7,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
-using SmartWatch.Core.Common.Helpers;
+using SmartWatch.Core.Common;
 using SmartWatch.Droid.Utils;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common;

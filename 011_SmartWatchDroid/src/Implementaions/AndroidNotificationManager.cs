@@ -106,19 +106,19 @@ namespace SmartWatch.Droid.Implementaions
                     icon = Resource.Drawable.ic_location_error;
                     bigIcon = Resource.Drawable.ic_error_notification;
                     break;
-                case NotificationType.EnterSafeZone:
+                case NotificationType.GeoZoneEnter:
                     text = string.Format(TextSource.GetText("WatchIsInsideSafeZoneFormatString", watchName));
                     title = TextSource.GetText("WatchIsInsideSafeZoneTextString");
                     icon = Resource.Drawable.ic_safe_zone_enter;
                     bigIcon = Resource.Drawable.ic_enter_safe_zone_notification;
                     break;
-                case NotificationType.ExitSafeZone:
+                case NotificationType.GeoZoneLeave:
                     text = string.Format(TextSource.GetText("WatchHasLeftSafeZoneFormatString", watchName));
                     title = TextSource.GetText("WatchHasLeftSafeZoneTextString");
                     icon = Resource.Drawable.ic_safe_zone_exit;
                     bigIcon = Resource.Drawable.ic_exit_safe_zone_notification;
                     break;
-                case NotificationType.SOS:
+                case NotificationType.SosAlarm:
                     text = TextSource.GetText("SosSignalTitleString");
                     title = string.Format(TextSource.GetText("SosSignalTextFormatString", watchName));
                     icon = Resource.Drawable.ic_sos;
@@ -142,7 +142,7 @@ namespace SmartWatch.Droid.Implementaions
                     icon = Resource.Drawable.ic_missed_call;
                     bigIcon = Resource.Drawable.ic_missed_call_notification;
                     break;
-                case NotificationType.SMSReceived:
+                case NotificationType.SmsMessage:
                     text = TextSource.GetText("SmsReceivedNotificationString");
                     title = someText;
                     icon = Resource.Drawable.ic_sms_received;
@@ -164,7 +164,7 @@ namespace SmartWatch.Droid.Implementaions
             int? bigIcon = default;
             switch (type)
             {
-                case NotificationType.HeartRate:
+                case NotificationType.CurrentHeartRate:
                     text = TextSource.GetText("HeartRateResultsString");
                     title = string.Format(TextSource.GetText("HeartRateResultsInfoFormatString", watchName, heartRateValue));
                     icon = Resource.Drawable.ic_heart_rate;
@@ -190,25 +190,25 @@ namespace SmartWatch.Droid.Implementaions
                     gpsWatchesManager.SaveCurrentHeartRateAsync(model);
 
                     break;
-                case NotificationType.HeartRateError1:
+                case NotificationType.FailedHeartRate:
                     text = TextSource.GetText("HeartRateFailedString");
                     title = string.Format(TextSource.GetText("HeartRateDetectorIsWrongFormatString", watchName));
                     icon = Resource.Drawable.ic_error;
                     bigIcon = Resource.Drawable.ic_heart_rate_error;
                     break;
-                case NotificationType.HeartRateError2:
+                case NotificationType.FailedOfflineHeartRate:
                     text = TextSource.GetText("HeartRateFailedString");
                     title = string.Format(TextSource.GetText("HeartRateFailedInfoFormatString", watchName));
                     icon = Resource.Drawable.ic_error;
                     bigIcon = Resource.Drawable.ic_heart_rate_error;
                     break;
-                case NotificationType.HeartRateMax:
+                case NotificationType.MaxHeartRate:
                     text = TextSource.GetText("HeartRateMaxString");
                     title = string.Format(TextSource.GetText("HeartRateResultsInfoFormatString", watchName, heartRateValue));
                     icon = Resource.Drawable.ic_heart_rate_max;
                     bigIcon = Resource.Drawable.ic_heart_rate_max_notification;
                     break;
-                case NotificationType.HeartRateMin:
+                case NotificationType.MinHeartRate:
                     text = TextSource.GetText("HeartRateMinString");
                     title = string.Format(TextSource.GetText("HeartRateResultsInfoFormatString", watchName, heartRateValue));
                     icon = Resource.Drawable.ic_heart_rate_min;
@@ -328,7 +328,7 @@ namespace SmartWatch.Droid.Implementaions
         {
             // The SMS text is passed as the title for the SMSReceived case, e.g. "Watch: sender -
             // hello".
-            ShowGpsAlert(watchId, watchName, NotificationType.SMSReceived, watchName + ": " + sender + " - " + message);
+            ShowGpsAlert(watchId, watchName, NotificationType.SmsMessage, watchName + ": " + sender + " - " + message);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace SmartWatch.Droid.Implementaions
             int icon = Resource.Drawable.ic_firmware_update;
             int? bigIcon = default;
 
-            if (error == ErrorType.NoError)
+            if (error == ErrorType.None)
             {
                 text = TextSource.GetText("TemperatureMeasurementResultsNotificationString");
                 title = $"{watchName}: {TemperatureHelper.TemperatureToCorrectUnit(temperature):0.0}{TemperatureHelper.TemperatureFormat}";

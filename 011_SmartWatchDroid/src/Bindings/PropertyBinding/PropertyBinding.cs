@@ -10,7 +10,7 @@ namespace SmartWatch.Droid.Bindings.PropertyBinding
         public const string View_TooltipText = nameof(Android.Views.View.TooltipText);
 
         // MvxRecyclerView properties:
-        public const string MvxRecyclerView_ItemsSource = nameof(CustomViews.MvxRecyclerView.ItemsSource);
+        public const string MvxRecyclerView_ItemsSource = nameof(MvvmCross.DroidX.RecyclerView.MvxRecyclerView.ItemsSource);
 
         /// <summary>
         /// Plain string, so it must match the property name on the custom checkbox by hand.

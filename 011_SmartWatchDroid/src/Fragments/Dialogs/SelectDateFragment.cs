@@ -2,7 +2,7 @@ using Android.App;
 using Android.OS;
 using Android.Runtime;
 using Android.Widget;
-using SmartWatch.Droid.Implementaions.AndroidDialogManager;
+using static SmartWatch.Droid.Implementaions.AndroidDialogManager;
 using System;
 
 namespace SmartWatch.Droid.Fragments.Dialogs

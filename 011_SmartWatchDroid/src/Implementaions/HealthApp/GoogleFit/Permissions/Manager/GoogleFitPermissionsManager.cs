@@ -45,12 +45,12 @@ namespace SmartWatch.Droid.Implementaions.HealthApp.GoogleFit.Permissions.Manage
             {
                 if (DataTypes.All(Granted))
                 {
-                    return HealthAppConnectionStatus.Connected;
+                    return HealthAppConnectionStatus.On;
                 }
                 if (DataTypes.All(p => !Granted(p)))
-                    return HealthAppConnectionStatus.NotConnected;
+                    return HealthAppConnectionStatus.Off;
 
-                return HealthAppConnectionStatus.PartialConnected;
+                return HealthAppConnectionStatus.Limited;
             }
         }
         public IHealthAppDataType[] DataTypes => _dataTypes ??= new IHealthAppDataType[]

@@ -1,0 +1,91 @@
+using System;
+using Android.Content.PM;
+using Android.OS;
+using Android.Runtime;
+using MvvmCross;
+using MvvmCross.Navigation;
+using MvvmCross.Platforms.Android.Views;
+using MvvmCross.ViewModels;
+using MvvmCross.Views;
+using SmartWatch.Droid.Helpers;
+using SmartWatch.Droid.Implementaions;
+using SmartWatch.Droid.MvxEvents;
+
+namespace SmartWatch.Droid.Activities
+{
+    /// <summary>
+    /// Base of the app's host activities: shows its layout with the app bar wired, passes
+    /// permission answers to PermissionManager, and lets the screen on top steer Back: while
+    /// IsBackAllowed is false Back only raises OnBack, and with IsNeedClose Back closes the whole
+    /// host instead of its last screen.
+    /// </summary>
+    public abstract class BaseActivity : MvxActivity
+    {
+        protected BaseActivity()
+        {
+        }
+
+        protected BaseActivity(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        public bool IsNeedClose { get; set; }
+
+        public bool IsBackAllowed { get; set; } = true;
+
+        public event BackPressedEventHandler OnBack;
+
+        protected abstract int LayoutId { get; }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            Xamarin.Essentials.Platform.Init(this, bundle);
+            SetContentView(LayoutId);
+            AppBarHelper.SetUp(this);
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+            PermissionManager.Instance.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
+        public override void OnBackPressed()
+        {
+            if (!IsBackAllowed)
+            {
+                OnBack?.Invoke();
+                return;
+            }
+
+            if (IsNeedClose && ViewModel != null)
+            {
+                Mvx.IoCProvider.Resolve<IMvxNavigationService>().Close(ViewModel);
+                return;
+            }
+
+            base.OnBackPressed();
+        }
+    }
+
+    public abstract class BaseActivity<TViewModel> : BaseActivity, IMvxView<TViewModel>
+        where TViewModel : class, IMvxViewModel
+    {
+        protected BaseActivity()
+        {
+        }
+
+        protected BaseActivity(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        public new TViewModel ViewModel
+        {
+            get => (TViewModel)base.ViewModel;
+            set => base.ViewModel = value;
+        }
+    }
+}
