@@ -1,5 +1,6 @@
 // Stand-in for the Android host (not rebuilt): android.app.Activity. The host stand-in calls its lifecycle methods (through Instrumentation) in the order the phone would; the base methods only tell the application's lifecycle callbacks.
 using System;
+using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -46,6 +47,13 @@ namespace Android.App
         {
             IsFinishing = true;
             ActivityThread.RequestFinish(this);
+        }
+
+        public void FinishAffinity()
+        {
+            var below = ActivityThread.Activities.TakeWhile(a => a != this).Reverse().ToArray();
+            foreach (var activity in below.Prepend(this).Where(a => !a.IsFinishing))
+                activity.Finish();
         }
 
         public void RunOnUiThread(Action action)

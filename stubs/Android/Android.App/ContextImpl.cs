@@ -1,10 +1,11 @@
-// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder, starting activities), and ActivityThread, where the host stand-in hears of activities to start or finish and finds the windows (dialogs, popups) and toasts on screen.
+// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder, starting activities), and ActivityThread, where the host stand-in hears of activities to start or finish and finds the task's activities, the windows (dialogs, popups) and toasts on screen.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.OS;
 using Android.Bluetooth;
 using Android.Content;
+using Android.Content.PM;
 using Android.Content.Res;
 using Android.Locations;
 using Android.Views.InputMethods;
@@ -19,6 +20,7 @@ namespace Android.App
         readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object>();
         Resources resources;
         ContentResolver contentResolver;
+        PackageManager packageManager;
 
         ContextImpl()
         {
@@ -29,6 +31,8 @@ namespace Android.App
         public override Resources Resources => resources != null && resources.Table == ResourceTable.Load() ? resources : resources = new Resources(ResourceTable.Load());
 
         public override string PackageName => ResourceTable.Load().PackageName;
+
+        public override PackageManager PackageManager => packageManager ??= new PackageManager(this);
 
         public override ContentResolver ContentResolver => contentResolver ??= new ContentResolver();
 
@@ -51,10 +55,14 @@ namespace Android.App
                 {
                     service = name switch
                     {
+                        AudioService => new Android.Media.AudioManager(),
                         BluetoothService => new BluetoothManager(),
                         InputMethodService => new InputMethodManager(),
                         LocationService => new LocationManager(),
                         NotificationService => new NotificationManager(),
+                        TelecomService => new Android.Telecom.TelecomManager(),
+                        TelephonyService => new Android.Telephony.TelephonyManager(),
+                        VibratorService => new Vibrator(),
                         _ => null,
                     };
                     services[name] = service;
@@ -97,6 +105,7 @@ namespace Android.App
     {
         static readonly List<Java.Lang.Object> windows = new List<Java.Lang.Object>();
         static readonly List<string> toasts = new List<string>();
+        static readonly List<Activity> activities = new List<Activity>();
 
         public static event EventHandler<Intent> StartActivityRequested;
 
@@ -118,6 +127,27 @@ namespace Android.App
                 lock (toasts)
                     return toasts.ToArray();
             }
+        }
+
+        public static IReadOnlyList<Activity> Activities
+        {
+            get
+            {
+                lock (activities)
+                    return activities.ToArray();
+            }
+        }
+
+        internal static void AddActivity(Activity activity)
+        {
+            lock (activities)
+                activities.Add(activity);
+        }
+
+        internal static void RemoveActivity(Activity activity)
+        {
+            lock (activities)
+                activities.Remove(activity);
         }
 
         static readonly Dictionary<Type, (Service service, IBinder binder, List<IServiceConnection> clients)> services = new Dictionary<Type, (Service, IBinder, List<IServiceConnection>)>();

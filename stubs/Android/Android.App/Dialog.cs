@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app's dialogs (Dialog, AlertDialog, ProgressDialog, DatePickerDialog). A dialog that shows is listed in ActivityThread.Windows until it is dismissed; its buttons' PerformClick plays the user's answer.
+// Stand-in for the Android host (not rebuilt): android.app's dialogs (Dialog, AlertDialog, ProgressDialog, DatePickerDialog, TimePickerDialog). A dialog that shows is listed in ActivityThread.Windows until it is dismissed; its buttons' PerformClick plays the user's answer.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -182,6 +182,26 @@ namespace Android.App
         public partial interface IOnDateSetListener : IJavaObject, Java.Interop.IJavaPeerable
         {
             void OnDateSet(DatePicker view, int year, int month, int dayOfMonth);
+        }
+    }
+
+    [Register("android/app/TimePickerDialog", DoNotGenerateAcw = true)]
+    public partial class TimePickerDialog : AlertDialog
+    {
+        public TimePickerDialog(Context context, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView)
+            : base(context)
+        {
+            TimePicker = new TimePicker(context) { Hour = hourOfDay, Minute = minute };
+            Alert.SetButton(this, DialogButtonType.Positive, "OK", (s, e) => listener?.OnTimeSet(TimePicker, TimePicker.Hour, TimePicker.Minute));
+            Alert.SetButton(this, DialogButtonType.Negative, "Cancel", (s, e) => Cancel());
+        }
+
+        internal TimePicker TimePicker { get; }
+
+        [Register("android/app/TimePickerDialog$OnTimeSetListener", "", "Android.App.TimePickerDialog/IOnTimeSetListenerInvoker")]
+        public partial interface IOnTimeSetListener : IJavaObject, Java.Interop.IJavaPeerable
+        {
+            void OnTimeSet(TimePicker view, int hourOfDay, int minute);
         }
     }
 }

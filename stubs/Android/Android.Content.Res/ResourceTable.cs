@@ -58,11 +58,20 @@ namespace Android.Content.Res
                 }
             }
             var manifest = Path.Combine(baseDirectory, "AndroidManifest.xml");
-            PackageName = File.Exists(manifest) ? (string)XDocument.Load(manifest).Root.Attribute("package") : null;
+            Manifest = File.Exists(manifest) ? XDocument.Load(manifest).Root : new XElement("manifest");
+            PackageName = (string)Manifest.Attribute("package");
             PackageName ??= resourceClass?.Assembly.GetName().Name.ToLowerInvariant();
         }
 
+        public XElement Manifest { get; }
+
         public string PackageName { get; }
+
+        public XElement XmlResource(string reference)
+        {
+            var path = Path.Combine(resDirectory, "xml", reference.Substring("@xml/".Length) + ".xml");
+            return File.Exists(path) ? XDocument.Load(path).Root : null;
+        }
 
         public static ResourceTable Load()
         {

@@ -9,11 +9,15 @@ namespace Android.Content
     [Register("android/content/Context", DoNotGenerateAcw = true)]
     public abstract partial class Context : Java.Lang.Object
     {
+        public const string AudioService = "audio";
         public const string BluetoothService = "bluetooth";
         public const string InputMethodService = "input_method";
         public const string LayoutInflaterService = "layout_inflater";
         public const string LocationService = "location";
         public const string NotificationService = "notification";
+        public const string TelecomService = "telecom";
+        public const string TelephonyService = "phone";
+        public const string VibratorService = "vibrator";
 
         protected Context()
         {
@@ -29,6 +33,8 @@ namespace Android.Content
         public abstract Resources Resources { get; }
 
         public abstract string PackageName { get; }
+
+        public abstract PM.PackageManager PackageManager { get; }
 
         public abstract ContentResolver ContentResolver { get; }
 
@@ -80,6 +86,8 @@ namespace Android.Content
         public override Resources Resources => BaseContext.Resources;
 
         public override string PackageName => BaseContext.PackageName;
+
+        public override PM.PackageManager PackageManager => BaseContext.PackageManager;
 
         public override ContentResolver ContentResolver => BaseContext.ContentResolver;
 

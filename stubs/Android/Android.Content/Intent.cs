@@ -9,9 +9,11 @@ namespace Android.Content
     public partial class Intent : Java.Lang.Object
     {
         public const string ActionChooser = "android.intent.action.CHOOSER";
+        public const string ActionSend = "android.intent.action.SEND";
         public const string ActionSendto = "android.intent.action.SENDTO";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ExtraIntent = "android.intent.extra.INTENT";
+        public const string ExtraStream = "android.intent.extra.STREAM";
         public const string ExtraTitle = "android.intent.extra.TITLE";
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
@@ -47,7 +49,23 @@ namespace Android.Content
 
         public ActivityFlags Flags { get; set; }
 
+        public string Type { get; private set; }
+
         public Type ComponentType { get; }
+
+        public Intent SetType(string type)
+        {
+            Data = null;
+            Type = type;
+            return this;
+        }
+
+        public Intent SetDataAndType(Android.Net.Uri data, string type)
+        {
+            Data = data;
+            Type = type;
+            return this;
+        }
 
         public Intent AddFlags(ActivityFlags flags)
         {
@@ -86,6 +104,7 @@ namespace Android.Content
     [Flags]
     public enum ActivityFlags
     {
+        GrantReadUriPermission = 0x1,
         ClearTop = 0x4000000,
         NewTask = 0x10000000,
     }

@@ -38,6 +38,8 @@ namespace Android.Gms.Auth.Api.SignIn
     public partial class GoogleSignInAccount : Java.Lang.Object
     {
         internal System.Collections.Generic.HashSet<(string, int)> Granted { get; } = new System.Collections.Generic.HashSet<(string, int)>();
+
+        internal System.Collections.Generic.List<Java.Lang.Object> Written { get; } = new System.Collections.Generic.List<Java.Lang.Object>();
     }
 
     [Register("com/google/android/gms/auth/api/signin/GoogleSignInOptionsExtension", "", "Android.Gms.Auth.Api.SignIn.IGoogleSignInOptionsExtensionInvoker")]

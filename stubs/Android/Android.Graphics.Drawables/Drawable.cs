@@ -18,6 +18,8 @@ namespace Android.Graphics.Drawables
 
         internal (Color color, PorterDuff.Mode mode) ColorFilter { get; private set; }
 
+        public int Level { get; private set; }
+
         public virtual int IntrinsicWidth => -1;
 
         public virtual int IntrinsicHeight => -1;
@@ -33,6 +35,14 @@ namespace Android.Graphics.Drawables
         public void SetColorFilter(Color color, PorterDuff.Mode mode)
         {
             ColorFilter = (color, mode);
+        }
+
+        public bool SetLevel(int level)
+        {
+            if (Level == level)
+                return false;
+            Level = level;
+            return true;
         }
 
         public Drawable Mutate() => this;

@@ -80,6 +80,16 @@ namespace Android.Graphics
     [Register("android/graphics/Typeface", DoNotGenerateAcw = true)]
     public partial class Typeface : Java.Lang.Object
     {
+        internal Typeface(TypefaceStyle style)
+        {
+            Style = style;
+        }
+
+        public TypefaceStyle Style { get; }
+
+        public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
+
+        public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface(style);
     }
 
     public enum TypefaceStyle
@@ -120,6 +130,8 @@ namespace Android.Graphics
         public sealed partial class Mode : Java.Lang.Enum
         {
             public static Mode Multiply { get; } = new Mode("MULTIPLY", 13);
+
+            public static Mode SrcAtop { get; } = new Mode("SRC_ATOP", 9);
 
             Mode(string name, int ordinal)
                 : base(name, ordinal)

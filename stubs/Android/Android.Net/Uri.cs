@@ -20,6 +20,23 @@ namespace Android.Net
 
         public Builder BuildUpon() => new Builder(ToString());
 
+        public string GetQueryParameter(string key)
+        {
+            var text = ToString();
+            var query = text.IndexOf('?');
+            if (query < 0)
+                return null;
+            var end = text.IndexOf('#', query);
+            foreach (var pair in text.Substring(query + 1, (end < 0 ? text.Length : end) - query - 1).Split('&'))
+            {
+                var separator = pair.IndexOf('=');
+                var name = separator < 0 ? pair : pair.Substring(0, separator);
+                if (System.Uri.UnescapeDataString(name) == key)
+                    return separator < 0 ? string.Empty : System.Uri.UnescapeDataString(pair.Substring(separator + 1).Replace('+', ' '));
+            }
+            return null;
+        }
+
         sealed class StringUri : Uri
         {
             readonly string value;

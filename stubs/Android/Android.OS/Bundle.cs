@@ -26,5 +26,7 @@ namespace Android.OS
         public string GetString(string key) => values.TryGetValue(key, out var value) ? value as string : null;
 
         public int GetInt(string key) => values.TryGetValue(key, out var value) && value is int i ? i : 0;
+
+        public override string ToString() => "Bundle[{" + string.Join(", ", System.Linq.Enumerable.Select(values, v => $"{v.Key}={v.Value}")) + "}]";
     }
 }

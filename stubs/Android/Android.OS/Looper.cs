@@ -13,18 +13,28 @@ namespace Android.OS
 
         readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         readonly Thread thread;
+        int pending;
 
         Looper(string name)
         {
+            Queue = new MessageQueue(this);
             thread = new Thread(Loop) { IsBackground = true, Name = name };
             thread.Start();
         }
 
         public static Looper MainLooper => mainLooper.Value;
 
-        internal bool IsCurrentThread => Thread.CurrentThread == thread;
+        public bool IsCurrentThread => Thread.CurrentThread == thread;
 
-        internal void Enqueue(Action action) => queue.Add(action);
+        public MessageQueue Queue { get; }
+
+        internal bool IsIdle => Volatile.Read(ref pending) == 0;
+
+        internal void Enqueue(Action action)
+        {
+            Interlocked.Increment(ref pending);
+            queue.Add(action);
+        }
 
         void Loop()
         {
@@ -36,6 +46,10 @@ namespace Android.OS
                 }
                 catch (Exception e) when (AndroidEnvironment.RaiseUnhandled(e))
                 {
+                }
+                finally
+                {
+                    Interlocked.Decrement(ref pending);
                 }
             }
         }

@@ -22,6 +22,18 @@ namespace Android.Views
 
         public Color StatusBarColor { get; private set; }
 
+        internal WindowManagerFlags Flags { get; private set; }
+
+        public void AddFlags(WindowManagerFlags flags)
+        {
+            Flags |= flags;
+        }
+
+        public void ClearFlags(WindowManagerFlags flags)
+        {
+            Flags &= ~flags;
+        }
+
         public void SetSoftInputMode(SoftInput mode)
         {
             SoftInputMode = mode;
@@ -55,6 +67,12 @@ namespace Android.Views
         }
 
         public IBinder Token { get; } = new Binder();
+    }
+
+    [Flags]
+    public enum WindowManagerFlags
+    {
+        KeepScreenOn = 0x80,
     }
 
     [Flags]

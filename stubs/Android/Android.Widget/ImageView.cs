@@ -12,6 +12,9 @@ namespace Android.Widget
     [Register("android/widget/ImageView", DoNotGenerateAcw = true)]
     public partial class ImageView : View
     {
+        Color? colorFilter;
+        int level;
+
         public ImageView(Context context) : base(context) { }
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { ReadSource(attrs); }
         public ImageView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { ReadSource(attrs); }
@@ -25,11 +28,33 @@ namespace Android.Widget
         public void SetImageDrawable(Drawable drawable)
         {
             Drawable = drawable;
+            if (drawable == null)
+                return;
+            if (colorFilter is Color color)
+                drawable.SetColorFilter(color, PorterDuff.Mode.SrcAtop);
+            drawable.SetLevel(level);
+        }
+
+        public void SetImageBitmap(Bitmap bm)
+        {
+            SetImageDrawable(bm == null ? null : new BitmapDrawable(Resources, bm));
+        }
+
+        public void SetColorFilter(Color color)
+        {
+            colorFilter = color;
+            Drawable?.SetColorFilter(color, PorterDuff.Mode.SrcAtop);
+        }
+
+        public void SetImageLevel(int level)
+        {
+            this.level = level;
+            Drawable?.SetLevel(level);
         }
 
         public void SetImageResource(int resId)
         {
-            Drawable = resId == 0 ? null : Resources.GetDrawable(resId);
+            SetImageDrawable(resId == 0 ? null : Resources.GetDrawable(resId));
         }
 
         public void SetScaleType(ScaleType scaleType)

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.widget's layouts (FrameLayout, LinearLayout, RelativeLayout, GridLayout) and their layout parameters. Nothing is measured or drawn; each keeps its children and settings.
+// Stand-in for the Android host (not rebuilt): android.widget's layouts (FrameLayout, LinearLayout, RadioGroup, RelativeLayout, GridLayout) and their layout parameters. Nothing is measured or drawn; each keeps its children and settings.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -56,6 +56,14 @@ namespace Android.Widget
 
             public float Weight { get; set; }
         }
+    }
+
+    [Register("android/widget/RadioGroup", DoNotGenerateAcw = true)]
+    public partial class RadioGroup : LinearLayout
+    {
+        public RadioGroup(Context context) : base(context) { Orientation = Orientation.Vertical; }
+        public RadioGroup(Context context, IAttributeSet attrs) : base(context, attrs) { Orientation = ViewInflater.Text(this, attrs, "orientation") == "horizontal" ? Orientation.Horizontal : Orientation.Vertical; }
+        protected RadioGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public enum Orientation

@@ -54,6 +54,8 @@ namespace Android.Widget
 
         public IMovementMethod MovementMethod { get; set; }
 
+        public Typeface Typeface { get; set; }
+
         public void SetTextColor(Color color)
         {
             CurrentTextColor = color;

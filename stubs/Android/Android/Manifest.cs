@@ -18,6 +18,7 @@ namespace Android
             public const string GetAccounts = "android.permission.GET_ACCOUNTS";
             public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
             public const string ReadContacts = "android.permission.READ_CONTACTS";
+            public const string RecordAudio = "android.permission.RECORD_AUDIO";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
         }
     }

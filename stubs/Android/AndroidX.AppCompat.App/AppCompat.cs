@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): androidx.appcompat's activity, dialog and AlertDialog with its Builder.
+// Stand-in for the Android host (not rebuilt): androidx.appcompat's activity, action bar, dialog and AlertDialog with its Builder. The app's themes have no action bar and it sets none, so an activity's SupportActionBar is null.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -17,6 +17,14 @@ namespace AndroidX.AppCompat.App
             : base(javaReference, transfer)
         {
         }
+
+        public ActionBar SupportActionBar => null;
+    }
+
+    [Register("androidx/appcompat/app/ActionBar", DoNotGenerateAcw = true)]
+    public abstract partial class ActionBar : Java.Lang.Object
+    {
+        public abstract void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable d);
     }
 
     [Register("androidx/appcompat/app/AppCompatDialog", DoNotGenerateAcw = true)]

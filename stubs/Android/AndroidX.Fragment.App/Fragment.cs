@@ -51,11 +51,13 @@ namespace AndroidX.Fragment.App
 
         internal FragmentManager ChildFragmentManagerOrNull => childFragmentManager;
 
-        public bool IsAdded => ParentFragmentManager != null && State >= FragmentState.Created;
+        public bool IsAdded => ParentFragmentManager != null && State >= FragmentState.Created && !IsRemoving;
 
         public bool IsResumed => State == FragmentState.Resumed;
 
         public bool IsHidden { get; internal set; }
+
+        public bool IsRemoving { get; internal set; }
 
         public bool IsVisible => IsAdded && !IsHidden && View != null && View.Visibility == ViewStates.Visible;
 

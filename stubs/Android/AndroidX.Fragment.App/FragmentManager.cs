@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): androidx.fragment's FragmentManager and FragmentTransaction. Committed transactions run on the main looper (CommitNow and ExecutePendingTransactions run them at once); each fragment is brought to its host's lifecycle state, its view put into its container, and back-stack entries are undone by PopBackStack.
+// Stand-in for the Android host (not rebuilt): androidx.fragment's FragmentManager and FragmentTransaction. Committed transactions run on the main looper (CommitNow and ExecutePendingTransactions run them at once); each fragment is brought to its host's lifecycle state, its view put into its container, and back-stack entries are undone by PopBackStack. A fragment removed by a transaction on the back stack stops at Created (its view destroyed) until the entry is popped.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +14,7 @@ namespace AndroidX.Fragment.App
         readonly List<Fragment> added = new List<Fragment>();
         readonly List<BackStackRecord> backStack = new List<BackStackRecord>();
         readonly List<BackStackRecord> pending = new List<BackStackRecord>();
+        readonly List<Fragment> retained = new List<Fragment>();
         readonly FragmentActivity activity;
         FragmentState hostState;
 
@@ -114,15 +115,20 @@ namespace AndroidX.Fragment.App
             if (added.Contains(fragment))
                 throw new Java.Lang.IllegalStateException($"Fragment already added: {fragment}");
             fragment.ParentFragmentManager = this;
+            fragment.IsRemoving = false;
+            retained.Remove(fragment);
             added.Add(fragment);
             MoveToState(fragment, hostState);
         }
 
-        internal void RemoveFragment(Fragment fragment)
+        internal void RemoveFragment(Fragment fragment, bool onBackStack)
         {
             if (!added.Remove(fragment))
                 return;
-            MoveToState(fragment, FragmentState.Initializing);
+            fragment.IsRemoving = true;
+            if (onBackStack)
+                retained.Add(fragment);
+            MoveToState(fragment, onBackStack ? FragmentState.Created : FragmentState.Initializing);
         }
 
         internal void SetHidden(Fragment fragment, bool hidden)
@@ -146,6 +152,9 @@ namespace AndroidX.Fragment.App
         internal void DispatchDestroy()
         {
             DispatchState(FragmentState.Initializing);
+            foreach (var fragment in retained.ToArray())
+                MoveToState(fragment, FragmentState.Initializing);
+            retained.Clear();
             IsDestroyed = true;
         }
 
@@ -360,7 +369,7 @@ namespace AndroidX.Fragment.App
                     case Cmd.Replace:
                         foreach (var old in manager.Fragments.Where(f => f.ContainerId == container).ToArray())
                         {
-                            manager.RemoveFragment(old);
+                            manager.RemoveFragment(old, AddToBackStackCalled);
                             done.Add((Cmd.Remove, old));
                         }
                         fragment.ContainerId = container;
@@ -369,7 +378,7 @@ namespace AndroidX.Fragment.App
                         done.Add((Cmd.Add, fragment));
                         break;
                     case Cmd.Remove:
-                        manager.RemoveFragment(fragment);
+                        manager.RemoveFragment(fragment, AddToBackStackCalled);
                         done.Add((Cmd.Remove, fragment));
                         break;
                     case Cmd.Show:
@@ -392,7 +401,7 @@ namespace AndroidX.Fragment.App
                 switch (cmd)
                 {
                     case Cmd.Add:
-                        manager.RemoveFragment(fragment);
+                        manager.RemoveFragment(fragment, false);
                         break;
                     case Cmd.Remove:
                         manager.AddFragment(fragment);
