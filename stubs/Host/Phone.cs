@@ -120,7 +120,7 @@ namespace SmartWatch.Host
 
         /// <summary>
         /// Launches the app as the phone's launcher does: its MainLauncher activity with the MAIN action,
-        /// in a process whose home, documents and temporary folders are the app's files and cache folders
+        /// in a process whose home, documents, local data and temporary folders are the app's files and cache folders
         /// (as Android's runtime sets them).
         /// </summary>
         public void Start()
@@ -128,6 +128,7 @@ namespace SmartWatch.Host
             var files = Application.Context.FilesDir.AbsolutePath;
             Environment.SetEnvironmentVariable("HOME", files);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
+            Directory.CreateDirectory(Path.Combine(files, ".local", "share"));
             Environment.SetEnvironmentVariable("TMPDIR", Application.Context.CacheDir.AbsolutePath);
             ActivityThread.StartActivityRequested += (sender, intent) => Post(() => Launch(intent));
             ActivityThread.FinishRequested += (sender, activity) => Post(() => Finish(activity));

@@ -1,9 +1,12 @@
 // Stand-in for the firmware server (not rebuilt): a firmware catalogue per watch model held by the
 // server. POST /api/v2/firmware/last answers the newest version for the model (and hardware),
-// /download the bytes of a firmware by id, /check whether a hash is the one of that version;
-// GET /api/guid answers the setup tutorial for a phone brand.
+// /download the bytes of a firmware by id (a package: a zip with manifest.json naming its version
+// and the image), /check whether a hash is the one of that version; GET /api/guid answers the setup
+// tutorial for a phone brand.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -15,20 +18,21 @@ namespace SmartWatch.Servers
 {
     public sealed class FirmwareServer
     {
+        private static readonly DateTimeOffset Built = new DateTimeOffset(2020, 1, 1, 0, 0, 0, TimeSpan.Zero);
+
         private readonly object gate = new object();
         private readonly List<Entry> firmwares = new List<Entry>();
         private readonly Dictionary<string, List<object>> tutorials = new Dictionary<string, List<object>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
-        /// Publishes a firmware version for a watch model and returns its id. Without data the bytes
-        /// are made from the model and version; a null hardware fits every hardware.
+        /// Publishes a firmware version for a watch model and returns its id. Without data the package
+        /// is made from the model and version; a null hardware fits every hardware.
         /// </summary>
         public int AddFirmware(string model, string version, string hardware = null, string changeNotes = null, byte[] data = null)
         {
             lock (gate)
             {
-                var seed = SHA256.HashData(Encoding.UTF8.GetBytes(model + "/" + version));
-                data = data ?? Enumerable.Range(0, 64 * 1024).Select(i => (byte)(seed[i % seed.Length] ^ i)).ToArray();
+                data = data ?? Package(model, version);
                 var entry = new Entry
                 {
                     Id = firmwares.Count + 1, Model = model, Version = version, Hardware = hardware, Data = data,
@@ -107,6 +111,28 @@ namespace SmartWatch.Servers
             }
 
             context.Response.StatusCode = 404;
+        }
+
+        private static byte[] Package(string model, string version)
+        {
+            var seed = SHA256.HashData(Encoding.UTF8.GetBytes(model + "/" + version));
+            var stream = new MemoryStream();
+            using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
+            {
+                var manifest = zip.CreateEntry("manifest.json");
+                manifest.LastWriteTime = Built;
+                using (var writer = new StreamWriter(manifest.Open()))
+                {
+                    writer.Write(new JsonObject { ["model"] = model, ["version"] = version, ["image"] = "firmware.bin" }.ToJsonString());
+                }
+                var image = zip.CreateEntry("firmware.bin");
+                image.LastWriteTime = Built;
+                using (var bytes = image.Open())
+                {
+                    bytes.Write(Enumerable.Range(0, 64 * 1024).Select(i => (byte)(seed[i % seed.Length] ^ i)).ToArray());
+                }
+            }
+            return stream.ToArray();
         }
 
         /// <summary>

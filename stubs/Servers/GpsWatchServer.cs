@@ -47,7 +47,7 @@ namespace SmartWatch.Servers
         /// <summary>
         /// How long a code from device/share links the watch to a second account.
         /// </summary>
-        public TimeSpan ShareCodeLifetime { get; set; } = TimeSpan.FromHours(24);
+        public TimeSpan ShareCodeLifetime { get; set; } = TimeSpan.FromMinutes(5);
 
         public GpsWatchServer()
         {
@@ -186,6 +186,41 @@ namespace SmartWatch.Servers
             }
         }
 
+        /// <summary>
+        /// A text message the wearer sends from the watch to the chat of everyone linked to it.
+        /// </summary>
+        public void SendFromWatch(string registrationCode, string text)
+        {
+            lock (gate)
+            {
+                var watch = watches.Values.First(w => w.Code == registrationCode);
+                watch.LastSeen = DateTime.UtcNow;
+                AddMessage(watch, null, null, 1, text, null, null);
+            }
+        }
+
+        /// <summary>
+        /// The phone number the watch was last told to call (device/call), or null.
+        /// </summary>
+        public string LastCalledPhone(string registrationCode)
+        {
+            lock (gate)
+            {
+                return watches.Values.First(w => w.Code == registrationCode).LastCalledPhone;
+            }
+        }
+
+        /// <summary>
+        /// When phonebook/sync last reached the watch (default when never).
+        /// </summary>
+        public DateTime PhoneBookSyncDate(string registrationCode)
+        {
+            lock (gate)
+            {
+                return watches.Values.First(w => w.Code == registrationCode).PhoneBookSyncDate;
+            }
+        }
+
         internal Task StravaAuthAsync(HttpContext context)
         {
             var token = Strava.Exchange(context.Request.Query["code"]);
@@ -278,7 +313,7 @@ namespace SmartWatch.Servers
         {
             if (!accounts.TryGetValue(Json.Str(call["email"]) ?? string.Empty, out var account))
             {
-                throw new Failure(UserNotExist);
+                throw new Failure(BadCredentials);
             }
 
             account.ResetCode = random.Next(100000, 1000000).ToString();
@@ -555,8 +590,8 @@ namespace SmartWatch.Servers
         }
 
         /// <summary>
-        /// The health scores an ECG gives, from its heart rate variability (higher variability:
-        /// less stress, more energy).
+        /// The health scores an ECG gives, as fractions of 1, from its heart rate variability (higher
+        /// variability: less stress, more energy).
         /// </summary>
         private static object Health(JsonObject record)
         {
@@ -569,12 +604,12 @@ namespace SmartWatch.Servers
             return new
             {
                 date = Json.Date(record["ecg"]["endDate"]),
-                cardioReadiness = cardio,
-                mentalEnergy = mental,
-                physicalEnergy = physical,
-                productivity = score((mental + 100 - stress) / 2),
-                strengthReadiness = score((cardio + physical) / 2),
-                stress,
+                cardioReadiness = cardio / 100,
+                mentalEnergy = mental / 100,
+                physicalEnergy = physical / 100,
+                productivity = score((mental + 100 - stress) / 2) / 100,
+                strengthReadiness = score((cardio + physical) / 2) / 100,
+                stress = stress / 100,
                 mentalRecommendationHeader = stress > 60 ? "High stress" : "Balanced",
                 mentalRecommendation = stress > 60 ? "Take a short break and breathe slowly." : "Keep your current rhythm.",
                 physicalRecommendationHeader = physical > 60 ? "Ready to train" : "Recovery",

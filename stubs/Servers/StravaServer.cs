@@ -2,7 +2,7 @@
 // authorization codes it gives, their exchange for an access token (asked by the GPS-watch
 // server's strava/auth), and POST /api/v3/uploads, which takes a TCX file as multipart/form-data
 // with a bearer token, reads the activity from it, keeps it and answers as Strava does (401 with
-// errors for a bad token or a missing write permission, an error "duplicate of activity" for an
+// errors for a bad or expired token or a missing write permission, an error "duplicate of activity" for an
 // activity uploaded before).
 using System;
 using System.Collections.Generic;
@@ -46,6 +46,18 @@ namespace SmartWatch.Servers
                 var code = NewSecret();
                 codes[code] = (athleteId, writePermission);
                 return code;
+            }
+        }
+
+        /// <summary>
+        /// Every access token issued so far expires now: uploads with them answer as for an unknown
+        /// token.
+        /// </summary>
+        public void ExpireTokens()
+        {
+            lock (gate)
+            {
+                tokens.Clear();
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the watch-face store (not rebuilt): a catalogue of faces held by the server, each
 // with an id, the id it has on the watch, a name, a face type, a PNG preview drawn from its id and
 // the face data sent to the watch (the face picture as RGB565 pixels). POST /api/watchface/faces
-// pages the previews of the asked face types, /faceData and /preview give one face.
+// pages the previews of the asked face types (of every type when none are named), /faceData and
+// /preview give one face.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,10 +53,10 @@ namespace SmartWatch.Servers
 
             if (path == "faces")
             {
-                var types = (body?["FaceTypes"] as System.Text.Json.Nodes.JsonArray ?? new System.Text.Json.Nodes.JsonArray()).Select(Json.Int).ToList();
+                var types = (body?["FaceTypes"] as System.Text.Json.Nodes.JsonArray)?.Select(Json.Int).ToList();
                 int.TryParse(context.Request.Query["page"], out var page);
                 int.TryParse(context.Request.Query["pageSize"], out var pageSize);
-                var found = catalogue.Where(f => types.Contains(f.Type)).Skip((Math.Max(page, 1) - 1) * pageSize).Take(pageSize).ToList();
+                var found = catalogue.Where(f => types == null || types.Contains(f.Type)).Skip((Math.Max(page, 1) - 1) * pageSize).Take(pageSize).ToList();
                 if (found.Count == 0)
                 {
                     context.Response.StatusCode = 204;

@@ -1,6 +1,6 @@
 // Stand-in for the weather forecast API (not rebuilt): GET /data/2.5/forecast?lat&lon answers a
-// five-day forecast in three-hour steps, computed from the place and the time (latitude, season,
-// time of day), in the JSON shape of that API.
+// five-day forecast in three-hour steps from the step under way, computed from the place and the
+// time (latitude, season, time of day), in the JSON shape of that API.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -29,11 +29,11 @@ namespace SmartWatch.Servers
         }
 
         /// <summary>
-        /// Forty three-hour entries from the next step after now; metric units.
+        /// Forty three-hour entries from the step now under way; metric units.
         /// </summary>
         public object Forecast(double latitude, double longitude, DateTime now)
         {
-            var first = new DateTime(now.Year, now.Month, now.Day, now.Hour / 3 * 3, 0, 0, DateTimeKind.Utc).AddHours(3);
+            var first = new DateTime(now.Year, now.Month, now.Day, now.Hour / 3 * 3, 0, 0, DateTimeKind.Utc);
             var list = Enumerable.Range(0, 40).Select(i =>
             {
                 var time = first.AddHours(3 * i);

@@ -27,9 +27,12 @@ using SmartWatch.Mvvm.Abstractions.HealthApp;
 using MvvmCross;
 using Microsoft.Extensions.Logging;
 using SmartWatch.Mvvm.Common.Enums;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+using SmartWatch.Mvvm.ViewModels;
 
 namespace SmartWatch.Droid.Fragments;
 
+[MvxFragmentPresentation( typeof( MainViewModel ), Resource.Id.setup_ble_content_frame )]
 [Register( "SetupBleDeviceFragment" )]
 internal class SetupBleDeviceFragment : BaseFragment<SetupBleDeviceViewModel>
 {

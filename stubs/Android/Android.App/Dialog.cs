@@ -121,7 +121,16 @@ namespace Android.App
             buttons[which] = (button, handler);
         }
 
-        public Button GetButton(int whichButton) => buttons.TryGetValue((DialogButtonType)whichButton, out var entry) ? entry.button : null;
+        public Button GetButton(int whichButton)
+        {
+            var which = (DialogButtonType)whichButton;
+            if (!buttons.TryGetValue(which, out var entry))
+            {
+                entry = (new Button(Application.Context) { Visibility = Android.Views.ViewStates.Gone }, null);
+                buttons[which] = entry;
+            }
+            return entry.button;
+        }
     }
 
     [Register("android/app/AlertDialog", DoNotGenerateAcw = true)]

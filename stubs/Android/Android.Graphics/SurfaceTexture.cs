@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.graphics.SurfaceTexture, the type a texture view's listener is told about; the stand-in phone makes none.
+// Stand-in for the Android host (not rebuilt): android.graphics.SurfaceTexture, the surface a texture view hands its listener.
 using Android.Runtime;
 
 namespace Android.Graphics

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.view.TextureView. The stand-in phone has no surface, so none becomes available; the listener set is kept.
+// Stand-in for the Android host (not rebuilt): android.view.TextureView. Its surface becomes available (on the main looper) once a listener is set, as after the first layout on a phone.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -14,11 +14,25 @@ namespace Android.Views
         public TextureView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected TextureView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public bool IsAvailable => false;
+        ISurfaceTextureListener surfaceTextureListener;
 
-        public SurfaceTexture SurfaceTexture => null;
+        public bool IsAvailable => SurfaceTexture != null;
 
-        public ISurfaceTextureListener SurfaceTextureListener { get; set; }
+        public SurfaceTexture SurfaceTexture { get; private set; }
+
+        public ISurfaceTextureListener SurfaceTextureListener
+        {
+            get => surfaceTextureListener;
+            set
+            {
+                surfaceTextureListener = value;
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
+                {
+                    SurfaceTexture ??= new SurfaceTexture();
+                    surfaceTextureListener?.OnSurfaceTextureAvailable(SurfaceTexture, Width, Height);
+                });
+            }
+        }
 
         [Register("android/view/TextureView$SurfaceTextureListener", "", "Android.Views.TextureView/ISurfaceTextureListenerInvoker")]
         public partial interface ISurfaceTextureListener : IJavaObject, Java.Interop.IJavaPeerable

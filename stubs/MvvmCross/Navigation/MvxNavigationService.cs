@@ -67,7 +67,9 @@ namespace MvvmCross.Navigation
                 .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IMvxViewModelResult<>));
             if (resultInterface != null)
             {
-                var completionSource = (TaskCompletionSource<object>)resultInterface.GetProperty(nameof(IMvxViewModelResult<object>.CloseCompletionSource)).GetValue(viewModel);
+                var property = resultInterface.GetProperty(nameof(IMvxViewModelResult<object>.CloseCompletionSource));
+                var completionSource = (TaskCompletionSource<object>)property.GetValue(viewModel);
+                property.SetValue(viewModel, null);
                 var resultType = resultInterface.GetGenericArguments()[0];
                 completionSource?.TrySetResult(resultType.IsValueType ? Activator.CreateInstance(resultType) : null);
             }
@@ -77,7 +79,9 @@ namespace MvvmCross.Navigation
 
         public Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result)
         {
-            viewModel.CloseCompletionSource?.TrySetResult(result);
+            var completionSource = viewModel.CloseCompletionSource;
+            viewModel.CloseCompletionSource = null;
+            completionSource?.TrySetResult(result);
             return ClosePresented(viewModel);
         }
 

@@ -21,6 +21,7 @@ namespace SmartWatch.Droid.Fragments.BottomSheetDialog
         {
             base.OnCreateView(inflater, container, savedInstanceState);
             var view = this.BindingInflate(Resource.Layout.fragment_need_help, null);
+            view.FindViewById<Android.Widget.Button>(Resource.Id.contactUsButton).Text = ViewModel.TextSource.GetText("ContactUsString");
             // Assumes the dialog is a material BottomSheetDialog; Hideable lets a downward swipe
             // dismiss it.
             Google.Android.Material.BottomSheet.BottomSheetDialog dialog = Dialog as Google.Android.Material.BottomSheet.BottomSheetDialog;

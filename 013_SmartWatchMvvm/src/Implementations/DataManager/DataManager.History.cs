@@ -156,7 +156,7 @@ namespace SmartWatch.Mvvm.Implementations
 
         /// <summary>
         /// Oldest first, removed trainings included (marked IsRemoved), each with its GPS
-        /// statistics and points when it has them.
+        /// statistics and points when it has them, and its heart rates.
         /// </summary>
         public async Task<IEnumerable<HistoryActionModel>> LoadActionsHistoryAsync()
         {
@@ -165,7 +165,8 @@ namespace SmartWatch.Mvvm.Implementations
             {
                 var extraAction = await repository.GetExtraActionsByActiveDateAsync(action.Date);
                 var gpsData = extraAction == null ? null : await repository.GetActionGpsDataByActiveDateAsync(action.Date);
-                actions.Add(action.ToHistoryModel(extraAction, gpsData));
+                var heartRates = await repository.GetHeartRateAsync(action.Date.Date + action.StartTime, action.Date.Date + action.EndTime);
+                actions.Add(action.ToHistoryModel(extraAction, gpsData, heartRates));
             }
 
             return actions;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Newtonsoft.Json;
 using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Common.Enums;
@@ -13,7 +14,7 @@ namespace SmartWatch.Mvvm.Implementations
     /// <summary>
     /// Settings sent from the phone are kept as given, so screens editing the model keep working
     /// on the same instance; settings reported by the watch replace the model and raise its
-    /// Updated event.
+    /// Updated event, unless the watch reports what the model already holds (its acknowledgement).
     /// </summary>
     public partial class WatchManager
     {
@@ -167,9 +168,16 @@ namespace SmartWatch.Mvvm.Implementations
 
         #region Settings reported by the watch
 
+        private static bool Holds<T>(T current, T reported) =>
+            JsonConvert.SerializeObject(current) == JsonConvert.SerializeObject(reported);
+
         private void OnAlarmsUpdated(object sender, IEnumerable<AlarmSettingsInfo> alarmSettings)
         {
             var alarmInfos = alarmSettings?.ToList() ?? new List<AlarmSettingsInfo>();
+            if (Alarms != null && Holds(Alarms.ToInfoList().ToList(), alarmInfos))
+            {
+                return;
+            }
             dataManager.SaveAlarmsSettings(alarmInfos);
             Alarms = alarmInfos.ToModelList().ToList();
             AlarmsUpdated?.Invoke(this, Alarms);
@@ -177,6 +185,10 @@ namespace SmartWatch.Mvvm.Implementations
 
         private void OnPulseSettingsInfoUpdated(object sender, PulseSettingsInfo pulseSettings)
         {
+            if (PulseSettingsModel != null && Holds(PulseSettingsModel.ToInfo(), pulseSettings))
+            {
+                return;
+            }
             dataManager.SavePulseSettings(pulseSettings);
             PulseSettingsModel = pulseSettings.ToModel();
             PulseSettingsModelUpdated?.Invoke(this, PulseSettingsModel);
@@ -184,6 +196,10 @@ namespace SmartWatch.Mvvm.Implementations
 
         private void OnWalkSettingsInfoUpdated(object sender, WalkSettingsInfo walkSettings)
         {
+            if (WalkSettingsModel != null && Holds(WalkSettingsModel.ToInfo(), walkSettings))
+            {
+                return;
+            }
             dataManager.SaveWalkSettings(walkSettings);
             WalkSettingsModel = walkSettings.ToModel();
             WalkSettingsModelUpdated?.Invoke(this, WalkSettingsModel);
@@ -191,6 +207,10 @@ namespace SmartWatch.Mvvm.Implementations
 
         private void OnDoNotDisturbInfoUpdated(object sender, DoNotDisturbSettingsInfo doNotDisturbSettings)
         {
+            if (DoNotDisturbSettingsModel != null && Holds(DoNotDisturbSettingsModel.ToInfo(), doNotDisturbSettings))
+            {
+                return;
+            }
             dataManager.SaveDoNotDisturbSettings(doNotDisturbSettings);
             DoNotDisturbSettingsModel = doNotDisturbSettings.ToModel();
             DoNotDisturbSettingsModelUpdated?.Invoke(this, DoNotDisturbSettingsModel);
@@ -198,6 +218,10 @@ namespace SmartWatch.Mvvm.Implementations
 
         private void OnDrinkingWaterReminderInfoUpdated(object sender, DrinkingWaterReminderInfo drinkingWaterReminder)
         {
+            if (DrinkingWaterReminderModel != null && Holds(DrinkingWaterReminderModel.ToInfo(), drinkingWaterReminder))
+            {
+                return;
+            }
             DrinkingWaterReminderModel = drinkingWaterReminder.ToModel();
             DrinkingWaterReminderModelUpdated?.Invoke(this, DrinkingWaterReminderModel);
         }

@@ -58,9 +58,9 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             // In DayOfWeek, Sunday is 0 and Saturday is 6.
             bool mon = _cultureConfig.DateTimeFormatModel.StartOfWeek == StartOfWeek.Monday;
 
-            // When the week starts on Monday, i starts at 0, so Sunday comes first and Saturday
-            // last. Otherwise i starts at 1 to skip Sunday, and Sunday is added at the end below.
-            for (int i = mon ? 0 : 1; i < 7; i++)
+            // When the week starts on Monday, i starts at 1 to skip Sunday, and Sunday is added at
+            // the end below. Otherwise i starts at 0, so Sunday comes first and Saturday last.
+            for (int i = mon ? 1 : 0; i < 7; i++)
             {
                 var dow = (DayOfWeek)i;
                 var enabled = parameter.ContainsKey(dow) ? parameter[dow] : false;
@@ -68,7 +68,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 days.Add(checkedModel);
             }
 
-            if (!mon)
+            if (mon)
             {
                 days.Add(
                     CreateItemInstance(DayOfWeek.Sunday,

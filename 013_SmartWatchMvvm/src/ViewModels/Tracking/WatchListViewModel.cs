@@ -26,7 +26,6 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         IMvxCommand openAddWatchCommand;
         IMvxCommand reloadWatchesCommand;
 
-        bool isNoConnectionBannerShown;
         bool isSyncShown;
         bool isBusy;
         bool isEmptyStateShown;
@@ -56,18 +55,6 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
         public IMvxCommand ReloadWatchesCommand => reloadWatchesCommand ?? (reloadWatchesCommand =
             new MvxCommand(ReloadWatches));
-
-        public bool IsNoConnectionBannerShown
-        {
-            get => isNoConnectionBannerShown;
-            set
-            {
-                if (isNoConnectionBannerShown == value) return;
-                isNoConnectionBannerShown = value;
-                RaisePropertyChanged(nameof(IsNoConnectionBannerShown));
-                RaisePropertyChanged(() => IsNoConnectionBannerShown);
-            }
-        }
 
         public bool IsSyncShown
         {

@@ -103,7 +103,7 @@ namespace MvvmCross.Platforms.Android.Presenters
 
         protected virtual bool ShowFragment(Type viewType, MvxFragmentPresentationAttribute attribute, IMvxViewModel viewModel)
         {
-            var activity = Activities?.Activity as FragmentActivity;
+            var activity = Activities?.Activities.FirstOrDefault(a => !a.IsFinishing) as FragmentActivity;
             if (attribute.ActivityHostViewModelType != null)
             {
                 var hostViewType = GetViewType(attribute.ActivityHostViewModelType);

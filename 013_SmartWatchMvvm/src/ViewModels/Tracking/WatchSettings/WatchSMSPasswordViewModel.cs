@@ -134,7 +134,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             else if (!string.IsNullOrEmpty(ControlPassword))
             {
                 ControlPassword = ControlPassword.Trim();
-                if (!InputValidationHelper.IsSmsCodeValid(ControlPassword))
+                if (InputValidationHelper.IsSmsCodeValid(ControlPassword))
                 {
                     IsPasswordInputError = false;
                 }

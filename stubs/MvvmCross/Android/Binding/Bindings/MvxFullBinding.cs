@@ -217,40 +217,46 @@ namespace MvvmCross.Binding.Bindings.SourceSteps
 
         private void Subscribe()
         {
-            Unsubscribe();
-            SourceType = null;
-            var current = dataContext;
-            for (var i = 0; i < parts.Length && current != null; i++)
+            lock (subscriptions)
             {
-                var part = parts[i];
-                if (current is INotifyPropertyChanged notifying)
+                Unsubscribe();
+                SourceType = null;
+                var current = dataContext;
+                for (var i = 0; i < parts.Length && current != null; i++)
                 {
-                    PropertyChangedEventHandler handler = (sender, e) =>
+                    var part = parts[i];
+                    if (current is INotifyPropertyChanged notifying)
                     {
-                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == part)
+                        PropertyChangedEventHandler handler = (sender, e) =>
                         {
-                            Subscribe();
-                            Changed?.Invoke(this, EventArgs.Empty);
-                        }
-                    };
-                    notifying.PropertyChanged += handler;
-                    subscriptions.Add((notifying, handler));
-                }
+                            if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == part)
+                            {
+                                Subscribe();
+                                Changed?.Invoke(this, EventArgs.Empty);
+                            }
+                        };
+                        notifying.PropertyChanged += handler;
+                        subscriptions.Add((notifying, handler));
+                    }
 
-                var property = MvxValueTypes.FindProperty(current.GetType(), part);
-                SourceType = property?.PropertyType;
-                current = property?.GetValue(current);
+                    var property = MvxValueTypes.FindProperty(current.GetType(), part);
+                    SourceType = property?.PropertyType;
+                    current = property?.GetValue(current);
+                }
             }
         }
 
         private void Unsubscribe()
         {
-            foreach (var (source, handler) in subscriptions)
+            lock (subscriptions)
             {
-                source.PropertyChanged -= handler;
-            }
+                foreach (var (source, handler) in subscriptions)
+                {
+                    source.PropertyChanged -= handler;
+                }
 
-            subscriptions.Clear();
+                subscriptions.Clear();
+            }
         }
     }
 }

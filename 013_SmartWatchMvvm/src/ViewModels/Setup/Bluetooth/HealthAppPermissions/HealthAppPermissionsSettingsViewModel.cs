@@ -179,8 +179,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions
                 // cancelling it re-selects the item, which fires this handler once more with
                 // Selected true and no dialog.
                 var probablyWantToUnselectAll = permission.Selected == false;
-                var anyOtherIsNotSelected = Permissions.Where(p => p != permission).Any(p => p.Selected == false);
-                if (probablyWantToUnselectAll && !anyOtherIsNotSelected)
+                var anyOtherIsSelected = Permissions.Where(p => p != permission).Any(p => p.Selected);
+                if (probablyWantToUnselectAll && !anyOtherIsSelected)
                 {
                     var dialogResult = await applicationManager.DialogManager.ShowCustomYesNoMessageAsync(TextSource.GetText("UnselectedWarning"), null, base.TextSource.GetText("OkString"),
                         base.TextSource.GetText("CancelString"));

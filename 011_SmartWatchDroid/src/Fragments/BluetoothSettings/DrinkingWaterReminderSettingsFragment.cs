@@ -1,0 +1,19 @@
+using Android.Runtime;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Setup;
+
+namespace SmartWatch.Droid.Fragments.BluetoothSettings
+{
+    /// <summary>
+    /// Drink-water reminder: its switch and the rows the connected watch supports, each opening its picker.
+    /// </summary>
+    [MvxFragmentPresentation(typeof(BarViewModel), Resource.Id.content_frame, true)]
+    [Register(nameof(DrinkingWaterReminderSettingsFragment))]
+    class DrinkingWaterReminderSettingsFragment : BaseFragment<DrinkingWaterReminderSettingsViewModel>
+    {
+        protected override int FragmentId => Resource.Layout.bs_drinking_water_reminder_settings;
+
+        protected override string ActionBarTitle => TextSource.GetText("DrinkingWaterReminderString");
+    }
+}

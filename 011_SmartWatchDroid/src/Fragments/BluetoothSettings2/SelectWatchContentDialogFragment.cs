@@ -1,0 +1,19 @@
+using System;
+using Android.Runtime;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+using SmartWatch.Core.Watch.Common.Enums;
+using SmartWatch.Mvvm.Models;
+using SmartWatch.Mvvm.ViewModels.Setup;
+
+namespace SmartWatch.Droid.Fragments.BluetoothSettings2
+{
+    [MvxDialogFragmentPresentation]
+    [Register(nameof(SelectWatchContentDialogFragment))]
+    internal class SelectWatchContentDialogFragment : ItemsDialogFragment<SelectWatchContentViewModel, DialogParamModel<ContentType?>>
+    {
+        public SelectWatchContentDialogFragment() { }
+        protected SelectWatchContentDialogFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Android.Runtime;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
+
+namespace SmartWatch.Droid.Fragments.GpsSettings
+{
+    /// <summary>
+    /// The watch's SMS control password: a new random one, or one typed in.
+    /// </summary>
+    [MvxFragmentPresentation(typeof(BarViewModel), Resource.Id.content_frame, true)]
+    [Register(nameof(WatchSMSPasswordFragment))]
+    class WatchSMSPasswordFragment : BaseFragment<WatchSMSPasswordViewModel>
+    {
+        protected override int FragmentId => Resource.Layout.gps_settings_watchsmspassword;
+        protected override string ActionBarTitle => TextSource.GetText("SMSPasswordCell");
+    }
+}
