@@ -1,4 +1,6 @@
 using System;
+using Android.App;
+using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
@@ -9,13 +11,15 @@ using MvvmCross.ViewModels;
 using MvvmCross.Views;
 using SmartWatch.Droid.Helpers;
 using SmartWatch.Droid.Implementaions;
+using SmartWatch.Droid.Implementaions.HealthApp.GoogleFit.Permissions.Manager;
+using SmartWatch.Mvvm.Abstractions.HealthApp;
 using SmartWatch.Droid.MvxEvents;
 
 namespace SmartWatch.Droid.Activities
 {
     /// <summary>
     /// Base of the app's host activities: shows its layout with the app bar wired, passes
-    /// permission answers to PermissionManager, and lets the screen on top steer Back: while
+    /// permission answers to PermissionManager and Google Fit grant results to its permissions manager, and lets the screen on top steer Back: while
     /// IsBackAllowed is false Back only raises OnBack, and with IsNeedClose Back closes the whole
     /// host instead of its last screen.
     /// </summary>
@@ -50,6 +54,16 @@ namespace SmartWatch.Droid.Activities
         {
             PermissionManager.Instance.OnRequestPermissionsResult(requestCode, permissions, grantResults);
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == GoogleFitPermissionsManager.PermissionGrantRequestCode
+                && Mvx.IoCProvider.Resolve<IHealthAppProvider>().GetOrCreate(HealthAppType.GoogleFit).PermissionsManager is GoogleFitPermissionsManager permissionsManager)
+            {
+                permissionsManager.OnGrantRequestResult(resultCode == Result.Ok);
+            }
         }
 
         public override void OnBackPressed()

@@ -1,12 +1,15 @@
+using System;
 using System.Threading.Tasks;
 using MvvmCross.Navigation;
+using MvvmCross.Navigation.EventArguments;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 
 namespace SmartWatch.Droid.Implementaions
 {
     /// <summary>
-    /// The app picks its own language, so the settings it opens are the in-app language sheet.
+    /// The app picks its own language, so the settings it opens are the in-app language sheet;
+    /// Open finishes when the sheet has closed with the user's choice applied.
     /// </summary>
     public class LanguageSettingsOpener : ILanguageSettingsOpener
     {
@@ -17,9 +20,28 @@ namespace SmartWatch.Droid.Implementaions
             this.navigationService = navigationService;
         }
 
-        public Task Open()
+        public async Task Open()
         {
-            return navigationService.Navigate<SetLanguageBottomSheetViewModel>();
+            var closed = new TaskCompletionSource<bool>();
+            EventHandler<IMvxNavigateEventArgs> onClose = (sender, e) =>
+            {
+                if (e.ViewModel is SetLanguageBottomSheetViewModel)
+                {
+                    closed.TrySetResult(true);
+                }
+            };
+            navigationService.DidClose += onClose;
+            try
+            {
+                if (await navigationService.Navigate<SetLanguageBottomSheetViewModel>())
+                {
+                    await closed.Task;
+                }
+            }
+            finally
+            {
+                navigationService.DidClose -= onClose;
+            }
         }
     }
 }

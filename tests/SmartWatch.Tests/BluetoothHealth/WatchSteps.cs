@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using Android.App;
+using Android.Bluetooth;
+using Android.Content;
+using SmartWatch.Mvvm.Common;
+using SmartWatch.Core.Bluetooth.Abstractions;
+using SmartWatch.Core.Bluetooth.Abstractions.Models;
+using SmartWatch.Core.Watch.Abstractions;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Tests.Support;
+using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
+
+namespace SmartWatch.Tests.BluetoothHealth
+{
+    /// <summary>
+    /// Preconditions of the Bluetooth-watch tests, set through the app's own services.
+    /// </summary>
+    internal static class WatchSteps
+    {
+        public static IWatchManager Watch(this AppFixture app) => app.Resolve<IWatchManager>();
+
+        public static IDataManager Data(this AppFixture app) => app.Resolve<IDataManager>();
+
+        /// <summary>
+        /// Past the first start, Bluetooth on, the bracelet on and no watch saved.
+        /// </summary>
+        public static void EnsureUnpaired(this AppFixture app)
+        {
+            app.Data().SetFirstStart(false);
+            SwitchOn(app);
+            var watch = app.Watch();
+            if (watch.SavedDevice != null)
+            {
+                app.Phone.OnMainThread(() => watch.RemoveBtDevice());
+            }
+            app.WaitFor(() => !app.Bracelet.IsConnected);
+        }
+
+        /// <summary>
+        /// The bracelet saved as the app's watch, prepared, connected and done with its first sync.
+        /// </summary>
+        public static IWatchManager EnsurePaired(this AppFixture app)
+        {
+            app.Data().SetFirstStart(false);
+            SwitchOn(app);
+            var watch = app.Watch();
+            if (watch.SavedDevice?.MacAddress != app.Bracelet.Address)
+            {
+                EnsureUnpaired(app);
+                var device = Scan(app);
+                app.Phone.OnMainThread(() => watch.AddBtDevice(device));
+            }
+            app.Data().SetDevicePrepared(true);
+            if (!app.WaitFor(() => watch.IsConnected) || !app.WaitFor(() => !watch.IsSyncing))
+            {
+                throw new InvalidOperationException("the bracelet did not connect and sync");
+            }
+            return watch;
+        }
+
+        /// <summary>
+        /// The Home tab of the main screen, on the page it opens first.
+        /// </summary>
+        public static HomeStepsViewModel OpenHome(this AppFixture app) =>
+            app.Show<HomeStepsViewModel>(() => app.Phone.Navigation.Navigate<MainViewModel>());
+
+        public static string Text(string key) => CustomMvxLanguageBinder.Instance.GetText(key);
+
+        public static int ToastCount => ActivityThread.Toasts.Count;
+
+        public static bool Toasted(this AppFixture app, int after, string key) =>
+            app.WaitFor(() => ActivityThread.Toasts.Skip(after).Contains(Text(key)));
+
+        /// <summary>
+        /// The dialog showing the text of the key as its message or title.
+        /// </summary>
+        public static AlertDialog WaitForDialog(this AppFixture app, string key)
+        {
+            AlertDialog Find() => ActivityThread.Windows.OfType<AlertDialog>()
+                .LastOrDefault(d => d.IsShowing && (d.Message == Text(key) || d.Title == Text(key)));
+            app.WaitFor(() => Find() != null);
+            return Find() ?? throw new InvalidOperationException($"no dialog shows {key}");
+        }
+
+        public static void Answer(this AppFixture app, AlertDialog dialog, DialogButtonType button)
+        {
+            app.Phone.OnMainThread(() => dialog.GetButton((int)button).PerformClick());
+            app.Settle();
+        }
+
+        public static void Run(this AppFixture app, Action action)
+        {
+            app.Phone.OnMainThread(action);
+            app.Settle();
+        }
+
+        private static void SwitchOn(AppFixture app)
+        {
+            var adapter = BluetoothAdapter.DefaultAdapter;
+            if (!adapter.IsEnabled)
+            {
+                adapter.Enable();
+                app.WaitFor(() => app.Resolve<IBluetoothManager>().IsEnabled);
+            }
+            app.Bracelet.IsOn = true;
+        }
+
+        public static IBluetoothDevice Scan(this AppFixture app)
+        {
+            var bluetooth = app.Resolve<IBluetoothManager>();
+            IBluetoothDevice found = null;
+            EventHandler<IBluetoothDevice> onFound = (sender, device) =>
+            {
+                if (device.MacAddress == app.Bracelet.Address)
+                {
+                    found = device;
+                }
+            };
+            bluetooth.DeviceFound += onFound;
+            try
+            {
+                app.Phone.OnMainThread(() => bluetooth.StartScan());
+                app.WaitFor(() => found != null);
+            }
+            finally
+            {
+                bluetooth.DeviceFound -= onFound;
+                app.Phone.OnMainThread(() => bluetooth.StopScan());
+            }
+            return found ?? throw new InvalidOperationException("the scan did not find the bracelet");
+        }
+    }
+}

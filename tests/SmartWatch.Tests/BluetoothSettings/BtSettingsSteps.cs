@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Android.Bluetooth;
+using Android.Widget;
+using Com.Zjw.Zhbraceletsdk.Bean;
+using MvvmCross.ViewModels;
+using SmartWatch.Core.Bluetooth.Abstractions;
+using SmartWatch.Core.Bluetooth.Abstractions.Models;
+using SmartWatch.Core.Watch.Abstractions;
+using SmartWatch.Droid;
+using SmartWatch.Droid.Activities;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Tests.Support;
+using Xunit;
+
+namespace SmartWatch.Tests.BluetoothSettings
+{
+    /// <summary>
+    /// Steps the BluetoothSettings tests share: the stand-in bracelet paired through the app's own scan, the BT page
+    /// reached through the main screen's settings tab, commands run as a tap runs them.
+    /// </summary>
+    internal static class BtSettingsSteps
+    {
+        /// <summary>
+        /// Alarm slots of a band fresh from the box (disabled, no days); the app edits the alarms the band reports.
+        /// </summary>
+        private static List<AlarmBean> AlarmSlots() =>
+            Enumerable.Range(0, 3).Select(i => new AlarmBean { Enable = false, Time = (7 + i) * 60, Week = 0 }).ToList();
+
+        /// <summary>
+        /// The bracelet paired and connected, its settings read by the app. A bracelet without alarm slots gets them and is
+        /// paired again, so that the app reads them.
+        /// </summary>
+        public static IWatchManager EnsureBraceletConnected(AppFixture app)
+        {
+            var watchManager = app.Resolve<IWatchManager>();
+            var bracelet = app.Bracelet;
+            bracelet.IsOn = true;
+            var needsPairing = !watchManager.IsConnected || watchManager.ConnectedDevice?.MacAddress != bracelet.Address;
+            if (bracelet.Settings.Alarms.Count == 0)
+            {
+                bracelet.Settings.Alarms = AlarmSlots();
+                needsPairing = true;
+            }
+
+            if (needsPairing)
+            {
+                if (!BluetoothAdapter.DefaultAdapter.IsEnabled)
+                {
+                    BluetoothAdapter.DefaultAdapter.Enable();
+                }
+                if (watchManager.SavedDevice != null)
+                {
+                    app.Phone.OnMainThread(() => watchManager.RemoveBtDevice());
+                    Assert.True(app.WaitFor(() => !bracelet.IsConnected));
+                }
+
+                var bluetoothManager = app.Resolve<IBluetoothManager>();
+                IBluetoothDevice found = null;
+                EventHandler<IBluetoothDevice> onFound = (sender, device) => found ??= device.MacAddress == bracelet.Address ? device : null;
+                bluetoothManager.DeviceFound += onFound;
+                app.Phone.OnMainThread(() => bluetoothManager.StartScan());
+                Assert.True(app.WaitFor(() => found != null), "the app's scan did not find the bracelet");
+                bluetoothManager.DeviceFound -= onFound;
+                app.Phone.OnMainThread(() =>
+                {
+                    bluetoothManager.StopScan();
+                    watchManager.AddBtDevice(found);
+                });
+                Assert.True(app.WaitFor(() => watchManager.IsConnected), "the app did not connect to the bracelet");
+            }
+
+            Assert.True(app.WaitFor(() => watchManager.Alarms?.Any() == true && watchManager.PulseSettingsModel != null && watchManager.WalkSettingsModel != null
+                && watchManager.DoNotDisturbSettingsModel != null && watchManager.DrinkingWaterReminderModel != null && watchManager.SleepMode != null),
+                "the app did not read the bracelet's settings");
+            app.Resolve<IDataManager>().UpdatePersonalInfo();
+            app.Settle();
+            return watchManager;
+        }
+
+        /// <summary>
+        /// The main screen, as the start opens it for a prepared device.
+        /// </summary>
+        public static MainActivity OpenMain(AppFixture app)
+        {
+            app.Open<MainViewModel>();
+            Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity));
+            return (MainActivity)app.Phone.CurrentActivity;
+        }
+
+        /// <summary>
+        /// The BT page: the settings tab of the main screen with the bracelet paired.
+        /// </summary>
+        public static SetupBleDeviceViewModel OpenBtPage(AppFixture app)
+        {
+            EnsureBraceletConnected(app);
+            var main = OpenMain(app);
+            return Show<SetupBleDeviceViewModel>(app, () => main.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
+        }
+
+        /// <summary>
+        /// Taps a control bound to the command (runs it on the main thread) and returns the screen it opens.
+        /// </summary>
+        public static TViewModel Tap<TViewModel>(AppFixture app, ICommand command, object parameter = null) where TViewModel : class, IMvxViewModel =>
+            Show<TViewModel>(app, () => command.Execute(parameter));
+
+        public static void Tap(AppFixture app, ICommand command, object parameter = null)
+        {
+            app.Phone.OnMainThread(() => command.Execute(parameter));
+            app.Settle();
+        }
+
+        /// <summary>
+        /// Runs the action on the main thread and returns the screen it opens, once its view shows it.
+        /// </summary>
+        public static TViewModel Show<TViewModel>(AppFixture app, Action action) where TViewModel : class, IMvxViewModel
+        {
+            var viewModel = app.Show<TViewModel>(() =>
+            {
+                action();
+                return Task.CompletedTask;
+            });
+            Assert.NotNull(app.Phone.Screens.Last(s => s.ViewModel == viewModel).View);
+            return viewModel;
+        }
+
+        /// <summary>
+        /// Answers the alert dialog now showing with its positive button; returns its message.
+        /// </summary>
+        public static string AnswerDialog(AppFixture app, bool positive = true)
+        {
+            AndroidX.AppCompat.App.AlertDialog dialog = null;
+            Assert.True(app.WaitFor(() => (dialog = Android.App.ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().LastOrDefault()) != null),
+                "no dialog showed");
+            var message = dialog.Message;
+            app.Phone.OnMainThread(() => dialog.GetButton((int)(positive ? Android.Content.DialogButtonType.Positive : Android.Content.DialogButtonType.Negative)).PerformClick());
+            app.Settle();
+            return message;
+        }
+
+        /// <summary>
+        /// Clicks a view of the screen showing the view model (a switch toggles, as the user's tap does).
+        /// </summary>
+        public static void Click(AppFixture app, IMvxViewModel viewModel, int viewId)
+        {
+            var fragment = (AndroidX.Fragment.App.Fragment)app.Phone.Screens.Last(s => s.ViewModel == viewModel).View;
+            app.Phone.OnMainThread(() => fragment.View.FindViewById<Android.Views.View>(viewId).PerformClick());
+            app.Settle();
+        }
+
+        /// <summary>
+        /// Opens a picker with the command, sets its value as the user's pick does, and confirms it.
+        /// </summary>
+        public static void Pick<TDialog>(AppFixture app, ICommand open, Action<TDialog> pick) where TDialog : class, IMvxViewModel
+        {
+            var dialog = Tap<TDialog>(app, open);
+            app.Phone.OnMainThread(() => pick(dialog));
+            Tap(app, (ICommand)dialog.GetType().GetProperty("OkCommand").GetValue(dialog));
+        }
+
+        public static int Minutes(int hours, int minutes = 0) => hours * 60 + minutes;
+
+        public static string Text(string key) => SmartWatch.Localization.Strings.ResourceManager.GetString(key);
+    }
+}

@@ -1,0 +1,116 @@
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Android.Views;
+using Android.Widget;
+using MvvmCross.ViewModels;
+using SmartWatch.Droid;
+using SmartWatch.Droid.Activities;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.ConnectionManager;
+using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Tests.Support;
+using Fragment = AndroidX.Fragment.App.Fragment;
+
+namespace SmartWatch.Tests.FirstRun
+{
+    /// <summary>
+    /// Steps of the first-run and app-wide jobs, taken through the app's own screens and commands.
+    /// </summary>
+    internal static class FirstRunSteps
+    {
+        /// <summary>
+        /// Runs a command on the main thread and returns the screen it opens.
+        /// </summary>
+        public static TViewModel Run<TViewModel>(this AppFixture app, ICommand command, object parameter = null)
+            where TViewModel : class, IMvxViewModel =>
+            app.Show<TViewModel>(() =>
+            {
+                command.Execute(parameter);
+                return Task.CompletedTask;
+            });
+
+        public static void Run(this AppFixture app, ICommand command, object parameter = null)
+        {
+            app.Phone.OnMainThread(() => command.Execute(parameter));
+            app.Settle();
+        }
+
+        /// <summary>
+        /// A start of the app as on its first run: the start screen routes to privacy and terms.
+        /// </summary>
+        public static PrivacyPolicyAndTermsViewModel StartFirstRun(this AppFixture app)
+        {
+            app.Resolve<IDataManager>().SetFirstStart(true);
+            return app.Show<PrivacyPolicyAndTermsViewModel>(() => app.Phone.Navigation.Navigate<ConnectionManagerViewModel>());
+        }
+
+        /// <summary>
+        /// J01 done through the view: both boxes ticked, then Next.
+        /// </summary>
+        public static ChooseDeviceTypeViewModel AcceptPrivacyAndTerms(this AppFixture app)
+        {
+            var terms = app.StartFirstRun();
+            app.Click(terms, Resource.Id.gdprCheckBox);
+            app.Click(terms, Resource.Id.termsCheckBox);
+            return app.Show<ChooseDeviceTypeViewModel>(() =>
+            {
+                ViewOf(app, terms).FindViewById<Button>(Resource.Id.nextButton).PerformClick();
+                return Task.CompletedTask;
+            });
+        }
+
+        public static MainViewModel OpenMain(this AppFixture app) => app.Open<MainViewModel>();
+
+        /// <summary>
+        /// The user's tap on a tab of the main screen, after going back to it from a screen the
+        /// last tab opened over it (the settings tab asks for the personal parameters of a new watch).
+        /// </summary>
+        public static TViewModel OpenTab<TViewModel>(this AppFixture app, int tabId) where TViewModel : class, IMvxViewModel
+        {
+            for (var i = 0; i < 3 && !(app.Phone.CurrentActivity is MainActivity); i++)
+            {
+                app.Phone.Back();
+                app.Settle();
+            }
+            return app.Show<TViewModel>(() =>
+            {
+                ((MainActivity)app.Phone.CurrentActivity).FindViewById<TextView>(tabId).PerformClick();
+                return Task.CompletedTask;
+            });
+        }
+
+        public static SetupOtherViewModel OpenOther(this AppFixture app)
+        {
+            app.OpenMain();
+            return app.OpenTab<SetupOtherViewModel>(Resource.Id.otherTab);
+        }
+
+        /// <summary>
+        /// Picks the item at the index in a single-choice dialog's view, then OK or Cancel.
+        /// </summary>
+        public static void Pick(this AppFixture app, IMvxViewModel dialog, int index, bool ok = true)
+        {
+            app.Phone.OnMainThread(() =>
+            {
+                var view = app.ViewOf(dialog);
+                view.FindViewById<RadioGroup>(Resource.Id.selectDialogItems).GetChildAt(index).PerformClick();
+                view.FindViewById<Button>(ok ? Resource.Id.selectDialogOkButton : Resource.Id.selectDialogCancelButton).PerformClick();
+            });
+            app.Settle();
+        }
+
+        /// <summary>
+        /// The view (fragment's layout) that shows the view model.
+        /// </summary>
+        public static View ViewOf(this AppFixture app, IMvxViewModel viewModel) =>
+            ((Fragment)app.Phone.Screens.Last(screen => screen.ViewModel == viewModel).View).View;
+
+        public static void Click(this AppFixture app, IMvxViewModel viewModel, int viewId)
+        {
+            app.Phone.OnMainThread(() => app.ViewOf(viewModel).FindViewById<View>(viewId).PerformClick());
+            app.Settle();
+        }
+    }
+}
