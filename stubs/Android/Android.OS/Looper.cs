@@ -38,6 +38,8 @@ namespace Android.OS
 
         void Loop()
         {
+            // As on the phone, awaits started on the UI thread go on there.
+            SynchronizationContext.SetSynchronizationContext(new LooperSynchronizationContext(this));
             foreach (var action in queue.GetConsumingEnumerable())
             {
                 try
@@ -53,5 +55,34 @@ namespace Android.OS
                 }
             }
         }
+    }
+
+    sealed class LooperSynchronizationContext : SynchronizationContext
+    {
+        readonly Looper looper;
+
+        internal LooperSynchronizationContext(Looper looper)
+        {
+            this.looper = looper;
+        }
+
+        public override void Post(SendOrPostCallback d, object state) => looper.Enqueue(() => d(state));
+
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            if (looper.IsCurrentThread)
+            {
+                d(state);
+                return;
+            }
+            using var done = new ManualResetEventSlim();
+            looper.Enqueue(() =>
+            {
+                try { d(state); } finally { done.Set(); }
+            });
+            done.Wait();
+        }
+
+        public override SynchronizationContext CreateCopy() => this;
     }
 }

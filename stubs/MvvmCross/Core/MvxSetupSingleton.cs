@@ -26,7 +26,8 @@ namespace MvvmCross.Core
                 }
 
                 Setup.InitializePrimary();
-                Setup.InitializeSecondary();
+                // The second half runs off the UI thread, as the app's blocking waits in it expect.
+                System.Threading.Tasks.Task.Run(Setup.InitializeSecondary).GetAwaiter().GetResult();
                 IsInitialized = true;
             }
         }

@@ -41,6 +41,8 @@ namespace SmartWatch.Mvvm.ViewModels.Home
         private readonly ILogger _logger;
         private ECGData _lastEcg;
         private System.Timers.Timer _timer;
+        private Timer _startMeasurementTimer;
+        private Timer _stopMeasurementTimer;
         private Action<int> _timerCallback;
         private object _synchronizationContext;
         private bool _isLoggedIn;
@@ -321,10 +323,10 @@ namespace SmartWatch.Mvvm.ViewModels.Home
             // Both one-shot timers carry the current token as state. Their callbacks do nothing
             // once the token has been replaced or cleared, so a cancel or a new start discards any
             // timers still pending.
-            _ = new Timer(StartMeasurementCallback, _synchronizationContext, (int)TimeSpan.FromSeconds(StartDelay).TotalMilliseconds, -1);
+            _startMeasurementTimer = new Timer(StartMeasurementCallback, _synchronizationContext, (int)TimeSpan.FromSeconds(StartDelay).TotalMilliseconds, -1);
             // Fires after the delay plus the capture time, for example 3 + 30 = 33 seconds after
             // start. The callback then stops the capture and stores the result.
-            _ = new Timer(StopMeasurementCallback, _synchronizationContext, (int)TimeSpan.FromSeconds(StartDelay + duration).TotalMilliseconds, -1);
+            _stopMeasurementTimer = new Timer(StopMeasurementCallback, _synchronizationContext, (int)TimeSpan.FromSeconds(StartDelay + duration).TotalMilliseconds, -1);
         }
 
         private async Task CancelMeasurement()

@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using Android.Content;
+using SmartWatch.Core.Abstractions;
+using SmartWatch.Core.Gps.Common.Enums;
+using SmartWatch.Core.Models.Tables.ECG;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Mvvm.ViewModels.Home.Coach;
+using SmartWatch.Mvvm.ViewModels.Tracking;
+using SmartWatch.Tests.Support;
+using Xunit;
+
+namespace SmartWatch.Tests.BluetoothHealth
+{
+    [Collection(AppCollection.Name)]
+    public class CoachTests
+    {
+        private const string Email = "coach@example.com";
+        private const string Password = "Coach123";
+
+        private readonly AppFixture app;
+
+        public CoachTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void TheCoachShowsTheStateTheServerFoundInTheLastEcg()
+        {
+            app.EnsurePaired();
+            LogIn();
+            var repository = app.Resolve<IRepository>();
+            var recorded = DateTime.Now.AddMinutes(-2);
+            repository.PutECGMeasurementAsync(new EcgDataTable
+            {
+                Date = recorded,
+                EndDate = recorded.AddSeconds(30),
+                HR = 65,
+                HRV = 70,
+                EcgData = Enumerable.Range(0, 15000).Select(i => (float)Math.Sin(i / 40.0)).ToArray(),
+                State = EcgProcessingState.InitialUploading
+            }).Wait();
+            var home = app.OpenHome();
+
+            var coach = app.Show<HomeCoachViewModel>(() => home.CoachCommand.ExecuteAsync());
+
+            Assert.True(app.WaitFor(() => Stored(recorded).State == EcgProcessingState.WaitingForResult));
+            app.Run(() => coach.SyncCommand.Execute());
+
+            Assert.True(app.WaitFor(() => coach.StressLevelValue == 30));
+            var ecg = Stored(recorded);
+            Assert.Equal(EcgProcessingState.Processed, ecg.State);
+            Assert.NotNull(ecg.HealthState);
+            app.Show<CoachHistoryViewModel>(() =>
+            {
+                coach.ViewFullHistoryCommand.Execute();
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+        }
+
+        [Fact]
+        public void TheCoachWithoutAnAccountOffersTheLogin()
+        {
+            app.EnsurePaired();
+            Assert.True(app.Resolve<IGPSWatchesManager>().Logout().Result);
+            var home = app.OpenHome();
+            var toasts = WatchSteps.ToastCount;
+
+            app.Show<HomeCoachViewModel>(() => home.CoachCommand.ExecuteAsync());
+
+            Assert.True(app.Toasted(toasts, "AdviceToLogin"));
+            var login = app.Show<LoginViewModel>(() =>
+            {
+                app.WaitForDialog("AdviceToLogin").GetButton((int)DialogButtonType.Positive).PerformClick();
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+        }
+
+        private EcgDataTable Stored(DateTime date) =>
+            app.Resolve<IRepository>().GetECGMeasurementAsync().Result.Single(e => e.Date == date);
+
+        private void LogIn()
+        {
+            var manager = app.Resolve<IGPSWatchesManager>();
+            if (manager.Session?.Login == Email)
+            {
+                return;
+            }
+            Assert.True(manager.Logout().Result);
+            Assert.Contains(manager.RegisterAsync(Email, Password, "+4915112345999").Result, new[] { ResponseCode.Success, ResponseCode.UserAlreadyExist });
+            Assert.Equal(ResponseCode.Success, manager.LoginAsync(Email, Password, "tests").Result);
+        }
+    }
+}
