@@ -68,21 +68,6 @@ namespace Android.OS
 
         public override void Post(SendOrPostCallback d, object state) => looper.Enqueue(() => d(state));
 
-        public override void Send(SendOrPostCallback d, object state)
-        {
-            if (looper.IsCurrentThread)
-            {
-                d(state);
-                return;
-            }
-            using var done = new ManualResetEventSlim();
-            looper.Enqueue(() =>
-            {
-                try { d(state); } finally { done.Set(); }
-            });
-            done.Wait();
-        }
-
         public override SynchronizationContext CreateCopy() => this;
     }
 }
