@@ -56,7 +56,7 @@ namespace SmartWatch.Tests.FirstRun
             app.Click(terms, Resource.Id.termsCheckBox);
             return app.Show<ChooseDeviceTypeViewModel>(() =>
             {
-                ViewOf(app, terms).FindViewById<Button>(Resource.Id.nextButton).PerformClick();
+                app.ViewOf(terms).FindViewById<Button>(Resource.Id.nextButton).PerformClick();
                 return Task.CompletedTask;
             });
         }
@@ -98,18 +98,6 @@ namespace SmartWatch.Tests.FirstRun
                 view.FindViewById<RadioGroup>(Resource.Id.selectDialogItems).GetChildAt(index).PerformClick();
                 view.FindViewById<Button>(ok ? Resource.Id.selectDialogOkButton : Resource.Id.selectDialogCancelButton).PerformClick();
             });
-            app.Settle();
-        }
-
-        /// <summary>
-        /// The view (fragment's layout) that shows the view model.
-        /// </summary>
-        public static View ViewOf(this AppFixture app, IMvxViewModel viewModel) =>
-            ((Fragment)app.Phone.Screens.Last(screen => screen.ViewModel == viewModel).View).View;
-
-        public static void Click(this AppFixture app, IMvxViewModel viewModel, int viewId)
-        {
-            app.Phone.OnMainThread(() => app.ViewOf(viewModel).FindViewById<View>(viewId).PerformClick());
             app.Settle();
         }
     }

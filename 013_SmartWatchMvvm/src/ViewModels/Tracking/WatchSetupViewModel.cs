@@ -1387,7 +1387,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             var shareCode = new ShareCodeModel()
             {
-                GpsWatch = param,
+                GpsWatch = Watch,
                 ShareSession = shareSession
             };
             this.NavigationService.Navigate<ShareWatchViewModel, ShareCodeModel>(shareCode);
