@@ -79,7 +79,7 @@ namespace SmartWatch.Droid.Fragments
             // repeat field it continues with the new password.
             editEmailContainer.EditText.EditorAction += HandleKeyboardGoActionEmail;
             editNewPasswordRepeatContainer.EditText.EditorAction += HandleKeyboardGoActionPasswordRepeat;
-            // The click handler only hides the keyboard; SendLinkCommand is not run from here.
+            // The click handler only hides the keyboard; the layout binds the button to SendLinkCommand.
             sendLinkButton.Click += SendLinkButtonClick;
 
             return view;

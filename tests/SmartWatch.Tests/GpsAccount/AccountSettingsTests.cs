@@ -1,6 +1,7 @@
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Droid;
+using SmartWatch.Droid.Activities;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
@@ -15,6 +16,11 @@ namespace SmartWatch.Tests.GpsAccount
     [Collection(AppCollection.Name)]
     public class AccountSettingsTests
     {
+        /// <summary>
+        /// The account's name is shown, and so can be changed, only once the account has a watch.
+        /// </summary>
+        private const string NamedWatch = "Named account's watch";
+
         private readonly AppFixture app;
 
         public AccountSettingsTests(AppFixture app)
@@ -26,7 +32,7 @@ namespace SmartWatch.Tests.GpsAccount
         {
             app.LogIn(email, password);
             var other = app.OpenTab<SetupOtherViewModel>(Resource.Id.otherTab);
-            var account = app.Tap<AccountSettingsViewModel>(other.AccountDetailsCommand);
+            var account = app.Click<AccountSettingsViewModel>(other, Resource.Id.accountDetailsTextView);
             Assert.True(app.WaitFor(() => account.User != null && !account.IsLoading), "the user was not loaded");
             return account;
         }
@@ -34,17 +40,18 @@ namespace SmartWatch.Tests.GpsAccount
         [Fact]
         public void ANewNameAndPhoneAreSavedOnTheServerAndShown()
         {
+            app.EnsureWatch(NamedWatch);
             var account = OpenAccount();
 
-            var name = app.Tap<ChangeUserNameViewModel>(account.UserNameCommand);
-            app.Run(() => name.UserName = "  Dana ");
-            app.Run(() => name.SaveCommand.Execute());
-            Assert.True(app.WaitFor(() => account.User.Name == "Dana"), "the new name was not shown");
+            var name = app.Click<ChangeUserNameViewModel>(account, Resource.Id.accountUserNameLayout);
+            app.Type(name, Resource.Id.gpsAccountUserNameEditText, "  Dana ");
+            app.Click(name, Resource.Id.gpsAccountSaveButton);
+            Assert.True(app.WaitFor(() => app.TextOf(account, Resource.Id.accountUserNameTextView) == "Dana"), "the new name was not shown");
 
-            var phone = app.Tap<ChangePhoneViewModel>(account.PhoneCommand);
-            app.Run(() => phone.Phone = "+49 (170) 555-1234");
-            app.Run(() => phone.SaveCommand.Execute());
-            Assert.True(app.WaitFor(() => account.User.Phone == "+491705551234"), "the new phone was not shown");
+            var phone = app.Click<ChangePhoneViewModel>(account, Resource.Id.accountPhoneLayout);
+            app.Type(phone, Resource.Id.gpsAccountPhoneEditText, "+49 (170) 555-1234");
+            app.Click(phone, Resource.Id.gpsAccountSaveButton);
+            Assert.True(app.WaitFor(() => app.TextOf(account, Resource.Id.accountPhoneTextView) == "+491705551234"), "the new phone was not shown");
 
             var user = app.Manager().GetUserAsync().GetAwaiter().GetResult();
             Assert.Equal("Dana", user.Name);
@@ -54,18 +61,20 @@ namespace SmartWatch.Tests.GpsAccount
         [Fact]
         public void AnEmptyNameOrAWrongPhoneIsFlaggedAndNotSent()
         {
+            app.EnsureWatch(NamedWatch);
             var account = OpenAccount();
             var before = app.Manager().GetUserAsync().GetAwaiter().GetResult();
 
-            var name = app.Tap<ChangeUserNameViewModel>(account.UserNameCommand);
-            app.Run(() => name.UserName = " ");
-            app.Run(() => name.SaveCommand.Execute());
+            var name = app.Click<ChangeUserNameViewModel>(account, Resource.Id.accountUserNameLayout);
+            app.Type(name, Resource.Id.gpsAccountUserNameEditText, " ");
+            app.Click(name, Resource.Id.gpsAccountSaveButton);
             Assert.True(name.IsNameInputError);
-            app.Run(() => name.CloseCommand.Execute());
+            app.Phone.Back();
+            Assert.True(app.WaitClosed(name), "Back left the name screen open");
 
-            var phone = app.Tap<ChangePhoneViewModel>(account.PhoneCommand);
-            app.Run(() => phone.Phone = "12ab");
-            app.Run(() => phone.SaveCommand.Execute());
+            var phone = app.Click<ChangePhoneViewModel>(account, Resource.Id.accountPhoneLayout);
+            app.Type(phone, Resource.Id.gpsAccountPhoneEditText, "12ab");
+            app.Click(phone, Resource.Id.gpsAccountSaveButton);
             Assert.True(phone.IsPhoneInputError);
 
             var after = app.Manager().GetUserAsync().GetAwaiter().GetResult();
@@ -78,24 +87,18 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var email = NewEmail();
             var account = OpenAccount(email, "Current1");
-            var change = app.Tap<ChangeUserPasswordViewModel>(account.ChangePasswordCommand);
+            var change = app.Click<ChangeUserPasswordViewModel>(account, Resource.Id.accountChangePasswordButton);
 
             var toasts = ToastCount;
-            app.Run(() =>
-            {
-                change.OldPasswordInput = "Wrong123";
-                change.NewPasswordInput = "Changed1";
-                change.RepeatPasswordInput = "Changed1";
-                change.SaveCommand.Execute();
-            });
+            app.Type(change, Resource.Id.gpsAccountOldPasswordEditText, "Wrong123");
+            app.Type(change, Resource.Id.gpsAccountNewPasswordEditText, "Changed1");
+            app.Type(change, Resource.Id.gpsAccountRepeatPasswordEditText, "Changed1");
+            app.Click(change, Resource.Id.gpsAccountSaveButton);
             Assert.True(app.WaitForToast(toasts, "CommandFailedString"));
 
             toasts = ToastCount;
-            app.Run(() =>
-            {
-                change.OldPasswordInput = "Current1";
-                change.SaveCommand.Execute();
-            });
+            app.Type(change, Resource.Id.gpsAccountOldPasswordEditText, "Current1");
+            app.Click(change, Resource.Id.gpsAccountSaveButton);
             Assert.True(app.WaitForToast(toasts, "CommandSuccessString"));
 
             Assert.Equal("Changed1", app.Resolve<ISessionManager>().Password);
@@ -108,16 +111,17 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var account = OpenAccount();
 
-            app.Run(() => account.LogoutCommand.Execute());
+            app.Click(account, Resource.Id.accountLogoutButton);
             app.Answer(app.WaitForMessage("DoYouWantLogoutMessageString"), positive: false);
             Assert.NotNull(app.Manager().Session);
 
-            app.Run(() => account.LogoutCommand.Execute());
+            app.Click(account, Resource.Id.accountLogoutButton);
             app.Answer(app.WaitForMessage("DoYouWantLogoutMessageString"), positive: true);
 
             Assert.True(app.WaitFor(() => app.Manager().Session == null), "the session was kept");
             Assert.True(string.IsNullOrEmpty(app.Resolve<ISessionManager>().Token));
             Assert.True(app.WaitClosed(account), "the screen stayed open");
+            Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity), $"{app.Phone.CurrentActivity} stayed on top");
         }
     }
 }

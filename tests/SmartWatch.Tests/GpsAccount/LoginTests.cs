@@ -1,4 +1,6 @@
+using Google.Android.Material.TextField;
 using SmartWatch.Core.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
@@ -26,12 +28,9 @@ namespace SmartWatch.Tests.GpsAccount
             app.LogIn();
             app.LogOut();
             var section = app.OpenGsmSection<SetupGsmNeedLoginViewModel>();
-            var login = app.Tap<LoginViewModel>(section.LoginCommand);
-            app.Run(() =>
-            {
-                login.EmailInput = email;
-                login.PasswordInput = password;
-            });
+            var login = app.Click<LoginViewModel>(section, Resource.Id.loginButton);
+            app.Type(login, Resource.Id.loginEmailEditText, email);
+            app.Type(login, Resource.Id.loginPasswordEditText, password);
             return login;
         }
 
@@ -40,7 +39,7 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var login = OpenLogin(" " + Email, Password);
 
-            app.Tap<MainViewModel>(login.LoginCommand);
+            app.Click<MainViewModel>(login, Resource.Id.loginSubmitButton);
 
             var session = app.Resolve<ISessionManager>();
             Assert.Equal(Email, app.Manager().Session.Login);
@@ -54,7 +53,7 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var login = OpenLogin(Email, "Wrong123");
 
-            app.Run(() => login.LoginCommand.Execute());
+            app.Click(login, Resource.Id.loginSubmitButton);
 
             app.Acknowledge("UserNotExistString");
             Assert.Null(app.Manager().Session);
@@ -66,10 +65,10 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var login = OpenLogin("parent@", "abc");
 
-            app.Run(() => login.LoginCommand.Execute());
+            app.Click(login, Resource.Id.loginSubmitButton);
 
-            Assert.True(login.IsEmailInputError);
-            Assert.True(login.IsPasswordInputError);
+            Assert.Equal(Text("WrongEmailErrorString"), app.Find<TextInputLayout>(login, Resource.Id.email_edit_description).Error);
+            Assert.Equal(Text("WrongPasswordErrorString"), app.Find<TextInputLayout>(login, Resource.Id.password_edit_description).Error);
             Assert.Null(app.Manager().Session);
         }
 
@@ -80,7 +79,7 @@ namespace SmartWatch.Tests.GpsAccount
 
             app.Offline(() =>
             {
-                app.Run(() => login.LoginCommand.Execute());
+                app.Click(login, Resource.Id.loginSubmitButton);
                 app.Acknowledge("NoInternetConnectionString");
             });
 

@@ -1,4 +1,6 @@
+using Android.Views;
 using SmartWatch.Core.Gps.Common.Enums;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
@@ -29,34 +31,28 @@ namespace SmartWatch.Tests.GpsAccount
             app.LogIn(email, "Forgot12");
             app.LogOut();
             var section = app.OpenGsmSection<SetupGsmNeedLoginViewModel>();
-            var login = app.Tap<LoginViewModel>(section.LoginCommand);
-            return app.Tap<PasswordRecoveryViewModel>(login.PasswordRecoveryCommand);
+            var login = app.Click<LoginViewModel>(section, Resource.Id.loginButton);
+            return app.Click<PasswordRecoveryViewModel>(login, Resource.Id.loginForgotPasswordButton);
         }
 
         private void SendCode(PasswordRecoveryViewModel recovery, string email)
         {
-            app.Run(() =>
-            {
-                recovery.EmailInput = email;
-                recovery.SendLinkCommand.Execute();
-            });
-            Assert.True(app.WaitFor(() => recovery.ChangePasswordViewShown), "the code was not sent");
+            app.Type(recovery, Resource.Id.recoveryEmailEditText, email);
+            app.Click(recovery, Resource.Id.button_send_password_link);
+            Assert.True(app.WaitFor(() => app.Find<View>(recovery, Resource.Id.recoveryChangePasswordLayout).Visibility == ViewStates.Visible), "the code was not sent");
         }
 
         private void Enter(PasswordRecoveryViewModel recovery, string code, string password = "Remembered1", string repeat = "Remembered1")
         {
-            app.Run(() =>
-            {
-                recovery.TemporaryPasswordInput = code;
-                recovery.NewPasswordInput = password;
-                recovery.RepeatPasswordInput = repeat;
-            });
+            app.Type(recovery, Resource.Id.recoveryTemporaryPasswordEditText, code);
+            app.Type(recovery, Resource.Id.recoveryNewPasswordEditText, password);
+            app.Type(recovery, Resource.Id.recoveryRepeatPasswordEditText, repeat);
         }
 
         private void Continue(PasswordRecoveryViewModel recovery, string code, string password = "Remembered1", string repeat = "Remembered1")
         {
             Enter(recovery, code, password, repeat);
-            app.Run(() => recovery.ContinueCommand.Execute());
+            app.Click(recovery, Resource.Id.recoveryContinueButton);
         }
 
         [Fact]
@@ -64,10 +60,10 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var recovery = OpenRecovery(out var email);
             SendCode(recovery, email);
-            Assert.Contains(email, recovery.SendTempPasswordText);
+            Assert.Contains(email, app.TextOf(recovery, Resource.Id.recoverySentTextView));
 
             Enter(recovery, app.Servers.Gps.GetResetCode(email));
-            app.Tap<LoginViewModel>(recovery.ContinueCommand);
+            app.Click<LoginViewModel>(recovery, Resource.Id.recoveryContinueButton);
 
             Assert.Equal(ResponseCode.Success, app.Manager().LoginAsync(email, "Remembered1", "tests").GetAwaiter().GetResult());
         }
@@ -93,11 +89,8 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var recovery = OpenRecovery(out _);
 
-            app.Run(() =>
-            {
-                recovery.EmailInput = NewEmail();
-                recovery.SendLinkCommand.Execute();
-            });
+            app.Type(recovery, Resource.Id.recoveryEmailEditText, NewEmail());
+            app.Click(recovery, Resource.Id.button_send_password_link);
 
             app.Acknowledge("UserNotExistString");
             Assert.False(recovery.ChangePasswordViewShown);
@@ -107,11 +100,8 @@ namespace SmartWatch.Tests.GpsAccount
         public void InvalidInputsAreFlaggedBeforeAsking()
         {
             var recovery = OpenRecovery(out var email);
-            app.Run(() =>
-            {
-                recovery.EmailInput = "parent@";
-                recovery.SendLinkCommand.Execute();
-            });
+            app.Type(recovery, Resource.Id.recoveryEmailEditText, "parent@");
+            app.Click(recovery, Resource.Id.button_send_password_link);
             Assert.True(recovery.EmailInputErrorShown);
             SendCode(recovery, email);
 

@@ -1,4 +1,8 @@
 using SmartWatch.Core.Gps.Common.Enums;
+using SmartWatch.Droid;
+using SmartWatch.Droid.Activities;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
@@ -20,23 +24,27 @@ namespace SmartWatch.Tests.GpsAccount
             this.app = app;
         }
 
+        /// <summary>
+        /// The register screen opened from the GPS section, with no consent given yet.
+        /// </summary>
         private RegisterViewModel OpenRegister()
         {
             app.LogOut();
             var section = app.OpenGsmSection<SetupGsmNeedLoginViewModel>();
-            return app.Tap<RegisterViewModel>(section.RegisterCommand);
+            app.Resolve<IDataManager>().SetGdprConfirm(new ConfirmModel());
+            return app.Click<RegisterViewModel>(section, Resource.Id.registerButton);
         }
 
         private void Fill(RegisterViewModel register, string email, string phone = "+491701234567", string password = "Secret12", string repeat = "Secret12", bool agreed = true)
         {
-            app.Run(() =>
+            app.Type(register, Resource.Id.registerEmailEditText, email);
+            app.Type(register, Resource.Id.phone_number_edit_field, phone);
+            app.Type(register, Resource.Id.registerPasswordEditText, password);
+            app.Type(register, Resource.Id.registerPasswordRepeatEditText, repeat);
+            if (agreed)
             {
-                register.EmailInput = email;
-                register.PhoneNumberInput = phone;
-                register.PasswordInput = password;
-                register.PasswordRepeatInput = repeat;
-                register.IsUserAgreedOnDataProcessing = agreed;
-            });
+                app.Click(register, Resource.Id.registerConsentCheckBox);
+            }
         }
 
         [Fact]
@@ -45,13 +53,16 @@ namespace SmartWatch.Tests.GpsAccount
             var register = OpenRegister();
             var email = NewEmail();
             Fill(register, email, phone: "491701234567");
+            Assert.Equal("+491701234567", app.TextOf(register, Resource.Id.phone_number_edit_field));
 
-            app.Run(() => register.RegisterCommand.Execute());
+            app.Click(register, Resource.Id.registerSubmitButton);
 
             Assert.True(app.WaitFor(() => app.Manager().Session?.Login == email), "the new account was not logged in");
             var user = app.Manager().GetUserAsync().GetAwaiter().GetResult();
             Assert.Equal("+491701234567", user.Phone);
             Assert.True(app.WaitClosed(register), "the screen stayed open");
+            Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity), $"{app.Phone.CurrentActivity} stayed on top");
+            Assert.True(app.Resolve<IDataManager>().GetGdprConfirm().IsRequiredAgree);
         }
 
         [Theory]
@@ -66,13 +77,12 @@ namespace SmartWatch.Tests.GpsAccount
             email ??= NewEmail();
             Fill(register, email, phone, password, repeat, agreed);
 
-            app.Run(() => register.RegisterCommand.Execute());
+            app.Click(register, Resource.Id.registerSubmitButton);
 
             var flagged = typeof(RegisterViewModel).GetProperty(flag).GetValue(register);
             Assert.True(flagged is true || flagged is string text && text == Text("RequiredNotCheckedString"), $"{flag} was not set");
             Assert.Null(app.Manager().Session);
             Assert.Equal(ResponseCode.BadCredentials, app.Manager().LoginAsync(email, password, "tests").GetAwaiter().GetResult());
-            app.Run(() => register.IsUserAgreedOnDataProcessing = true);
         }
 
         [Fact]
@@ -82,7 +92,7 @@ namespace SmartWatch.Tests.GpsAccount
             var register = OpenRegister();
             Fill(register, Email);
 
-            app.Run(() => register.RegisterCommand.Execute());
+            app.Click(register, Resource.Id.registerSubmitButton);
 
             app.Acknowledge("UserAlreadyExistString");
             Assert.Null(app.Manager().Session);
@@ -96,7 +106,7 @@ namespace SmartWatch.Tests.GpsAccount
 
             app.Offline(() =>
             {
-                app.Run(() => register.RegisterCommand.Execute());
+                app.Click(register, Resource.Id.registerSubmitButton);
                 app.Acknowledge("NoInternetConnectionString");
             });
 

@@ -3,7 +3,8 @@
 // it: LoginFragment for LoginViewModel) and shows it by its presentation attribute on the main thread:
 // an activity is started through the host with the view model on its Intent; a fragment replaces the
 // content of its container in its host activity (the host activity started first when it is not on top);
-// a dialog fragment is shown over the top activity. Close finishes, pops, removes or dismisses the view.
+// a dialog fragment is shown over the top activity. Close finishes, pops, removes or dismisses the view; a host
+// activity that a closed fragment leaves showing nothing is finished.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -166,7 +167,12 @@ namespace MvvmCross.Platforms.Android.Presenters
                 {
                     if (fragment.Tag == null || !fragmentManager.PopBackStackImmediate(fragment.Tag, FragmentManager.PopBackStackInclusive))
                     {
-                        fragmentManager.BeginTransaction().Remove(fragment).Commit();
+                        fragmentManager.BeginTransaction().Remove(fragment).CommitNow();
+                    }
+
+                    if (fragmentManager.Fragments.Count == 0)
+                    {
+                        activity.Finish();
                     }
 
                     return true;
