@@ -1,7 +1,10 @@
 using System.IO;
+using Android.Widget;
 using System.Linq;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
+using SmartWatch.Droid;
+using SmartWatch.Droid.Activities;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
@@ -34,7 +37,25 @@ namespace SmartWatch.Tests.GpsAccount
         {
             app.LogIn(NewEmail(), Password);
             var empty = app.OpenGsmSection<SetupGsmEmptyViewModel>();
-            return app.Tap<AddWatchViewModel>(empty.AddKidsWatchCommand);
+            return app.Click<AddWatchViewModel>(empty, Resource.Id.addWatchButton);
+        }
+
+        private bool CanSend(AddWatchViewModel add) => app.Find<Button>(add, Resource.Id.button_search_watch).Enabled;
+
+        /// <summary>
+        /// The QR code of a new watch's registration code, held up to the phone's camera.
+        /// </summary>
+        private string ShowQrCode()
+        {
+            var code = app.NewWatchCode();
+            var picture = Path.Combine(Path.GetTempPath(), $"{code}.png");
+            var pixels = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 240, Height = 240, Margin = 2 } }.Write(code);
+            using (var image = Image.LoadPixelData<Bgra32>(pixels.Pixels, pixels.Width, pixels.Height))
+            {
+                image.SaveAsPng(picture);
+            }
+            StandInCamera.Current.PicturePath = picture;
+            return code;
         }
 
         [Fact]
@@ -42,16 +63,17 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var add = OpenAddWatch();
             var code = app.NewWatchCode();
-            Assert.False(add.IsActionButtonEnabled);
-            app.Run(() => add.CodeInput = code);
-            app.Run(() => add.TakeDeviceOutOfBox = false);
-            Assert.False(add.IsActionButtonEnabled);
-            app.Run(() => add.TakeDeviceOutOfBox = true);
-            Assert.True(add.IsActionButtonEnabled);
+            Assert.False(CanSend(add));
+            app.Type(add, Resource.Id.addWatchCodeEditText, code);
+            app.Click(add, Resource.Id.addWatchOutOfBoxCheckBox);
+            Assert.False(CanSend(add));
+            app.Click(add, Resource.Id.addWatchOutOfBoxCheckBox);
+            Assert.True(CanSend(add));
+            Assert.Equal(Text("NextButtonString"), app.TextOf(add, Resource.Id.button_search_watch));
 
-            var added = app.Tap<WatchSuccessfullyAddedViewModel>(add.ActionCommand);
-            Assert.Equal("GPS Watch", added.WatchModel);
-            var dashboard = app.Tap<WatchSetupViewModel>(added.GoNextCommand);
+            var added = app.Click<WatchSuccessfullyAddedViewModel>(add, Resource.Id.button_search_watch);
+            Assert.Equal("GPS Watch", app.TextOf(added, Resource.Id.gpsAccountWatchAddedModelTextView));
+            var dashboard = app.Click<WatchSetupViewModel>(added, Resource.Id.gpsAccountNextButton);
 
             var watch = Assert.Single(app.Manager().GetWatchModelsAsync().GetAwaiter().GetResult());
             Assert.Equal("New Watch", watch.Name);
@@ -63,20 +85,13 @@ namespace SmartWatch.Tests.GpsAccount
         public void AScannedQrCodeFillsInTheCode()
         {
             var add = OpenAddWatch();
-            var code = app.NewWatchCode();
-            var picture = Path.Combine(Path.GetTempPath(), $"{code}.png");
-            var pixels = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = new EncodingOptions { Width = 240, Height = 240, Margin = 2 } }.Write(code);
-            using (var image = Image.LoadPixelData<Bgra32>(pixels.Pixels, pixels.Width, pixels.Height))
-            {
-                image.SaveAsPng(picture);
-            }
-            StandInCamera.Current.PicturePath = picture;
+            var code = ShowQrCode();
 
-            var scan = app.Tap<ScanQRCodeViewModel>(add.ScanCommand);
+            var scan = app.Click<ScanQRCodeViewModel>(add, Resource.Id.button_qr_code_layout);
 
-            Assert.True(app.WaitFor(() => add.CodeInput == code), "the scanned code was not filled in");
+            Assert.True(app.WaitFor(() => app.TextOf(add, Resource.Id.addWatchCodeEditText) == code), "the scanned code was not filled in");
             Assert.True(app.WaitClosed(scan), "the scanner stayed open");
-            Assert.True(add.IsActionButtonEnabled);
+            Assert.True(CanSend(add));
         }
 
         public enum Answer
@@ -102,12 +117,12 @@ namespace SmartWatch.Tests.GpsAccount
             }
             var add = OpenAddWatch();
 
-            app.Run(() => add.CodeInput = code);
-            app.Run(() => add.ActionCommand.Execute());
+            app.Type(add, Resource.Id.addWatchCodeEditText, code);
+            app.Click(add, Resource.Id.button_search_watch);
 
             app.Acknowledge(message);
             Assert.True(add.IsCodeInputError);
-            Assert.Equal(Text(message), add.CodeInputErrorText);
+            Assert.Equal(Text(message), app.TextOf(add, Resource.Id.addWatchCodeErrorTextView));
             Assert.Empty(app.Manager().GetWatchModelsAsync().GetAwaiter().GetResult());
         }
 
@@ -116,22 +131,22 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var add = OpenAddWatch();
 
-            app.Run(() => add.CodeInput = "12ab");
-            app.Run(() => add.ActionCommand.Execute());
+            app.Type(add, Resource.Id.addWatchCodeEditText, "12ab");
+            app.Click(add, Resource.Id.button_search_watch);
 
             Assert.True(add.IsCodeInputError);
-            Assert.Equal(Text("IncorrectCode"), add.CodeInputErrorText);
+            Assert.Equal(Text("IncorrectCode"), app.TextOf(add, Resource.Id.addWatchCodeErrorTextView));
+            Assert.False(CanSend(add));
         }
 
         [Fact]
         public void OfflineTheUserIsToldAndNothingIsAdded()
         {
             var add = OpenAddWatch();
-            var code = app.NewWatchCode();
-            app.Run(() => add.CodeInput = code);
+            app.Type(add, Resource.Id.addWatchCodeEditText, app.NewWatchCode());
 
             var toasts = ToastCount;
-            app.Offline(() => app.Run(() => add.ActionCommand.Execute()));
+            app.Offline(() => app.Click(add, Resource.Id.button_search_watch));
 
             Assert.True(app.WaitForToast(toasts, "ServerNoneString"));
             Assert.False(add.IsCodeInputError);
@@ -139,31 +154,26 @@ namespace SmartWatch.Tests.GpsAccount
         }
 
         [Fact]
-        public void TheFirstRunGoesFromLoginToAddingTheWatchAndItsSuccessScreen()
+        public void TheFirstRunGoesFromLoginToScanningTheWatchAndTheGuidesSuccessScreen()
         {
             var email = NewEmail();
             app.LogIn(email, Password);
             app.LogOut();
-            var terms = app.Open<PrivacyPolicyAndTermsViewModel>();
-            app.Run(() =>
-            {
-                terms.IsGdprRequired = true;
-                terms.IsTermsRequired = true;
-            });
-            var choose = app.Tap<ChooseDeviceTypeViewModel>(terms.NextStepCommand);
-            var login = app.Tap<GuidLoginViewModel>(choose.GsmDevicesCommand);
-            app.Run(() =>
-            {
-                login.EmailInput = email;
-                login.PasswordInput = Password;
-            });
+            var choose = FirstRun.FirstRunSteps.AcceptPrivacyAndTerms(app);
+            var login = app.Click<GuidLoginViewModel>(choose, Resource.Id.gsmDeviceButton);
+            app.Type(login, Resource.Id.loginEmailEditText, email);
+            app.Type(login, Resource.Id.loginPasswordEditText, Password);
 
-            var add = app.Tap<GuidAddWatchViewModel>(login.LoginCommand);
-            var code = app.NewWatchCode();
-            app.Run(() => add.CodeInput = code);
-            var added = app.Tap<GuidWatchSuccessfullyAddedViewModel>(add.ActionCommand);
+            var add = app.Click<GuidAddWatchViewModel>(login, Resource.Id.loginSubmitButton);
+            var code = ShowQrCode();
+            var scan = app.Click<GuidScanQRCodeViewModel>(add, Resource.Id.button_qr_code_layout);
+            Assert.True(app.WaitFor(() => app.TextOf(add, Resource.Id.addWatchCodeEditText) == code), "the scanned code was not filled in");
+            Assert.True(app.WaitClosed(scan), "the scanner stayed open");
+            var added = app.Click<GuidWatchSuccessfullyAddedViewModel>(add, Resource.Id.button_search_watch);
 
-            Assert.Equal("GPS Watch", added.WatchModel);
+            Assert.Equal("GPS Watch", app.TextOf(added, Resource.Id.gpsAccountWatchAddedModelTextView));
+            Assert.True(app.IsShown(added), "the guide's success screen is not shown");
+            Assert.IsType<ConnectionManagerActivity>(app.Phone.CurrentActivity);
             Assert.Single(app.Manager().GetWatchModelsAsync().GetAwaiter().GetResult());
         }
     }

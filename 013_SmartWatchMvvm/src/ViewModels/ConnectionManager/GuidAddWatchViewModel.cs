@@ -50,6 +50,16 @@ namespace SmartWatch.Mvvm.ViewModels.ConnectionManager
 			await NavigationService.Navigate<GuidWatchSuccessfullyAddedViewModel, IGpsWatch>(watch);
 		}
 
+		protected override async void OpenQrCodeView()
+		{
+			var weak = new WeakReference(this);
+			await NavigationService.Navigate<GuidScanQRCodeViewModel, Action<string>>(code =>
+			{
+				if (weak.IsAlive)
+					(weak.Target as AddWatchViewModel).CodeInput = code;
+			});
+		}
+
 		/// <summary>
 		/// NeedCloseView is raised before Close so that the view sees it while it is being closed.
 		/// </summary>
