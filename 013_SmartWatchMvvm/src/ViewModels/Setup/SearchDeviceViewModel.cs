@@ -153,8 +153,9 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             // by a disappearance or the handler runs twice.
             bluetoothManager.DeviceFound += OnDeviceFound;
             // When a watch is already connected the scan is skipped and the user goes straight on
-            // with that device.
-            if(bluetoothManager.ConnectionState == ConnectionStateType.Connected)
+            // with that device, unless this screen already went on with it (NavigateNext leaves
+            // NotFound) and the found screen has closed over it.
+            if(State != SearchState.NotFound && bluetoothManager.ConnectionState == ConnectionStateType.Connected)
             {
                 applicationManager.DialogManager.CloseDialog();
                 NavigateNext(bluetoothManager.ConnectedDevice);
