@@ -1,6 +1,8 @@
 // Stands in for the phone (the Android host) and does no more: it starts the app's MainLauncher activity,
 // runs each activity the app starts or finishes through its lifecycle on the main looper (as Android's
-// activity manager does for one task) and notes each screen the app's presenter opens.
+// activity manager does for one task), hands an activity started for result the answer of the phone's other
+// app that takes it, sends Back and taps outside to the open dialog first, and notes each screen the app's
+// presenter opens.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,6 +14,7 @@ using System.Xml.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Views;
 using AndroidX.Fragment.App;
 using MvvmCross;
 using MvvmCross.Navigation;
@@ -132,6 +135,7 @@ namespace SmartWatch.Host
             Environment.SetEnvironmentVariable("TMPDIR", Application.Context.CacheDir.AbsolutePath);
             ActivityThread.StartActivityRequested += (sender, intent) => Post(() => Launch(intent));
             ActivityThread.FinishRequested += (sender, activity) => Post(() => Finish(activity));
+            ActivityThread.StartActivityForResultRequested += (sender, request) => Post(() => LaunchForResult(request));
             log.WriteLine($"phone: {(Emulator ? "emulator" : "phone")}, launching {MainLauncher.Name}");
             StartActivity(new Intent(Application.Context, MainLauncher) { Action = ActionMain });
         }
@@ -151,9 +155,27 @@ namespace SmartWatch.Host
         }
 
         /// <summary>
-        /// The user presses Back.
+        /// The user presses Back: it goes to the dialog open over the current activity, else to the activity.
         /// </summary>
-        public void Back() => OnMainThread(() => CurrentActivity?.OnBackPressed());
+        public void Back() => OnMainThread(() =>
+        {
+            var dialog = TopDialog();
+            if (dialog != null)
+            {
+                dialog.OnBackPressed();
+            }
+            else
+            {
+                CurrentActivity?.OnBackPressed();
+            }
+        });
+
+        /// <summary>
+        /// The user taps the screen outside the dialog open over the current activity.
+        /// </summary>
+        public void TapOutside() => OnMainThread(() => TopDialog()?.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, -1, -1, MetaKeyStates.None)));
+
+        private Dialog TopDialog() => ActivityThread.Windows.OfType<Dialog>().LastOrDefault(dialog => dialog.IsShowing && dialog.OwnerActivity == CurrentActivity);
 
         /// <summary>
         /// Returns once the main looper has had nothing queued or running for a moment, false when it is
@@ -292,6 +314,44 @@ namespace SmartWatch.Host
                     top.Finish();
                 }
             }
+        }
+
+        /// <summary>
+        /// An activity started for result: the app's own is launched; another app's (Google sign-in, the gallery)
+        /// pauses the caller, answers, and the caller gets the answer before it resumes.
+        /// </summary>
+        private void LaunchForResult(ActivityResultRequest request)
+        {
+            if ((request.Intent.ComponentType ?? Resolve(request.Intent)) != null)
+            {
+                Launch(request.Intent);
+                return;
+            }
+            if (!ActivityThread.AnswerByOtherApp(request.Intent, out var result, out var data))
+            {
+                log.WriteLine($"phone: no app for {request.Intent.Action} {request.Intent.Data}");
+                return;
+            }
+
+            var caller = request.Caller;
+            var resumed = states.TryGetValue(caller, out var state) && state == ActivityState.Resumed;
+            if (resumed)
+            {
+                instrumentation.CallActivityOnPause(caller);
+                states[caller] = ActivityState.Paused;
+            }
+            log.WriteLine($"phone: {request.Intent.Action} answers {result}");
+            Changed();
+            Post(() =>
+            {
+                request.Deliver(result, data);
+                if (resumed && states.TryGetValue(caller, out var now) && now == ActivityState.Paused)
+                {
+                    instrumentation.CallActivityOnResume(caller);
+                    states[caller] = ActivityState.Resumed;
+                }
+                Changed();
+            });
         }
 
         private void Finish(Activity activity)

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app.Activity. The host stand-in calls its lifecycle methods (through Instrumentation) in the order the phone would; the base methods only tell the application's lifecycle callbacks.
+// Stand-in for the Android host (not rebuilt): android.app.Activity. The host stand-in calls its lifecycle methods (through Instrumentation) in the order the phone would; the base methods only tell the application's lifecycle callbacks. An activity started for result gets it through OnActivityResult when the host stand-in delivers it.
 using System;
 using System.Linq;
 using Android.Content;
@@ -54,6 +54,11 @@ namespace Android.App
             var below = ActivityThread.Activities.TakeWhile(a => a != this).Reverse().ToArray();
             foreach (var activity in below.Prepend(this).Where(a => !a.IsFinishing))
                 activity.Finish();
+        }
+
+        public virtual void StartActivityForResult(Intent intent, int requestCode)
+        {
+            ActivityThread.RequestStartForResult(new ActivityResultRequest(this, intent, requestCode, null));
         }
 
         public void RunOnUiThread(Action action)

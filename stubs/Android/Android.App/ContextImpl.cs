@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder, starting activities), and ActivityThread, where the host stand-in hears of activities to start or finish and finds the task's activities, the windows (dialogs, popups) and toasts on screen.
+// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder the process started with, starting activities), and ActivityThread, where the host stand-in hears of activities to start (for result too, which the phone's other apps answer) or finish and finds the task's activities, the windows (dialogs, popups) and toasts on screen.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +21,7 @@ namespace Android.App
         Resources resources;
         ContentResolver contentResolver;
         PackageManager packageManager;
+        readonly string dataRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-data");
 
         ContextImpl()
         {
@@ -42,7 +43,7 @@ namespace Android.App
 
         Java.IO.File DataDirectory(string name)
         {
-            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-data", PackageName ?? "app", name);
+            var path = System.IO.Path.Combine(dataRoot, PackageName ?? "app", name);
             System.IO.Directory.CreateDirectory(path);
             return new Java.IO.File(path);
         }
@@ -111,6 +112,8 @@ namespace Android.App
 
         public static event EventHandler<Activity> FinishRequested;
 
+        public static event EventHandler<ActivityResultRequest> StartActivityForResultRequested;
+
         public static IReadOnlyList<Java.Lang.Object> Windows
         {
             get
@@ -154,6 +157,13 @@ namespace Android.App
         static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)>();
 
         internal static void RequestStart(Intent intent) => StartActivityRequested?.Invoke(null, intent);
+
+        internal static void RequestStartForResult(ActivityResultRequest request) => StartActivityForResultRequested?.Invoke(null, request);
+
+        /// <summary>
+        /// The answer of the phone's other app whose activity takes the intent, as that activity gives it when it finishes; false when no other app takes it.
+        /// </summary>
+        public static bool AnswerByOtherApp(Intent intent, out Result result, out Intent data) => OtherApps.Answer(intent, out result, out data);
 
         internal static bool BindService(Context context, Intent intent, IServiceConnection conn)
         {

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app's dialogs (Dialog, AlertDialog, ProgressDialog, DatePickerDialog, TimePickerDialog). A dialog that shows is listed in ActivityThread.Windows until it is dismissed; its buttons' PerformClick plays the user's answer.
+// Stand-in for the Android host (not rebuilt): android.app's dialogs (Dialog, AlertDialog, ProgressDialog, DatePickerDialog, TimePickerDialog). A dialog that shows is listed in ActivityThread.Windows until it is dismissed; its buttons' PerformClick plays the user's answer, and Back or a touch outside it cancels a cancelable one.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -19,6 +19,8 @@ namespace Android.App
         public Dialog(Context context)
         {
             Context = context;
+            for (var c = context; c != null && OwnerActivity == null; c = (c as ContextWrapper)?.BaseContext)
+                OwnerActivity = c as Activity;
         }
 
         protected Dialog(IntPtr javaReference, JniHandleOwnership transfer)
@@ -27,6 +29,8 @@ namespace Android.App
         }
 
         public Context Context { get; }
+
+        public Activity OwnerActivity { get; }
 
         public bool IsShowing { get; private set; }
 
@@ -101,6 +105,23 @@ namespace Android.App
         {
             onCancelListener?.OnCancel(this);
             Dismiss();
+        }
+
+        public virtual void OnBackPressed()
+        {
+            if (Cancelable)
+                Cancel();
+        }
+
+        public virtual bool OnTouchEvent(MotionEvent e)
+        {
+            var outside = ContentView == null || e.X < 0 || e.Y < 0 || e.X >= ContentView.Width || e.Y >= ContentView.Height;
+            if (Cancelable && CanceledOnTouchOutside && IsShowing && e.Action == MotionEventActions.Down && outside)
+            {
+                Cancel();
+                return true;
+            }
+            return false;
         }
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app's platform fragments (Fragment, DialogFragment, FragmentManager), as far as a dialog fragment is shown through them.
+// Stand-in for the Android host (not rebuilt): android.app's platform fragments (Fragment, DialogFragment, FragmentManager), as far as a dialog fragment is shown through them; it is removed when its dialog is cancelled or dismissed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,7 +25,7 @@ namespace Android.App
     }
 
     [Register("android/app/DialogFragment", DoNotGenerateAcw = true)]
-    public partial class DialogFragment : Fragment
+    public partial class DialogFragment : Fragment, Android.Content.IDialogInterfaceOnCancelListener, Android.Content.IDialogInterfaceOnDismissListener
     {
         public DialogFragment()
         {
@@ -44,6 +44,8 @@ namespace Android.App
         {
             manager.Add(this, tag);
             Dialog = OnCreateDialog(null);
+            Dialog.SetOnCancelListener(this);
+            Dialog.SetOnDismissListener(this);
             Dialog.Show();
         }
 
@@ -52,6 +54,12 @@ namespace Android.App
             Dialog?.Dismiss();
             Activity?.FragmentManager.Remove(this);
         }
+
+        public virtual void OnCancel(Android.Content.IDialogInterface dialog)
+        {
+        }
+
+        public virtual void OnDismiss(Android.Content.IDialogInterface dialog) => Activity?.FragmentManager.Remove(this);
     }
 
     [Register("android/app/FragmentManager", DoNotGenerateAcw = true)]

@@ -17,7 +17,11 @@ namespace Android.App
 
         public void CallActivityOnStart(Activity activity) => activity.OnStart();
 
-        public void CallActivityOnResume(Activity activity) => activity.OnResume();
+        public void CallActivityOnResume(Activity activity)
+        {
+            activity.OnResume();
+            ((Android.Views.DecorView)activity.Window.DecorView).MakeVisible();
+        }
 
         public void CallActivityOnPause(Activity activity) => activity.OnPause();
 

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.content.ContentResolver, the phone's content providers. Each collection URI is a table of rows kept in memory (the phone's contacts, the gallery's images, ...; empty at first): Insert adds a row and answers its URI, OpenOutputStream writes the row's content, Query reads columns of a collection's rows, Delete removes a row.
+// Stand-in for the Android host (not rebuilt): android.content.ContentResolver, the phone's content providers. Each collection URI is a table of rows kept in memory (the phone's contacts, the gallery's images, ...; empty at first): Insert adds a row and answers its URI, OpenOutputStream writes the row's content and OpenInputStream reads it, Query reads columns of a collection's rows, Delete removes a row.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,6 +34,21 @@ namespace Android.Content
         {
             var row = Find(uri) ?? throw new Java.IO.FileNotFoundException($"No entry for {uri}");
             return new RowStream(row);
+        }
+
+        public Stream OpenInputStream(Android.Net.Uri uri)
+        {
+            var row = Find(uri) ?? throw new Java.IO.FileNotFoundException($"No entry for {uri}");
+            return new MemoryStream(row.Content ?? Array.Empty<byte>(), false);
+        }
+
+        /// <summary>
+        /// The URI of the row last added to a collection, or null when it has none.
+        /// </summary>
+        internal Android.Net.Uri Newest(Android.Net.Uri url)
+        {
+            lock (tables)
+                return tables.TryGetValue(url.ToString(), out var table) && table.Count > 0 ? Android.Net.Uri.Parse(table[table.Count - 1].Uri) : null;
         }
 
         public int Delete(Android.Net.Uri url, string where, string[] selectionArgs)

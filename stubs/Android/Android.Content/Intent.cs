@@ -9,6 +9,8 @@ namespace Android.Content
     public partial class Intent : Java.Lang.Object
     {
         public const string ActionChooser = "android.intent.action.CHOOSER";
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+        public const string ActionPick = "android.intent.action.PICK";
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionSendto = "android.intent.action.SENDTO";
         public const string ActionView = "android.intent.action.VIEW";
@@ -94,6 +96,8 @@ namespace Android.Content
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var value) && value is int i ? i : defaultValue;
 
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var value) ? value as string : null;
+
+        public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var value) ? value as Java.Lang.Object : null;
 
         public static Intent CreateChooser(Intent target, string title)
         {

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): Google sign-in. No Google account is signed in on the stand-in phone, so no app holds Fit permissions; asking for them starts the Google sign-in activity (the host stand-in hears of it through ActivityThread and may answer with the activity's result).
+// Stand-in for the Android host (not rebuilt): Google sign-in. At first no Google account is signed in to the app, so it holds no Fit permissions; asking for them starts Google's sign-in activity for result, which (as the phone's other app, see OtherApps) signs the phone's Google account in with the accesses asked for and answers Result.Ok. GetLastSignedInAccount then returns that account until the app revokes its access.
 using System;
 using System.Linq;
 using Android.App;
@@ -14,7 +14,10 @@ namespace Android.Gms.Auth.Api.SignIn
     {
         public const string SignInAction = "com.google.android.gms.auth.GOOGLE_SIGN_IN";
 
-        public static GoogleSignInAccount GetLastSignedInAccount(Context context) => null;
+        const string ExtensionExtra = "extension";
+        static GoogleSignInAccount signedIn;
+
+        public static GoogleSignInAccount GetLastSignedInAccount(Context context) => signedIn;
 
         public static bool HasPermissions(GoogleSignInAccount account, IGoogleSignInOptionsExtension extension)
         {
@@ -27,8 +30,26 @@ namespace Android.Gms.Auth.Api.SignIn
         public static void RequestPermissions(Activity activity, int requestCode, GoogleSignInAccount account, IGoogleSignInOptionsExtension extension)
         {
             var intent = new Intent(SignInAction);
-            intent.PutExtra("requestCode", requestCode.ToString());
-            activity.StartActivity(intent);
+            intent.PutExtra(ExtensionExtra, (Java.Lang.Object)extension);
+            activity.StartActivityForResult(intent, requestCode);
+        }
+
+        /// <summary>
+        /// Google's sign-in activity: the account is signed in with the accesses the request asks for, kept with those it had.
+        /// </summary>
+        internal static Result SignIn(Intent intent)
+        {
+            var account = signedIn ?? new GoogleSignInAccount();
+            if (intent.GetParcelableExtra(ExtensionExtra) is FitnessOptions options)
+                account.Granted.UnionWith(options.Accesses);
+            signedIn = account;
+            return Result.Ok;
+        }
+
+        internal static void Revoke()
+        {
+            signedIn?.Granted.Clear();
+            signedIn = null;
         }
 
         public static GoogleSignInClient GetClient(Activity activity, GoogleSignInOptions options) => new GoogleSignInClient(options);
@@ -82,6 +103,10 @@ namespace Android.Gms.Auth.Api.SignIn
 
         internal GoogleSignInOptions Options { get; }
 
-        public Task RevokeAccess() => new CompletedTask(null, null);
+        public Task RevokeAccess()
+        {
+            GoogleSignIn.Revoke();
+            return new CompletedTask(null, null);
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.location. The stand-in phone has location turned on but no position fix: no provider reports a location and the geocoder finds no address.
+// Stand-in for the Android host (not rebuilt): android.location. The stand-in phone has location turned on; its position is the setting SMARTWATCH_LOCATION (latitude,longitude in degrees), which both providers report as their last known location and deliver to the listeners that ask for updates. Without it there is no fix. The geocoder finds no address.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -24,7 +24,17 @@ namespace Android.Locations
 
         public LocationProvider GetProvider(string name) => IsProviderEnabled(name) ? new LocationProvider(name) : null;
 
-        public Location GetLastKnownLocation(string provider) => null;
+        public Location GetLastKnownLocation(string provider)
+        {
+            var position = Environment.GetEnvironmentVariable("SMARTWATCH_LOCATION")?.Split(',');
+            if (!IsProviderEnabled(provider) || position?.Length != 2)
+                return null;
+            return new Location(provider)
+            {
+                Latitude = double.Parse(position[0], System.Globalization.CultureInfo.InvariantCulture),
+                Longitude = double.Parse(position[1], System.Globalization.CultureInfo.InvariantCulture),
+            };
+        }
 
         public void RequestLocationUpdates(string provider, long minTimeMs, float minDistanceM, ILocationListener listener)
         {
@@ -33,6 +43,18 @@ namespace Android.Locations
                 if (!listeners.Contains(listener))
                     listeners.Add(listener);
             }
+            var location = GetLastKnownLocation(provider);
+            if (location == null)
+                return;
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                lock (listeners)
+                {
+                    if (!listeners.Contains(listener))
+                        return;
+                }
+                listener.OnLocationChanged(location);
+            });
         }
 
         public void RemoveUpdates(ILocationListener listener)

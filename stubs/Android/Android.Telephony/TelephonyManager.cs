@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.telephony.TelephonyManager. The stand-in phone's SIM does not carry its own number (as many SIMs), so Line1Number is null.
+// Stand-in for the Android host (not rebuilt): android.telephony.TelephonyManager. The stand-in phone's SIM number is the setting SMARTWATCH_SIM_NUMBER; without it the SIM does not carry its own number (as many SIMs) and Line1Number is null.
 using System;
 using Android.Runtime;
 
@@ -11,6 +11,6 @@ namespace Android.Telephony
         {
         }
 
-        public string Line1Number => null;
+        public string Line1Number => Environment.GetEnvironmentVariable("SMARTWATCH_SIM_NUMBER");
     }
 }

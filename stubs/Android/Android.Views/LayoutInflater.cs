@@ -213,6 +213,11 @@ namespace Android.Views
                 return value == null ? fallback : (int)resources.ParseDimension(resources.Table.Resolve(value));
             }
             var layoutParams = parent.GenerateLayoutParams(Size("layout_width"), Size("layout_height"));
+            if (layoutParams is Android.Widget.LinearLayout.LayoutParams linear)
+            {
+                var weight = attrs.GetAttributeValue(ResourceTable.AndroidNs.NamespaceName, "layout_weight");
+                linear.Weight = weight == null ? 0 : float.Parse(weight, System.Globalization.CultureInfo.InvariantCulture);
+            }
             if (layoutParams is ViewGroup.MarginLayoutParams margins)
             {
                 var all = Margin("layout_margin", 0);

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.view.View. A view keeps what is set on it and raises its events when the host stand-in or a test acts on it (PerformClick, DispatchTouchEvent, ...). Nothing is drawn.
+// Stand-in for the Android host (not rebuilt): android.view.View. A view keeps what is set on it and raises its events when the host stand-in or a test acts on it (PerformClick, DispatchTouchEvent, ...). Views are measured and laid out in their window (ViewGroup, LinearLayout, TextView say how); nothing is drawn.
 using System;
 using Android.Content;
 using Android.Content.Res;
@@ -15,6 +15,7 @@ namespace Android.Views
     {
         IOnTouchListener onTouchListener;
         ViewStates visibility = ViewStates.Visible;
+        bool layoutRequested = true;
 
         public View(Context context)
         {
@@ -60,7 +61,11 @@ namespace Android.Views
         public virtual ViewStates Visibility
         {
             get => visibility;
-            set => visibility = value;
+            set
+            {
+                visibility = value;
+                RequestLayout();
+            }
         }
 
         public virtual bool Enabled { get; set; } = true;
@@ -213,9 +218,27 @@ namespace Android.Views
             Top = t;
             Right = r;
             Bottom = b;
-            OnLayout(oldLeft != l || oldTop != t || oldRight != r || oldBottom != b, l, t, r, b);
+            var changed = oldLeft != l || oldTop != t || oldRight != r || oldBottom != b;
+            if (!changed && !layoutRequested)
+                return;
+            layoutRequested = false;
+            OnLayout(changed, l, t, r, b);
             LayoutChange?.Invoke(this, new LayoutChangeEventArgs(l, t, r, b, oldLeft, oldTop, oldRight, oldBottom));
         }
+
+        internal int MeasuredWidth { get; private set; }
+
+        internal int MeasuredHeight { get; private set; }
+
+        internal void Measure(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            var (width, height) = MeasureContent(widthMeasureSpec, heightMeasureSpec);
+            MeasuredWidth = MeasureSpec.Resolve(width, widthMeasureSpec);
+            MeasuredHeight = MeasureSpec.Resolve(Math.Max(height, MinimumHeight), heightMeasureSpec);
+        }
+
+        internal virtual (int width, int height) MeasureContent(int widthMeasureSpec, int heightMeasureSpec) =>
+            (PaddingLeft + PaddingRight, PaddingTop + PaddingBottom);
 
         protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom)
         {
@@ -260,6 +283,11 @@ namespace Android.Views
 
         public void RequestLayout()
         {
+            View view = this;
+            for (; view.Parent is View parent; view = parent)
+                view.layoutRequested = true;
+            view.layoutRequested = true;
+            (view as DecorView)?.ScheduleTraversal();
         }
 
         public bool Post(Action action) => new Handler(Looper.MainLooper).Post(action);
@@ -348,5 +376,39 @@ namespace Android.Views
     [Register("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
     public partial interface IViewParent : IJavaObject, Java.Interop.IJavaPeerable
     {
+    }
+
+    internal static class MeasureSpec
+    {
+        const int ModeMask = 3 << 30;
+        internal const int Unspecified = 0;
+        internal const int Exactly = 1 << 30;
+        internal const int AtMost = 2 << 30;
+
+        internal static int Make(int size, int mode) => (Math.Max(size, 0) & ~ModeMask) | mode;
+
+        internal static int Mode(int spec) => spec & ModeMask;
+
+        internal static int Size(int spec) => spec & ~ModeMask;
+
+        internal static int Resolve(int size, int spec) => Mode(spec) switch
+        {
+            Exactly => Size(spec),
+            AtMost => Math.Min(size, Size(spec)),
+            _ => size,
+        };
+
+        /// <summary>
+        /// A child's spec from its parent's, less the space the parent keeps, and the child's own layout size (as ViewGroup.getChildMeasureSpec).
+        /// </summary>
+        internal static int ForChild(int parentSpec, int used, int childDimension)
+        {
+            var size = Math.Max(0, Size(parentSpec) - used);
+            if (childDimension >= 0)
+                return Make(childDimension, Exactly);
+            if (Mode(parentSpec) == Unspecified)
+                return Make(0, Unspecified);
+            return Make(size, childDimension == ViewGroup.LayoutParams.MatchParent ? Mode(parentSpec) : AtMost);
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.view.ViewGroup, holding its children in order.
+// Stand-in for the Android host (not rebuilt): android.view.ViewGroup, holding its children in order; unless a layout says otherwise its children are measured in its size and laid out at its top left corner.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -57,12 +57,14 @@ namespace Android.Views
                 children.Add(child);
             else
                 children.Insert(index, child);
+            RequestLayout();
         }
 
         public virtual void RemoveView(View view)
         {
             if (children.Remove(view))
                 view.Parent = null;
+            RequestLayout();
         }
 
         public virtual void RemoveAllViews()
@@ -70,6 +72,56 @@ namespace Android.Views
             foreach (var child in children)
                 child.Parent = null;
             children.Clear();
+            RequestLayout();
+        }
+
+        /// <summary>
+        /// Measures a shown child in the parent's spec less the space already used along each axis, and returns the room it takes with its margins.
+        /// </summary>
+        internal (int width, int height) MeasureChild(View child, int widthMeasureSpec, int heightMeasureSpec, int usedWidth, int usedHeight)
+        {
+            var (left, top, right, bottom) = Margins(child);
+            var layoutParams = child.LayoutParameters ?? GenerateDefaultLayoutParams();
+            child.Measure(
+                MeasureSpec.ForChild(widthMeasureSpec, PaddingLeft + PaddingRight + left + right + usedWidth, layoutParams.Width),
+                MeasureSpec.ForChild(heightMeasureSpec, PaddingTop + PaddingBottom + top + bottom + usedHeight, layoutParams.Height));
+            return (child.MeasuredWidth + left + right, child.MeasuredHeight + top + bottom);
+        }
+
+        internal static (int left, int top, int right, int bottom) Margins(View child) =>
+            child.LayoutParameters is MarginLayoutParams margins ? (margins.LeftMargin, margins.TopMargin, margins.RightMargin, margins.BottomMargin) : (0, 0, 0, 0);
+
+        internal IEnumerable<View> ShownChildren()
+        {
+            foreach (var child in children.ToArray())
+            {
+                if (child.Visibility != ViewStates.Gone)
+                    yield return child;
+            }
+        }
+
+        internal override (int width, int height) MeasureContent(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            int width = 0, height = 0;
+            foreach (var child in ShownChildren())
+            {
+                var (childWidth, childHeight) = MeasureChild(child, widthMeasureSpec, heightMeasureSpec, 0, 0);
+                width = Math.Max(width, childWidth);
+                height = Math.Max(height, childHeight);
+            }
+            return (width + PaddingLeft + PaddingRight, height + PaddingTop + PaddingBottom);
+        }
+
+        /// <summary>
+        /// Each shown child at the group's top left corner, inside its padding and the child's margins.
+        /// </summary>
+        protected override void OnLayout(bool changed, int left, int top, int right, int bottom)
+        {
+            foreach (var child in ShownChildren())
+            {
+                var margins = Margins(child);
+                child.Layout(PaddingLeft + margins.left, PaddingTop + margins.top, PaddingLeft + margins.left + child.MeasuredWidth, PaddingTop + margins.top + child.MeasuredHeight);
+            }
         }
 
         protected virtual LayoutParams GenerateDefaultLayoutParams() => new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);

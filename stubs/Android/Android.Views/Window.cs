@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.view.Window, an activity's window with its decor view.
+// Stand-in for the Android host (not rebuilt): android.view.Window, an activity's window with its decor view, whose views are measured and laid out to the screen's size once the activity has resumed.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -67,6 +67,36 @@ namespace Android.Views
         }
 
         public IBinder Token { get; } = new Binder();
+
+        bool visible;
+        int scheduled;
+
+        /// <summary>
+        /// The window is shown (its activity has resumed): from then on its views are measured and laid out to the screen's size whenever one asks for a layout.
+        /// </summary>
+        internal void MakeVisible()
+        {
+            visible = true;
+            Traverse();
+        }
+
+        internal void ScheduleTraversal()
+        {
+            if (!visible || System.Threading.Interlocked.Exchange(ref scheduled, 1) == 1)
+                return;
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                System.Threading.Interlocked.Exchange(ref scheduled, 0);
+                Traverse();
+            });
+        }
+
+        void Traverse()
+        {
+            var metrics = Resources.DisplayMetrics;
+            Measure(MeasureSpec.Make(metrics.WidthPixels, MeasureSpec.Exactly), MeasureSpec.Make(metrics.HeightPixels, MeasureSpec.Exactly));
+            Layout(0, 0, metrics.WidthPixels, metrics.HeightPixels);
+        }
     }
 
     [Flags]

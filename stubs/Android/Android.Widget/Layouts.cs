@@ -1,6 +1,7 @@
-// Stand-in for the Android host (not rebuilt): android.widget's layouts (FrameLayout, LinearLayout, RadioGroup, RelativeLayout, GridLayout) and their layout parameters. Nothing is measured or drawn; each keeps its children and settings.
+// Stand-in for the Android host (not rebuilt): android.widget's layouts (FrameLayout, LinearLayout, RadioGroup, RelativeLayout, GridLayout) and their layout parameters. Each keeps its children and settings; a LinearLayout lays its children out one after another, the others as ViewGroup does; nothing is drawn.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
@@ -46,6 +47,61 @@ namespace Android.Widget
         }
 
         internal override ViewGroup.LayoutParams GenerateLayoutParams(int width, int height) => new LayoutParams(width, height);
+
+        /// <summary>
+        /// The children without weight first, then the room left along the layout shared among the weighted ones by their weights.
+        /// </summary>
+        internal override (int width, int height) MeasureContent(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            int width = 0, height = 0;
+            var vertical = Orientation == Orientation.Vertical;
+            var alongSpec = vertical ? heightMeasureSpec : widthMeasureSpec;
+            float Weight(View child) => MeasureSpec.Mode(alongSpec) == MeasureSpec.Unspecified ? 0 : (child.LayoutParameters as LayoutParams)?.Weight ?? 0;
+            void Add((int width, int height) size)
+            {
+                width = vertical ? Math.Max(width, size.width) : width + size.width;
+                height = vertical ? height + size.height : Math.Max(height, size.height);
+            }
+            var weighted = new List<View>();
+            foreach (var child in ShownChildren())
+            {
+                if (Weight(child) > 0)
+                    weighted.Add(child);
+                else
+                    Add(MeasureChild(child, widthMeasureSpec, heightMeasureSpec, vertical ? 0 : width, vertical ? height : 0));
+            }
+            var room = Math.Max(0, MeasureSpec.Size(alongSpec) - (vertical ? PaddingTop + PaddingBottom + height : PaddingLeft + PaddingRight + width));
+            var totalWeight = weighted.Sum(Weight);
+            foreach (var child in weighted)
+            {
+                var (left, top, right, bottom) = Margins(child);
+                var share = (int)(room * Weight(child) / totalWeight) - (vertical ? top + bottom : left + right);
+                var across = vertical
+                    ? MeasureSpec.ForChild(widthMeasureSpec, PaddingLeft + PaddingRight + left + right, child.LayoutParameters.Width)
+                    : MeasureSpec.ForChild(heightMeasureSpec, PaddingTop + PaddingBottom + top + bottom, child.LayoutParameters.Height);
+                var along = MeasureSpec.Make(share, MeasureSpec.Exactly);
+                child.Measure(vertical ? across : along, vertical ? along : across);
+                Add((child.MeasuredWidth + left + right, child.MeasuredHeight + top + bottom));
+            }
+            return (width + PaddingLeft + PaddingRight, height + PaddingTop + PaddingBottom);
+        }
+
+        /// <summary>
+        /// The shown children one after another, down or across.
+        /// </summary>
+        protected override void OnLayout(bool changed, int left, int top, int right, int bottom)
+        {
+            int x = PaddingLeft, y = PaddingTop;
+            foreach (var child in ShownChildren())
+            {
+                var margins = Margins(child);
+                child.Layout(x + margins.left, y + margins.top, x + margins.left + child.MeasuredWidth, y + margins.top + child.MeasuredHeight);
+                if (Orientation == Orientation.Vertical)
+                    y += margins.top + child.MeasuredHeight + margins.bottom;
+                else
+                    x += margins.left + child.MeasuredWidth + margins.right;
+            }
+        }
 
         [Register("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
         public new partial class LayoutParams : MarginLayoutParams

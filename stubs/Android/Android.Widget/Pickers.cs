@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.widget.NumberPicker and DatePicker, keeping their values and raising their change events.
+// Stand-in for the Android host (not rebuilt): android.widget.NumberPicker and DatePicker, keeping their values (a date within MinDate and MaxDate) and raising their change events.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -65,9 +65,28 @@ namespace Android.Widget
         public DatePicker(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected DatePicker(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public long MinDate { get; set; }
+        long minDate = new DateTimeOffset(1900, 1, 1, 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds();
+        long maxDate = new DateTimeOffset(2100, 12, 31, 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds();
 
-        public long MaxDate { get; set; }
+        public long MinDate
+        {
+            get => minDate;
+            set
+            {
+                minDate = value;
+                UpdateDate(Year, Month, DayOfMonth);
+            }
+        }
+
+        public long MaxDate
+        {
+            get => maxDate;
+            set
+            {
+                maxDate = value;
+                UpdateDate(Year, Month, DayOfMonth);
+            }
+        }
 
         public int Year { get; private set; }
 
@@ -75,11 +94,20 @@ namespace Android.Widget
 
         public int DayOfMonth { get; private set; }
 
+        /// <summary>
+        /// The picker keeps its date between MinDate and MaxDate (milliseconds since the epoch), as Android's does.
+        /// </summary>
         public void UpdateDate(int year, int month, int dayOfMonth)
         {
-            Year = year;
-            Month = month;
-            DayOfMonth = dayOfMonth;
+            if (year == 0)
+                return;
+            var date = new DateTime(year, month + 1, dayOfMonth);
+            var min = DateTimeOffset.FromUnixTimeMilliseconds(minDate).LocalDateTime.Date;
+            var max = DateTimeOffset.FromUnixTimeMilliseconds(maxDate).LocalDateTime.Date;
+            date = date < min ? min : date > max ? max : date;
+            Year = date.Year;
+            Month = date.Month - 1;
+            DayOfMonth = date.Day;
         }
     }
 }

@@ -41,7 +41,26 @@ namespace Android.Widget
                 text = value ?? new Java.Lang.String(string.Empty);
                 var now = text.ToString();
                 TextChanged?.Invoke(this, new TextChangedEventArgs(now, 0, before, now.Length));
+                RequestLayout();
             }
+        }
+
+        /// <summary>
+        /// The text's lines at its size (14sp when none is set), each character half as wide as the text is high, wrapped at the width it may take.
+        /// </summary>
+        internal override (int width, int height) MeasureContent(int widthMeasureSpec, int heightMeasureSpec)
+        {
+            var size = TextSize > 0 ? TextSize : TypedValue.ApplyDimension(ComplexUnitType.Sp, 14, Resources.DisplayMetrics);
+            var lines = (Text.Length > 0 ? Text : Hint ?? string.Empty).Split('\n');
+            var room = MeasureSpec.Mode(widthMeasureSpec) == MeasureSpec.Unspecified ? int.MaxValue : Math.Max(1, MeasureSpec.Size(widthMeasureSpec) - PaddingLeft - PaddingRight);
+            int width = 0, count = 0;
+            foreach (var line in lines)
+            {
+                var lineWidth = (int)Math.Ceiling(line.Length * size / 2);
+                width = Math.Max(width, Math.Min(lineWidth, room));
+                count += Math.Max(1, (int)Math.Ceiling(lineWidth / (double)room));
+            }
+            return (width + PaddingLeft + PaddingRight, (int)Math.Ceiling(count * size * 1.2) + PaddingTop + PaddingBottom);
         }
 
         public string Hint { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): androidx.fragment's Fragment and DialogFragment. A fragment's lifecycle methods are called by its FragmentManager as its host activity moves through its own lifecycle and as transactions add or remove it.
+// Stand-in for the Android host (not rebuilt): androidx.fragment's Fragment and DialogFragment. A fragment's lifecycle methods are called by its FragmentManager as its host activity moves through its own lifecycle and as transactions add or remove it; a dialog fragment is removed when its dialog is cancelled or dismissed.
 using System;
 using Android.Content;
 using Android.Content.PM;
@@ -68,6 +68,9 @@ namespace AndroidX.Fragment.App
         public string GetString(int resId) => Resources.GetString(resId);
 
         public void StartActivity(Intent intent) => RequireContext().StartActivity(intent);
+
+        public void StartActivityForResult(Intent intent, int requestCode) =>
+            Android.App.ActivityThread.RequestStartForResult(new Android.App.ActivityResultRequest(RequireActivity(), intent, requestCode, this));
 
         public virtual void OnAttach(Context context)
         {
@@ -140,8 +143,10 @@ namespace AndroidX.Fragment.App
     }
 
     [Register("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
-    public partial class DialogFragment : Fragment
+    public partial class DialogFragment : Fragment, IDialogInterfaceOnCancelListener, IDialogInterfaceOnDismissListener
     {
+        bool dismissed;
+
         public DialogFragment()
         {
         }
@@ -161,17 +166,33 @@ namespace AndroidX.Fragment.App
         {
             Dialog = OnCreateDialog(savedInstanceState);
             Dialog.SetCancelable(Cancelable);
+            Dialog.SetOnCancelListener(this);
+            Dialog.SetOnDismissListener(this);
             return Dialog;
         }
 
         public virtual void Show(FragmentManager manager, string tag)
         {
+            dismissed = false;
             manager.BeginTransaction().Add(this, tag).Commit();
         }
 
         public virtual void Dismiss()
         {
+            if (dismissed)
+                return;
+            dismissed = true;
             ParentFragmentManager?.BeginTransaction().Remove(this).CommitAllowingStateLoss();
+        }
+
+        public virtual void OnCancel(IDialogInterface dialog)
+        {
+        }
+
+        public virtual void OnDismiss(IDialogInterface dialog)
+        {
+            if (!dismissed)
+                Dismiss();
         }
 
         public virtual void DismissAllowingStateLoss() => Dismiss();

@@ -1,10 +1,16 @@
-using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Gms.Auth.Api.SignIn;
+using Android.Gms.Fitness;
 using Android.Provider;
+using Android.Widget;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions.HealthApp;
+using SmartWatch.Mvvm.Abstractions.HealthApp.Permissions;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Home;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions;
 using SmartWatch.Tests.Support;
@@ -13,7 +19,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
-    /// J32 the watch as the phone camera's shutter, J33 linking Google Fit (the phone has no Google account).
+    /// J32 the watch as the phone camera's shutter, J33 linking Google Fit (Google sign-in on the phone) and pushing to it.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class CameraAndHealthAppTests
@@ -41,56 +47,92 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         [Fact]
-        public void LinkingGoogleFitAsksGoogleSignInForTheSelectedDataTypes()
+        public void GoogleFitLinkedFromTheBtPageGetsTheNextSyncsData()
         {
             var permissions = OpenGoogleFit();
-            Assert.All(permissions.Permissions, p => Assert.True(p.Selected && !p.Granted));
-            Intent asked = null;
-            EventHandler<Intent> started = (sender, intent) => asked = intent.Action == GoogleSignIn.SignInAction ? intent : asked;
-            ActivityThread.StartActivityRequested += started;
+            Assert.All(Rows(permissions), row => Assert.True(row.Checked && row.Enabled));
 
-            BtPage.Run(app, permissions.RequestGrantCommand);
+            app.Click(permissions, Resource.Id.grantButton);
 
-            ActivityThread.StartActivityRequested -= started;
-            Assert.NotNull(asked);
-            Assert.Equal("7001", asked.GetStringExtra("requestCode"));
-            Assert.All(permissions.Permissions, p => Assert.False(p.Granted));
-            Assert.Equal(HealthAppConnectionStatus.Off, app.Resolve<IHealthAppProvider>().GetOrCreate(HealthAppType.GoogleFit).PermissionsManager.ConnectionStatus);
+            Assert.True(app.WaitFor(() => Rows(permissions).All(row => !row.Enabled)), "Google sign-in did not grant the asked types");
+            Assert.Equal(HealthAppConnectionStatus.On, GoogleFit.ConnectionStatus);
+            Assert.False(app.Find<Button>(permissions, Resource.Id.grantButton).Enabled);
+
+            var home = app.Show<HomeStepsViewModel>(() => app.Phone.Navigation.Navigate<MainViewModel>());
+            BtPage.Run(app, home.SyncCommand);
+            Assert.True(app.WaitFor(() => StandInGoogleFit.Points("com.google.step_count.delta").Count > 0 && StandInGoogleFit.Points("com.google.heart_rate.bpm").Count > 0),
+                "the sync pushed nothing to Google Fit");
+            Assert.All(StandInGoogleFit.Points("com.google.step_count.delta"), point => Assert.True((int)point["steps"] > 0));
         }
 
         [Fact]
-        public void OnlyUnselectingTheLastDataTypeAsksFirstAndGrantNeedsASelection()
+        public void RevokingTakesAllAccessBackAndOnlyUnselectingTheLastTypeAsksFirst()
         {
-            BtPage.Open(app);
-            var other = BtPage.Tab<SetupOtherViewModel>(app, SmartWatch.Droid.Resource.Id.otherTab);
-            var links = BtPage.Show<FitnessLinksViewModel>(app, other.FitnessLinksCommand);
-            var permissions = BtPage.Show<HealthAppPermissionsSettingsViewModel>(app, links.LinkGoogleFit);
-            app.WaitFor(() => permissions.Permissions != null && permissions.Permissions.All(p => p.Selected));
+            var permissions = OpenGoogleFit(fromHealthLinks: true);
+            app.Click(permissions, Resource.Id.grantButton);
+            app.WaitFor(() => Rows(permissions).All(row => !row.Enabled));
+
+            app.Click(permissions, Resource.Id.revokeAllButton);
+
+            Assert.True(app.WaitFor(() => Rows(permissions).All(row => row.Enabled)));
+            Assert.Equal(HealthAppConnectionStatus.Off, GoogleFit.ConnectionStatus);
+            Assert.Null(GoogleSignIn.GetLastSignedInAccount(Application.Context));
+
+            var count = Rows(permissions).Count;
             var windows = ActivityThread.Windows.Count;
-            foreach (var permission in permissions.Permissions.Take(permissions.Permissions.Length - 1))
+            for (var position = 0; position < count - 1; position++)
             {
-                app.Phone.OnMainThread(() => permission.Selected = false);
-                app.Settle();
+                app.ClickRow(permissions, Resource.Id.healthAppPermissionsList, position, Resource.Id.healthAppPermissionCheckBox);
             }
             Assert.Equal(windows, ActivityThread.Windows.Count);
-            Assert.True(permissions.RequestGrantCommand.CanExecute(null));
+            Assert.True(app.Find<Button>(permissions, Resource.Id.grantButton).Enabled);
 
-            var last = permissions.Permissions.Last();
-            app.Phone.OnMainThread(() => last.Selected = false);
+            app.ClickRow(permissions, Resource.Id.healthAppPermissionsList, count - 1, Resource.Id.healthAppPermissionCheckBox);
             app.WaitFor(() => ActivityThread.Windows.Count > windows);
             var warning = ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().Last();
             app.Phone.OnMainThread(() => warning.GetButton((int)DialogButtonType.Positive).PerformClick());
             app.Settle();
 
-            Assert.False(last.Selected);
-            Assert.False(permissions.RequestGrantCommand.CanExecute(null));
+            Assert.All(Rows(permissions), row => Assert.False(row.Checked));
+            Assert.False(app.Find<Button>(permissions, Resource.Id.grantButton).Enabled);
         }
 
-        private HealthAppPermissionsSettingsViewModel OpenGoogleFit()
+        private IHealthAppPermissionsManager GoogleFit => app.Resolve<IHealthAppProvider>().GetOrCreate(HealthAppType.GoogleFit).PermissionsManager;
+
+        /// <summary>
+        /// The data types' check boxes in the list's rows.
+        /// </summary>
+        private List<CheckBox> Rows(HealthAppPermissionsSettingsViewModel permissions) =>
+            Enumerable.Range(0, app.Rows(permissions, Resource.Id.healthAppPermissionsList))
+                .Select(position => (CheckBox)app.Row(permissions, Resource.Id.healthAppPermissionsList, position, Resource.Id.healthAppPermissionCheckBox))
+                .ToList();
+
+        /// <summary>
+        /// Google Fit's data types as the BT page's Google Fit row (or the Other tab's health links) opens them, all selected and none granted.
+        /// </summary>
+        private HealthAppPermissionsSettingsViewModel OpenGoogleFit(bool fromHealthLinks = false)
         {
             var page = BtPage.Open(app);
-            var permissions = BtPage.Show<HealthAppPermissionsSettingsViewModel>(app, page.OpenNativeHealthAppSettingsCommand, HealthAppType.GoogleFit);
-            app.WaitFor(() => permissions.Permissions != null && permissions.Permissions.All(p => p.Selected));
+            if (GoogleFit.ConnectionStatus != HealthAppConnectionStatus.Off)
+            {
+                app.Phone.OnMainThread(() => { _ = GoogleFit.RevokeAll(); });
+            }
+            HealthAppPermissionsSettingsViewModel permissions;
+            if (fromHealthLinks)
+            {
+                var other = BtPage.Tab<SetupOtherViewModel>(app, Resource.Id.otherTab);
+                var links = BtPage.Show<FitnessLinksViewModel>(app, other.FitnessLinksCommand);
+                permissions = app.Click<HealthAppPermissionsSettingsViewModel>(links, Resource.Id.linkGoogleFitButton);
+            }
+            else
+            {
+                permissions = app.Click<HealthAppPermissionsSettingsViewModel>(page, Resource.Id.googleFitLayout);
+            }
+            app.WaitFor(() => permissions.Permissions != null && app.Rows(permissions, Resource.Id.healthAppPermissionsList) == permissions.Permissions.Length);
+            if (Rows(permissions).Any(row => !row.Checked))
+            {
+                app.Click(permissions, Resource.Id.switchSelectionButton);
+            }
             return permissions;
         }
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
+using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Models;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common.Enums;
@@ -14,7 +15,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
-    /// The 009 jobs of issue 7: the weather forecast pushed to the watch (weather stand-in) and the EPO
+    /// The weather forecast for the phone's place pushed to the watch (location and weather stand-ins) and the EPO
     /// (GPS assistance) files (EPO stand-in).
     /// </summary>
     [Collection(AppCollection.Name)]
@@ -30,19 +31,26 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         [Fact]
-        public void WeatherAskedForByTheBraceletIsTheForecastForThePhonesPlace()
+        public void OnConnectingTheWatchGetsTheForecastForThePhonesPlace()
         {
-            BtPage.Open(app);
-            app.Resolve<IDataManager>().SaveLocationWithDate(new LocationWithDateModel
+            var page = BtPage.Open(app);
+            app.Resolve<IDataManager>().SaveLocationWithDate(new LocationWithDateModel());
+            app.Resolve<IDataManager>().SaveWeatherInfo(null);
+            Environment.SetEnvironmentVariable("SMARTWATCH_LOCATION", FormattableString.Invariant($"{Latitude},{Longitude}"));
+            try
             {
-                LocationModel = new LocationModel { Latitude = Latitude, Longitude = Longitude },
-                DateTime = DateTime.Now
-            });
-            app.Bracelet.Weather = null;
+                app.Bracelet.IsOn = false;
+                app.WaitFor(() => !app.Resolve<IWatchManager>().IsConnected);
+                app.Bracelet.Weather = null;
+                app.Bracelet.IsOn = true;
+                app.Click(page, SmartWatch.Droid.Resource.Id.reconnectButton);
 
-            app.Bracelet.RequestWeather();
-
-            Assert.True(app.WaitFor(() => app.Bracelet.Weather?.Count > 0));
+                Assert.True(app.WaitFor(() => app.Bracelet.Weather?.Count > 0));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SMARTWATCH_LOCATION", null);
+            }
             var forecast = JsonNode.Parse(JsonSerializer.Serialize(app.Servers.Weather.Forecast(Latitude, Longitude, DateTime.UtcNow)))["list"].AsArray();
             var today = forecast.Where(e => DateTimeOffset.FromUnixTimeSeconds((long)e["dt"]).LocalDateTime.Date == DateTime.Today).ToList();
             var first = app.Bracelet.Weather[0];
@@ -50,6 +58,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             Assert.Equal((int)today.Min(e => (double)e["main"]["temp_min"]), first.Low);
             Assert.Equal((int)today.Max(e => (double)e["main"]["temp_max"]), first.High);
             Assert.Equal(DateTime.Today, DateTimeOffset.FromUnixTimeMilliseconds(first.Date).LocalDateTime.Date);
+            Assert.Equal((Latitude, Longitude), (app.Resolve<IDataManager>().LoadLocationWithDate().LocationModel.Latitude, app.Resolve<IDataManager>().LoadLocationWithDate().LocationModel.Longitude));
         }
 
         [Fact]

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.Provider;
+using DialogFragment = AndroidX.Fragment.App.DialogFragment;
+using MvvmCross.Views;
+using SmartWatch.Core.Abstractions;
+using SmartWatch.Core.Models.Tables.ECG;
+using SmartWatch.Droid;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.Common.Enums;
+using SmartWatch.Mvvm.ViewModels.Calendar;
+using SmartWatch.Mvvm.ViewModels.ConnectionManager;
+using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Mvvm.ViewModels.Home.Sport;
+using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Mvvm.ViewModels.Tracking.Sos;
+using SmartWatch.Tests.BluetoothHealth;
+using SmartWatch.Tests.BluetoothSettings;
+using SmartWatch.Tests.BluetoothSettings2;
+using SmartWatch.Tests.FirstRun;
+using SmartWatch.Tests.GpsSettings;
+using SmartWatch.Tests.Support;
+using Xunit;
+
+namespace SmartWatch.Tests.Start
+{
+    /// <summary>
+    /// The phone's part in the jobs whose test files are the other groups': Back and a tap outside a
+    /// sheet (J01), a card drawn to a picture (J19), the date picker's range (J31), the PDF handed to
+    /// another app (J16) and the SIM's number (J42).
+    /// </summary>
+    [Collection(AppCollection.Name)]
+    public class PhoneTests
+    {
+        private readonly AppFixture app;
+
+        public PhoneTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void BackAndATapOutsideCloseOnlyTheOpenSheet()
+        {
+            var terms = FirstRunSteps.StartFirstRun(app);
+            foreach (var close in new Action[] { app.Phone.Back, app.Phone.TapOutside })
+            {
+                app.Click<TermsBottomSheetViewModel>(terms, Resource.Id.termsLinkTextView);
+                Assert.Contains(app.Phone.CurrentFragments, f => f is DialogFragment);
+
+                close();
+                app.Settle();
+
+                Assert.DoesNotContain(app.Phone.CurrentFragments, f => f is DialogFragment);
+                Assert.DoesNotContain(ActivityThread.Windows.OfType<Dialog>(), d => d.IsShowing);
+                Assert.Contains(app.Phone.CurrentFragments, f => f is IMvxView view && view.ViewModel == terms && f.IsResumed);
+            }
+        }
+
+        [Fact]
+        public void TheTrainingCardIsDrawnAtItsLaidOutSizeAndSharedFromTheCache()
+        {
+            var preview = TrainingSteps.OpenSharingPreview(app, TrainingSteps.RecordAndSyncTraining(app));
+            var card = app.Find<Android.Views.View>(preview, Resource.Id.bsSharingPreviewLayout);
+            var gallery = GalleryCount();
+
+            app.Click(preview, Resource.Id.bsSaveButton);
+
+            Assert.True(app.WaitFor(() => GalleryCount() == gallery + 1));
+            var stream = new System.IO.MemoryStream();
+            Application.Context.ContentResolver.OpenInputStream(NewestPicture()).CopyTo(stream);
+            var saved = Android.Graphics.BitmapFactory.DecodeByteArray(stream.ToArray(), 0, (int)stream.Length);
+            Assert.Equal((card.Height, card.Width), (saved.Width, saved.Height));
+            Assert.True(card.Width > 0 && card.Height > 0);
+
+            var shared = StartedFor(() => app.Click(preview, Resource.Id.bsShareButton));
+            Assert.Equal($"content://{Application.Context.PackageName}.fileprovider/cache/share_image.png", ((Intent)shared.GetParcelableExtra(Intent.ExtraIntent)).GetParcelableExtra(Intent.ExtraStream).ToString());
+        }
+
+        [Fact]
+        public void APeriodStartDayInTheFutureCannotBePicked()
+        {
+            var page = BtPage.Open(app);
+            var parameters = app.Click<PhysicalPatametersViewModel>(page, Resource.Id.physicalParametersButton);
+            var settings = BtPage.Show<PhysiologicalSettingsViewModel>(app, parameters.WomanSettingsCommand);
+
+            app.Click(settings, Resource.Id.bs2StartDayButton);
+            var picker = ActivityThread.Windows.OfType<DatePickerDialog>().Last(d => d.IsShowing);
+            var tomorrow = DateTime.Today.AddDays(1);
+            app.Phone.OnMainThread(() =>
+            {
+                picker.DatePicker.UpdateDate(tomorrow.Year, tomorrow.Month - 1, tomorrow.Day);
+                picker.GetButton((int)DialogButtonType.Positive).PerformClick();
+            });
+            app.Settle();
+
+            Assert.Equal(DateTime.Today, new DateTime(picker.DatePicker.Year, picker.DatePicker.Month + 1, picker.DatePicker.DayOfMonth));
+            Assert.Equal(DateTime.Today, app.Resolve<IDataManager>().LoadPhysiologicalSettingsModel().CycleStartDate.Date);
+        }
+
+        [Fact]
+        public void TheEcgPdfIsHandedToTheViewerAndToSharingAsTheAppsFile()
+        {
+            WatchSteps.EnsurePaired(app);
+            var date = DateTime.Now.AddDays(-2);
+            app.Resolve<IRepository>().PutECGMeasurementAsync(new EcgDataTable { Date = date, EndDate = date.AddSeconds(30), HR = 70, HRV = 40, EcgData = Enumerable.Range(0, 3000).Select(i => (float)Math.Sin(i / 10.0)).ToArray() }).Wait();
+            var home = WatchSteps.OpenHome(app);
+            var heart = app.Show<HomeHeartRateViewModel>(() => home.HeartRateCommand.ExecuteAsync());
+            var main = app.Show<EcgMainViewModel>(() => heart.OpenEcgMeasurementsCommand.ExecuteAsync());
+            var measurement = app.Show<EcgMeasurementViewModel>(() =>
+            {
+                main.ItemSelectedCommand.Execute(app.Resolve<IRepository>().GetECGMeasurementAsync().Result.Single(e => e.Date == date));
+                return System.Threading.Tasks.Task.CompletedTask;
+            });
+
+            var viewed = StartedFor(() => WatchSteps.Run(app, () => measurement.ViewPdfCommand.Execute()));
+            var shared = StartedFor(() => WatchSteps.Run(app, () => measurement.ShareCommand.Execute()));
+
+            Assert.Equal((Intent.ActionView, "application/pdf"), (viewed.Action, viewed.Type));
+            Assert.Matches($"^content://{Application.Context.PackageName}.fileprovider/files/.+\\.pdf$", viewed.Data.ToString());
+            Assert.Equal(viewed.Data.ToString(), ((Intent)shared.GetParcelableExtra(Intent.ExtraIntent)).GetParcelableExtra(Intent.ExtraStream).ToString());
+        }
+
+        [Fact]
+        public void TheCurrentSimsNumberBecomesTheWatchsSosNumber()
+        {
+            Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", "+4915100000042");
+            try
+            {
+                var watch = GpsWatchSteps.EnsureWatch(app, "PHONESIMNUMBER1");
+                var sos = GpsWatchSteps.Tap<SosPhonesViewModel>(app, GpsWatchSteps.OpenDashboard(app, watch).SOSCommand);
+                var edit = GpsWatchSteps.Tap<SosPhoneEditViewModel>(app, sos.SetPhoneCommand, PhoneNumberType.First);
+
+                GpsWatchSteps.Run(app, () => edit.UseCurrentSimCommand.Execute());
+
+                Assert.True(app.WaitFor(() => edit.PhoneNumber == "+4915100000042"));
+                Assert.Equal("+4915100000042", GpsWatchSteps.ServerSettings(app, watch).SosPhones.Phone1);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", null);
+            }
+        }
+
+        /// <summary>
+        /// The intent the app asks the phone to start while the action runs.
+        /// </summary>
+        private Intent StartedFor(Action action)
+        {
+            var started = new List<Intent>();
+            EventHandler<Intent> onStart = (sender, intent) => started.Add(intent);
+            ActivityThread.StartActivityRequested += onStart;
+            try
+            {
+                action();
+                app.WaitFor(() => started.Count > 0);
+            }
+            finally
+            {
+                ActivityThread.StartActivityRequested -= onStart;
+            }
+            return started.Single();
+        }
+
+        private static int GalleryCount()
+        {
+            var cursor = Application.Context.ContentResolver.Query(MediaStore.Images.Media.ExternalContentUri, null, null, null, null);
+            var count = 0;
+            while (cursor.MoveToNext())
+            {
+                count++;
+            }
+            return count;
+        }
+
+        private static Android.Net.Uri NewestPicture()
+        {
+            ActivityThread.AnswerByOtherApp(new Intent(Intent.ActionPick, MediaStore.Images.Media.ExternalContentUri), out _, out var data);
+            return data.Data;
+        }
+    }
+}
