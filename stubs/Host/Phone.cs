@@ -1,8 +1,8 @@
 // Stands in for the phone (the Android host) and does no more: it starts the app's MainLauncher activity,
 // runs each activity the app starts or finishes through its lifecycle on the main looper (as Android's
 // activity manager does for one task), hands an activity started for result the answer of the phone's other
-// app that takes it, sends Back and taps outside to the open dialog first, and notes each screen the app's
-// presenter opens.
+// app that takes it, sends Back and taps outside to the open dialog first, posts other apps' notifications
+// to the app's notification listener, and notes each screen the app's presenter opens.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,6 +14,7 @@ using System.Xml.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Service.Notification;
 using Android.Views;
 using AndroidX.Fragment.App;
 using MvvmCross;
@@ -34,6 +35,7 @@ namespace SmartWatch.Host
     {
         private const string ActionMain = "android.intent.action.MAIN";
         private const string CategoryDefault = "android.intent.category.DEFAULT";
+        private const string NotificationListenerPermission = "android.permission.BIND_NOTIFICATION_LISTENER_SERVICE";
         private static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
 
         private readonly Instrumentation instrumentation = new Instrumentation();
@@ -43,6 +45,7 @@ namespace SmartWatch.Host
         private Task screenLookups = Task.CompletedTask;
         private IMvxNavigationService navigation;
         private long lastChange = Environment.TickCount64;
+        private int notifications;
 
         public Phone(Assembly app = null, TextWriter log = null)
         {
@@ -152,6 +155,26 @@ namespace SmartWatch.Host
                 Directory.Delete(folder.AbsolutePath, true);
                 Directory.CreateDirectory(folder.AbsolutePath);
             }
+        }
+
+        /// <summary>
+        /// Another app on the phone (a chat, the mail) posts a notification; Android hands it to the app's declared
+        /// notification listener, to which the user has given notification access.
+        /// </summary>
+        public void PostNotification(string packageName, string title, string text, string category = null)
+        {
+            var listener = DeclaredService(NotificationListenerService.ServiceInterface, NotificationListenerPermission);
+            if (listener == null)
+            {
+                log.WriteLine($"phone: no notification listener for {packageName}'s notification");
+                return;
+            }
+            var notification = new AndroidX.Core.App.NotificationCompat.Builder(Application.Context, packageName)
+                .SetContentTitle(title)
+                .SetContentText(text)
+                .SetCategory(category)
+                .Build();
+            ActivityThread.PostNotification(listener, packageName, Interlocked.Increment(ref notifications), notification);
         }
 
         /// <summary>
@@ -419,6 +442,25 @@ namespace SmartWatch.Host
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The app's service whose manifest entry takes the action and is guarded by the permission.
+        /// </summary>
+        private Type DeclaredService(string action, string permission)
+        {
+            var manifestPath = Path.Combine(Path.GetDirectoryName(App.Location), "AndroidManifest.xml");
+            if (!File.Exists(manifestPath))
+            {
+                return null;
+            }
+
+            var manifest = XDocument.Load(manifestPath).Root;
+            var service = manifest.Descendants("service").FirstOrDefault(s =>
+                (string)s.Attribute(AndroidNs + "permission") == permission
+                && s.Elements("intent-filter").Elements("action").Any(a => (string)a.Attribute(AndroidNs + "name") == action));
+            var name = (string)service?.Attribute(AndroidNs + "name");
+            return name == null ? null : AppTypes.FirstOrDefault(type => string.Equals(type.FullName, name, StringComparison.OrdinalIgnoreCase));
         }
 
         private void FollowNavigation()

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder the process started with, starting activities), and ActivityThread, where the host stand-in hears of activities to start (for result too, which the phone's other apps answer) or finish and finds the task's activities, the windows (dialogs, popups) and toasts on screen.
+// Stand-in for the Android host (not rebuilt): android.app.ContextImpl, the phone's side of every Context (resources, system services, preferences, the app's files and cache folders under the temp folder the process started with, starting activities), and ActivityThread, where the host stand-in hears of activities to start (for result too, which the phone's other apps answer) or finish, posts other apps' notifications to the app's listener and finds the task's activities, the windows (dialogs, popups) and toasts on screen.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -217,6 +217,39 @@ namespace Android.App
                         service.OnDestroy();
                     });
                 }
+            }
+        }
+
+        static readonly HashSet<Type> notificationListeners = new HashSet<Type>();
+
+        /// <summary>
+        /// Another app posts a notification: the phone binds the app's notification listener service the first time, as Android binds
+        /// a listener the user gave notification access, then hands the listener the notification on the main looper.
+        /// </summary>
+        public static void PostNotification(Type listener, string packageName, int id, Notification notification)
+        {
+            lock (notificationListeners)
+            {
+                if (notificationListeners.Add(listener))
+                    BindService(ContextImpl.Instance, new Intent(Application.Context, listener) { Action = Android.Service.Notification.NotificationListenerService.ServiceInterface }, new ListenerConnection());
+            }
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                Service service;
+                lock (services)
+                    service = services.TryGetValue(listener, out var entry) ? entry.service : null;
+                (service as Android.Service.Notification.NotificationListenerService)?.OnNotificationPosted(new Android.Service.Notification.StatusBarNotification(packageName, id, notification));
+            });
+        }
+
+        sealed class ListenerConnection : Java.Lang.Object, IServiceConnection
+        {
+            public void OnServiceConnected(ComponentName name, IBinder service)
+            {
+            }
+
+            public void OnServiceDisconnected(ComponentName name)
+            {
             }
         }
 

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
 
 namespace Android.App
@@ -50,12 +51,23 @@ namespace Android.App
     [Register("android/app/Notification", DoNotGenerateAcw = true)]
     public partial class Notification : Java.Lang.Object
     {
-        internal Notification(string title, string text, PendingIntent contentIntent)
+        public const string CategoryCall = "call";
+        public const string ExtraText = "android.text";
+        public const string ExtraTitle = "android.title";
+
+        internal Notification(string title, string text, PendingIntent contentIntent, string category)
         {
             Title = title;
             Text = text;
             ContentIntent = contentIntent;
+            Category = category;
+            Extras.PutString(ExtraTitle, title);
+            Extras.PutString(ExtraText, text);
         }
+
+        public Bundle Extras { get; } = new Bundle();
+
+        public string Category { get; }
 
         public string Title { get; }
 

@@ -16,6 +16,7 @@ namespace AndroidX.Core.App
             string title;
             string text;
             PendingIntent contentIntent;
+            string category;
 
             public Builder(Context context, string channelId)
             {
@@ -33,6 +34,12 @@ namespace AndroidX.Core.App
             public Builder SetContentText(string text)
             {
                 this.text = text;
+                return this;
+            }
+
+            public Builder SetCategory(string category)
+            {
+                this.category = category;
                 return this;
             }
 
@@ -58,7 +65,7 @@ namespace AndroidX.Core.App
 
             public Builder SetSmallIcon(int icon) => this;
 
-            public Notification Build() => new Notification(title, text, contentIntent);
+            public Notification Build() => new Notification(title, text, contentIntent, category);
         }
 
         [Register("androidx/core/app/NotificationCompat$Style", DoNotGenerateAcw = true)]

@@ -1,3 +1,4 @@
+using System.Linq;
 using Com.Zjw.Zhbraceletsdk.Service;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
@@ -27,12 +28,44 @@ namespace SmartWatch.Tests.BluetoothSettings
         private NotificationsViewModel OpenNotifications(bool forwarding)
         {
             var page = OpenBtPage(app);
-            var notifications = Tap<NotificationsViewModel>(app, page.AppsNotificationsCommand);
+            var notifications = app.Click<NotificationsViewModel>(page, Resource.Id.appsNotificationsButton);
             if (notifications.IsNotificationEnabled != forwarding)
             {
-                Click(app, notifications, Resource.Id.bsNotificationsSwitch);
+                app.Click(notifications, Resource.Id.bsNotificationsSwitch);
             }
             return notifications;
+        }
+
+        [Fact]
+        public void NotificationsPostedOnThePhoneShowOnTheBraceletOnlyWhileForwardingIsOn()
+        {
+            var notifications = OpenNotifications(forwarding: true);
+            if (!notifications.IsEnableOther)
+            {
+                app.Click(notifications, Resource.Id.bsOtherSwitch);
+            }
+            if (!notifications.IsEnableCall)
+            {
+                app.Click(notifications, Resource.Id.bsCallSwitch);
+            }
+
+            app.Phone.PostNotification("com.example.chat", "Anna", "See you at eight");
+            app.Phone.PostNotification("com.example.mail", "Invoice 42", "Your invoice is ready");
+            app.Phone.PostNotification("com.example.dialer", "Incoming call", "Anna", Android.App.Notification.CategoryCall);
+
+            Assert.True(app.WaitFor(() => new[]
+            {
+                $"{ZhBraceletService.NotifyMessage}:Anna: See you at eight",
+                $"{ZhBraceletService.NotifyMessage}:Invoice 42: Your invoice is ready",
+                $"{ZhBraceletService.NotifyCall}:Incoming call: Anna",
+            }.All(app.Bracelet.Notifications.Contains)), "the bracelet shows: " + string.Join(" | ", app.Bracelet.Notifications));
+
+            app.Click(notifications, Resource.Id.bsNotificationsSwitch);
+            var shown = app.Bracelet.Notifications.Count;
+            app.Phone.PostNotification("com.example.chat", "Anna", "Are you there?");
+            app.Settle();
+
+            Assert.Equal(shown, app.Bracelet.Notifications.Count);
         }
 
         [Fact]
@@ -41,15 +74,15 @@ namespace SmartWatch.Tests.BluetoothSettings
             var notifications = OpenNotifications(forwarding: true);
             if (!notifications.IsEnableOther)
             {
-                Click(app, notifications, Resource.Id.bsOtherSwitch);
+                app.Click(notifications, Resource.Id.bsOtherSwitch);
             }
             if (notifications.IsEnableCall)
             {
-                Click(app, notifications, Resource.Id.bsCallSwitch);
+                app.Click(notifications, Resource.Id.bsCallSwitch);
             }
             Assert.Equal(Other, app.Bracelet.NotificationSwitch & (Call | Other));
 
-            Click(app, notifications, Resource.Id.bsCallSwitch);
+            app.Click(notifications, Resource.Id.bsCallSwitch);
             Assert.Equal(Call | Other, app.Bracelet.NotificationSwitch & (Call | Other));
             var saved = app.Resolve<IDataManager>().LoadAppNotifications();
             Assert.True(saved.IsEnable && saved.IsCallEnable && saved.IsOtherEnable);
@@ -61,7 +94,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             var notifications = OpenNotifications(forwarding: false);
             var onWatch = app.Bracelet.NotificationSwitch;
 
-            Click(app, notifications, Resource.Id.bsCallSwitch);
+            app.Click(notifications, Resource.Id.bsCallSwitch);
 
             Assert.Equal(onWatch, app.Bracelet.NotificationSwitch);
             Assert.Equal(notifications.IsEnableCall, app.Resolve<IDataManager>().LoadAppNotifications().IsCallEnable);
