@@ -35,14 +35,14 @@ namespace SmartWatch.Tests.BluetoothSettings2
         public void BraceletShutterTakesAPhotoIntoTheGallery()
         {
             var page = BtPage.Open(app);
-            var camera = BtPage.Show<CaptureCameraViewModel>(app, page.TakePhotoCommand);
+            var camera = app.Click<CaptureCameraViewModel>(page, Resource.Id.cameraControlView);
             app.WaitFor(() => app.Bracelet.CameraOpen);
             var photos = GalleryCount();
 
             app.Bracelet.PressShutter();
 
             Assert.True(app.WaitFor(() => GalleryCount() == photos + 1));
-            BtPage.Run(app, camera.FinishCommand);
+            app.Click(camera, Resource.Id.finishCaptureButton);
             Assert.True(app.WaitFor(() => !app.Bracelet.CameraOpen));
         }
 
