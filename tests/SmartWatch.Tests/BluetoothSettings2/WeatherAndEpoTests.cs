@@ -31,11 +31,16 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         [Fact]
-        public void OnConnectingTheWatchGetsTheForecastForThePhonesPlace()
+        public void OnConnectingTheWatchGetsTheForecastForThePhonesNewPlace()
         {
             var page = BtPage.Open(app);
+            var yesterday = new LocationWithDateModel { LocationModel = new LocationModel { Latitude = 52.52, Longitude = 13.40 }, DateTime = DateTime.Now.AddDays(-1) };
             app.Resolve<IDataManager>().SaveLocationWithDate(new LocationWithDateModel());
-            app.Resolve<IDataManager>().SaveWeatherInfo(null);
+            app.Resolve<IDataManager>().SaveWeatherInfo(new WeatherInfoWithLocation
+            {
+                WeatherInfoList = new[] { new WeatherInfo { Date = DateTime.Today.AddDays(-1) } },
+                LocationWithDateModel = yesterday
+            });
             Environment.SetEnvironmentVariable("SMARTWATCH_LOCATION", FormattableString.Invariant($"{Latitude},{Longitude}"));
             try
             {
