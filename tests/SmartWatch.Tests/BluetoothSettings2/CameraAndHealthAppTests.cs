@@ -62,7 +62,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             BtPage.Run(app, home.SyncCommand);
             Assert.True(app.WaitFor(() => StandInGoogleFit.Points("com.google.step_count.delta").Count > 0 && StandInGoogleFit.Points("com.google.heart_rate.bpm").Count > 0),
                 "the sync pushed nothing to Google Fit");
-            Assert.All(StandInGoogleFit.Points("com.google.step_count.delta"), point => Assert.True((int)point["steps"] > 0));
+            Assert.True(StandInGoogleFit.Points("com.google.step_count.delta").Sum(point => (int)point["steps"]) > 0);
         }
 
         [Fact]

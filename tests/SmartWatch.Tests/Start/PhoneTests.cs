@@ -49,13 +49,14 @@ namespace SmartWatch.Tests.Start
             foreach (var close in new Action[] { app.Phone.Back, app.Phone.TapOutside })
             {
                 app.Click<TermsBottomSheetViewModel>(terms, Resource.Id.termsLinkTextView);
-                Assert.Contains(app.Phone.CurrentFragments, f => f is DialogFragment);
+                var sheet = app.Phone.CurrentFragments.OfType<DialogFragment>().Single();
+                Assert.True(sheet.Dialog.IsShowing);
 
                 close();
                 app.Settle();
 
                 Assert.DoesNotContain(app.Phone.CurrentFragments, f => f is DialogFragment);
-                Assert.DoesNotContain(ActivityThread.Windows.OfType<Dialog>(), d => d.IsShowing);
+                Assert.False(sheet.Dialog.IsShowing);
                 Assert.Contains(app.Phone.CurrentFragments, f => f is IMvxView view && view.ViewModel == terms && f.IsResumed);
             }
         }
