@@ -1,6 +1,8 @@
 // Stands in for the phone (the Android host) and does no more: it starts the app's MainLauncher activity,
 // runs each activity the app starts or finishes through its lifecycle on the main looper (as Android's
-// activity manager does for one task) and notes each screen the app's presenter opens.
+// activity manager does for one task), hands an activity started for result the answer of the phone's other
+// app that takes it, sends Back and taps outside to the open dialog first, posts other apps' notifications
+// to the app's notification listener, and notes each screen the app's presenter opens.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,6 +14,8 @@ using System.Xml.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Service.Notification;
+using Android.Views;
 using AndroidX.Fragment.App;
 using MvvmCross;
 using MvvmCross.Navigation;
@@ -31,6 +35,7 @@ namespace SmartWatch.Host
     {
         private const string ActionMain = "android.intent.action.MAIN";
         private const string CategoryDefault = "android.intent.category.DEFAULT";
+        private const string NotificationListenerPermission = "android.permission.BIND_NOTIFICATION_LISTENER_SERVICE";
         private static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
 
         private readonly Instrumentation instrumentation = new Instrumentation();
@@ -40,6 +45,7 @@ namespace SmartWatch.Host
         private Task screenLookups = Task.CompletedTask;
         private IMvxNavigationService navigation;
         private long lastChange = Environment.TickCount64;
+        private int notifications;
 
         public Phone(Assembly app = null, TextWriter log = null)
         {
@@ -132,6 +138,7 @@ namespace SmartWatch.Host
             Environment.SetEnvironmentVariable("TMPDIR", Application.Context.CacheDir.AbsolutePath);
             ActivityThread.StartActivityRequested += (sender, intent) => Post(() => Launch(intent));
             ActivityThread.FinishRequested += (sender, activity) => Post(() => Finish(activity));
+            ActivityThread.StartActivityForResultRequested += (sender, request) => Post(() => LaunchForResult(request));
             log.WriteLine($"phone: {(Emulator ? "emulator" : "phone")}, launching {MainLauncher.Name}");
             StartActivity(new Intent(Application.Context, MainLauncher) { Action = ActionMain });
         }
@@ -151,9 +158,47 @@ namespace SmartWatch.Host
         }
 
         /// <summary>
-        /// The user presses Back.
+        /// Another app on the phone (a chat, the mail) posts a notification; Android hands it to the app's declared
+        /// notification listener, to which the user has given notification access.
         /// </summary>
-        public void Back() => OnMainThread(() => CurrentActivity?.OnBackPressed());
+        public void PostNotification(string packageName, string title, string text, string category = null)
+        {
+            var listener = DeclaredService(NotificationListenerService.ServiceInterface, NotificationListenerPermission);
+            if (listener == null)
+            {
+                log.WriteLine($"phone: no notification listener for {packageName}'s notification");
+                return;
+            }
+            var notification = new AndroidX.Core.App.NotificationCompat.Builder(Application.Context, packageName)
+                .SetContentTitle(title)
+                .SetContentText(text)
+                .SetCategory(category)
+                .Build();
+            ActivityThread.PostNotification(listener, packageName, Interlocked.Increment(ref notifications), notification);
+        }
+
+        /// <summary>
+        /// The user presses Back: it goes to the dialog open over the current activity, else to the activity.
+        /// </summary>
+        public void Back() => OnMainThread(() =>
+        {
+            var dialog = TopDialog();
+            if (dialog != null)
+            {
+                dialog.OnBackPressed();
+            }
+            else
+            {
+                CurrentActivity?.OnBackPressed();
+            }
+        });
+
+        /// <summary>
+        /// The user taps the screen outside the dialog open over the current activity.
+        /// </summary>
+        public void TapOutside() => OnMainThread(() => TopDialog()?.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, -1, -1, MetaKeyStates.None)));
+
+        private Dialog TopDialog() => ActivityThread.Windows.OfType<Dialog>().LastOrDefault(dialog => dialog.IsShowing && dialog.OwnerActivity == CurrentActivity);
 
         /// <summary>
         /// Returns once the main looper has had nothing queued or running for a moment, false when it is
@@ -294,6 +339,44 @@ namespace SmartWatch.Host
             }
         }
 
+        /// <summary>
+        /// An activity started for result: the app's own is launched; another app's (Google sign-in, the gallery)
+        /// pauses the caller, answers, and the caller gets the answer before it resumes.
+        /// </summary>
+        private void LaunchForResult(ActivityResultRequest request)
+        {
+            if ((request.Intent.ComponentType ?? Resolve(request.Intent)) != null)
+            {
+                Launch(request.Intent);
+                return;
+            }
+            if (!ActivityThread.AnswerByOtherApp(request.Intent, out var result, out var data))
+            {
+                log.WriteLine($"phone: no app for {request.Intent.Action} {request.Intent.Data}");
+                return;
+            }
+
+            var caller = request.Caller;
+            var resumed = states.TryGetValue(caller, out var state) && state == ActivityState.Resumed;
+            if (resumed)
+            {
+                instrumentation.CallActivityOnPause(caller);
+                states[caller] = ActivityState.Paused;
+            }
+            log.WriteLine($"phone: {request.Intent.Action} answers {result}");
+            Changed();
+            Post(() =>
+            {
+                request.Deliver(result, data);
+                if (resumed && states.TryGetValue(caller, out var now) && now == ActivityState.Paused)
+                {
+                    instrumentation.CallActivityOnResume(caller);
+                    states[caller] = ActivityState.Resumed;
+                }
+                Changed();
+            });
+        }
+
         private void Finish(Activity activity)
         {
             if (!states.TryGetValue(activity, out var state))
@@ -359,6 +442,25 @@ namespace SmartWatch.Host
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The app's service whose manifest entry takes the action and is guarded by the permission.
+        /// </summary>
+        private Type DeclaredService(string action, string permission)
+        {
+            var manifestPath = Path.Combine(Path.GetDirectoryName(App.Location), "AndroidManifest.xml");
+            if (!File.Exists(manifestPath))
+            {
+                return null;
+            }
+
+            var manifest = XDocument.Load(manifestPath).Root;
+            var service = manifest.Descendants("service").FirstOrDefault(s =>
+                (string)s.Attribute(AndroidNs + "permission") == permission
+                && s.Elements("intent-filter").Elements("action").Any(a => (string)a.Attribute(AndroidNs + "name") == action));
+            var name = (string)service?.Attribute(AndroidNs + "name");
+            return name == null ? null : AppTypes.FirstOrDefault(type => string.Equals(type.FullName, name, StringComparison.OrdinalIgnoreCase));
         }
 
         private void FollowNavigation()
