@@ -90,6 +90,10 @@ namespace SmartWatch.Mvvm.Implementations
         private async void LocationManagerLocationUpdatedAsync(object sender, LocationWithDateModel model)
         {
             WeatherInfoWithLocation lastStoredWeatherInfo = dataManager.LoadWeatherInfo();
+            if (lastStoredWeatherInfo?.LocationWithDateModel?.LocationModel == null)
+            {
+                return;
+            }
 
             double distanceDeg = CalculateDistance(model.LocationModel.Latitude, model.LocationModel.Longitude, lastStoredWeatherInfo.LocationWithDateModel.LocationModel.Latitude, lastStoredWeatherInfo.LocationWithDateModel.LocationModel.Longitude);
 

@@ -121,7 +121,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             if (fromHealthLinks)
             {
                 var other = BtPage.Tab<SetupOtherViewModel>(app, Resource.Id.otherTab);
-                var links = BtPage.Show<FitnessLinksViewModel>(app, other.FitnessLinksCommand);
+                var links = app.Click<FitnessLinksViewModel>(other, Resource.Id.fitnessLinksTextView);
                 permissions = app.Click<HealthAppPermissionsSettingsViewModel>(links, Resource.Id.linkGoogleFitButton);
             }
             else
