@@ -13,6 +13,7 @@ using SmartWatch.Core;
 using SmartWatch.Core.Models;
 using SmartWatch.Droid.Fragments;
 using SmartWatch.Droid.Fragments.Dialogs;
+using SmartWatch.Droid.TemplatesSelectors;
 using SmartWatch.Droid.Utils;
 using SmartWatch.Mvvm;
 using SmartWatch.Mvvm.ViewModels;
@@ -55,6 +56,7 @@ namespace SmartWatch.Droid.Fragments
             startTextView = view.FindViewById<TextView>(Resource.Id.startDateTextView);
             endTextView = view.FindViewById<TextView>(Resource.Id.endDateTextView);
             trainingRecycleView = view.FindViewById<MvxRecyclerView>(Resource.Id.trainingRecycleView);
+            trainingRecycleView.ItemTemplateSelector = new ActionsTemplateSelector();
             var callback = new ItemTouchHelperCallback(ViewModel, trainingRecycleView.GetAdapter(), TextSource);
             var itemTouchHelper = new ItemTouchHelper(callback);
             itemTouchHelper.AttachToRecyclerView(trainingRecycleView);
