@@ -1,7 +1,6 @@
 using Android.Bluetooth;
 using Android.Content;
 using Android.Widget;
-using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
@@ -9,6 +8,9 @@ using Xunit;
 
 namespace SmartWatch.Tests.BluetoothHealth
 {
+    /// <summary>
+    /// J10: keep the BT watch connected: status, reconnect, find, unpair, on the Setup tab's BT page.
+    /// </summary>
     [Collection(AppCollection.Name)]
     public class BluetoothPageTests
     {
@@ -20,23 +22,26 @@ namespace SmartWatch.Tests.BluetoothHealth
         }
 
         [Fact]
-        public void TheBluetoothPageFollowsTheLinkFindsTheWatchAndUnpairsIt()
+        public void TheBluetoothPageShowsTheWatchReconnectsFindsItAndUnpairsIt()
         {
             var watch = app.EnsurePaired();
             var page = OpenBluetoothPage();
-            Assert.True(page.IsConnected);
-            Assert.Equal(app.Bracelet.Address, page.WatchInfo.Address);
+            Assert.True(app.WaitFor(() => app.TextOf(page, Resource.Id.batteryLevelTextView).EndsWith($" {app.Bracelet.Battery}%")));
 
             app.Bracelet.IsOn = false;
-            Assert.True(app.WaitFor(() => page.ConnectionState == ConnectionStateType.Disconnected && !page.IsConnected));
+            Assert.True(app.WaitFor(() => !watch.IsConnected));
             app.Bracelet.IsOn = true;
-            Assert.True(app.WaitFor(() => page.ConnectionState == ConnectionStateType.Connected && watch.IsConnected));
+            app.Click(page, Resource.Id.reconnectButton);
+            Assert.True(app.WaitFor(() => watch.IsConnected && page.IsConnected));
 
             var finds = app.Bracelet.FindCount;
-            app.Run(() => page.FindDeviceCommand.Execute());
+            app.Click(page, Resource.Id.findDeviceButton);
             Assert.True(app.WaitFor(() => app.Bracelet.FindCount == finds + 1));
+            var toasts = WatchSteps.ToastCount;
+            app.Click(page, Resource.Id.findPhoneButton);
+            Assert.True(app.WaitFor(() => Android.App.ActivityThread.Toasts.Count > toasts));
 
-            app.Run(() => page.UnpairCommand.Execute());
+            app.Click(page, Resource.Id.unpairButton);
             app.Show<SetupBleEmptyViewModel>(() =>
             {
                 app.WaitForDialog("DoYouWantToUnpairDeviceString").GetButton((int)DialogButtonType.Positive).PerformClick();
@@ -57,7 +62,7 @@ namespace SmartWatch.Tests.BluetoothHealth
                 app.Run(() => BluetoothAdapter.DefaultAdapter.Disable());
                 Assert.True(app.WaitFor(() => !page.IsConnected));
                 var toasts = WatchSteps.ToastCount;
-                app.Run(() => page.ReconnectCommand.Execute());
+                app.Click(page, Resource.Id.reconnectButton);
                 Assert.True(app.Toasted(toasts, "EnableBluetoothString"));
             }
             finally
@@ -77,16 +82,12 @@ namespace SmartWatch.Tests.BluetoothHealth
             var page = OpenBluetoothPage();
 
             var toasts = WatchSteps.ToastCount;
-            app.Run(() => page.PulseMeasuresCommand.Execute());
+            app.Click(page, Resource.Id.needToWalkButton);
             Assert.True(app.Toasted(toasts, "SyncIsInProgressString"));
 
             app.Bracelet.IsOn = true;
-            Assert.True(app.WaitFor(() => app.Watch().PulseSettingsModel != null));
-            app.Show<PulseSettingsViewModel>(() =>
-            {
-                page.PulseMeasuresCommand.Execute();
-                return System.Threading.Tasks.Task.CompletedTask;
-            });
+            Assert.True(app.WaitFor(() => app.Watch().WalkSettingsModel != null));
+            app.Click<WalkSettingsViewModel>(page, Resource.Id.needToWalkButton);
         }
 
         private SetupBleDeviceViewModel OpenBluetoothPage()

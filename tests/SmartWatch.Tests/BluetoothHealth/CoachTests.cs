@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Android.Content;
 using SmartWatch.Core.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Models.Tables.ECG;
 using SmartWatch.Mvvm.Abstractions;
@@ -38,26 +39,24 @@ namespace SmartWatch.Tests.BluetoothHealth
                 Date = recorded,
                 EndDate = recorded.AddSeconds(30),
                 HR = 65,
-                HRV = 70,
+                HRV = 97,
                 EcgData = Enumerable.Range(0, 15000).Select(i => (float)Math.Sin(i / 40.0)).ToArray(),
                 State = EcgProcessingState.InitialUploading
             }).Wait();
             var home = app.OpenHome();
 
-            var coach = app.Show<HomeCoachViewModel>(() => home.CoachCommand.ExecuteAsync());
+            var coach = app.Click<HomeCoachViewModel>(home, Resource.Id.coachTabView);
 
             Assert.True(app.WaitFor(() => Stored(recorded).State == EcgProcessingState.WaitingForResult));
-            app.Run(() => coach.SyncCommand.Execute());
+            app.Click(coach, Resource.Id.syncButton);
 
-            Assert.True(app.WaitFor(() => coach.StressLevelValue == 30));
+            Assert.True(app.WaitFor(() => app.TextOf(coach, Resource.Id.stressLevelTextView) == "5"));
             var ecg = Stored(recorded);
             Assert.Equal(EcgProcessingState.Processed, ecg.State);
             Assert.NotNull(ecg.HealthState);
-            app.Show<CoachHistoryViewModel>(() =>
-            {
-                coach.ViewFullHistoryCommand.Execute();
-                return System.Threading.Tasks.Task.CompletedTask;
-            });
+            var history = app.Click<CoachHistoryViewModel>(coach, Resource.Id.viewFullHistoryButton);
+            Assert.True(app.WaitFor(() => app.Rows(history, Resource.Id.coachHistoryRecyclerView) > 0));
+            Assert.Equal("5", app.TextOf(history, Resource.Id.stressLevelAverageTextView));
         }
 
         [Fact]
@@ -68,7 +67,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             var home = app.OpenHome();
             var toasts = WatchSteps.ToastCount;
 
-            app.Show<HomeCoachViewModel>(() => home.CoachCommand.ExecuteAsync());
+            app.Click<HomeCoachViewModel>(home, Resource.Id.coachTabView);
 
             Assert.True(app.Toasted(toasts, "AdviceToLogin"));
             var login = app.Show<LoginViewModel>(() =>

@@ -4,6 +4,7 @@ using System.Linq;
 using Android.Content;
 using MvvmCross.Views;
 using SmartWatch.Core.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Home;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -26,7 +27,8 @@ namespace SmartWatch.Tests.BluetoothHealth
         public void AnEcgIsRecordedStoredAndGivenAsPdf()
         {
             var pdfs = PdfFolder.GetFiles("*.pdf").Length;
-            var measurement = OpenMeasurement();
+            var main = OpenEcgMain();
+            var measurement = app.Click<EcgMeasurementViewModel>(main, Resource.Id.startNewMeasurementButton);
             var started = DateTime.Now;
 
             Start(measurement);
@@ -37,11 +39,17 @@ namespace SmartWatch.Tests.BluetoothHealth
             var ecg = app.Resolve<IRepository>().GetECGMeasurementAsync().Result.Single(e => e.Date > started);
             Assert.True(ecg.EcgData.Length > 10000);
             Assert.True(ecg.HRV > 0);
-            app.Run(() => measurement.ViewPdfCommand.Execute());
-            Assert.True(app.WaitFor(() => measurement.ViewState.Header == WatchSteps.Text("EcgMeasurementDetailsHeader")), "no PDF was made");
+            app.Click(measurement, Resource.Id.viewPdfButton);
+            Assert.True(app.WaitFor(() => app.TextOf(measurement, Resource.Id.measurementHeaderTextView) == WatchSteps.Text("EcgMeasurementDetailsHeader")), "no PDF was made");
             Assert.Equal(pdfs + 1, PdfFolder.GetFiles("*.pdf").Length);
             var pdf = PdfFolder.GetFiles("*.pdf").OrderBy(f => f.LastWriteTime).Last();
             Assert.StartsWith("%PDF", File.ReadAllText(pdf.FullName));
+
+            app.Phone.Back();
+            Assert.True(app.WaitFor(() => app.Rows(main, Resource.Id.recyclerView) >= 2));
+            var opened = app.ClickRow<EcgMeasurementViewModel>(main, Resource.Id.recyclerView, 1);
+            Assert.Equal(WatchSteps.Text("EcgMeasurementDetailsHeader"), app.TextOf(opened, Resource.Id.measurementHeaderTextView));
+            app.Click(opened, Resource.Id.viewPdfButton);
         }
 
         [Fact]
@@ -65,13 +73,13 @@ namespace SmartWatch.Tests.BluetoothHealth
         [Fact]
         public void TheMeasurementScreenClosesWhenTheWatchIsNotConnected()
         {
-            var watch = app.EnsurePaired();
             var main = OpenEcgMain();
+            var watch = app.Watch();
             app.Bracelet.IsOn = false;
             try
             {
                 Assert.True(app.WaitFor(() => !watch.IsConnected));
-                var measurement = app.Show<EcgMeasurementViewModel>(() => main.StartNewMeasurementCommand.ExecuteAsync());
+                var measurement = app.Click<EcgMeasurementViewModel>(main, Resource.Id.startNewMeasurementButton);
                 Assert.True(app.WaitFor(() => !app.Phone.CurrentFragments.OfType<IMvxView>().Any(f => f.ViewModel == measurement)));
             }
             finally
@@ -95,27 +103,24 @@ namespace SmartWatch.Tests.BluetoothHealth
         private void Start(EcgMeasurementViewModel measurement)
         {
             EcgTutorialViewModel Tutorial() => app.Phone.CurrentFragments.OfType<IMvxView>().Select(v => v.ViewModel).OfType<EcgTutorialViewModel>().LastOrDefault();
-            app.Run(() => measurement.StartMeasurementCommand.Execute());
+            app.Click(measurement, Resource.Id.startMeasurementButton);
             app.WaitFor(() => app.Bracelet.MeasuringHeart || Tutorial() != null);
             var tutorial = Tutorial();
             if (tutorial != null)
             {
-                app.Run(() => tutorial.SkipCommand.Execute());
+                app.Click(tutorial, Resource.Id.skipTutorialButton);
             }
         }
 
         private EcgMainViewModel OpenEcgMain()
         {
+            app.EnsurePaired();
             var home = app.OpenHome();
-            var heart = app.Show<HomeHeartRateViewModel>(() => home.HeartRateCommand.ExecuteAsync());
-            return app.Show<EcgMainViewModel>(() => heart.OpenEcgMeasurementsCommand.ExecuteAsync());
+            var heart = app.Click<HomeHeartRateViewModel>(home, Resource.Id.heartRateTabView);
+            return app.Click<EcgMainViewModel>(heart, Resource.Id.openEcgButton);
         }
 
-        private EcgMeasurementViewModel OpenMeasurement()
-        {
-            app.EnsurePaired();
-            var main = OpenEcgMain();
-            return app.Show<EcgMeasurementViewModel>(() => main.StartNewMeasurementCommand.ExecuteAsync());
-        }
+        private EcgMeasurementViewModel OpenMeasurement() =>
+            app.Click<EcgMeasurementViewModel>(OpenEcgMain(), Resource.Id.startNewMeasurementButton);
     }
 }

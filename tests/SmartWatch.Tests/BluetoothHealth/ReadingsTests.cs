@@ -27,18 +27,18 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             var watch = app.EnsurePaired();
             var home = app.OpenHome();
-            var heart = app.Show<HomeHeartRateViewModel>(() => home.HeartRateCommand.ExecuteAsync());
+            var heart = app.Click<HomeHeartRateViewModel>(home, Resource.Id.heartRateTabView);
             var today = watch.HistoricalHeartRates.Where(h => h.Date >= DateTime.Today).ToList();
             Assert.True(app.WaitFor(() => heart.MaxRate == today.Max(h => h.HeartRate)));
             Assert.Equal(today.Min(h => h.HeartRate), heart.MinRate);
 
-            app.Run(() => heart.MeasureHeartRateCommand.Execute());
+            app.Click(heart, Resource.Id.measureHeartRateButton);
             Assert.True(heart.IsMeasuring);
             Assert.True(app.WaitFor(() => app.Bracelet.MeasuringHeart && watch.HeartRateInfo?.Rate > 0));
-            Assert.True(app.WaitFor(() => heart.CurrentPulse == watch.HeartRateInfo.Rate));
+            Assert.True(app.WaitFor(() => app.TextOf(heart, Resource.Id.currentPulseTextView) == watch.HeartRateInfo.Rate.ToString()));
             Assert.InRange(heart.CurrentPulse.Value, app.Bracelet.RestingHeartRate - 10, app.Bracelet.RestingHeartRate + 10);
 
-            app.Run(() => heart.StepsCommand.Execute());
+            app.Click(heart, Resource.Id.stepsTabView);
             app.Show<HomeStepsViewModel>(() =>
             {
                 app.WaitForDialog("NavigationWarningString").GetButton((int)DialogButtonType.Positive).PerformClick();
@@ -52,7 +52,7 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             app.EnsurePaired();
             var home = app.OpenHome();
-            var sleep = app.Show<HomeSleepViewModel>(() => home.SleepCommand.ExecuteAsync());
+            var sleep = app.Click<HomeSleepViewModel>(home, Resource.Id.sleepTabView);
 
             Assert.True(app.WaitFor(() => sleep.TotalSleepTime > TimeSpan.Zero));
             Assert.Equal(new TimeSpan(23, 0, 0), sleep.FellAsleepTime);
@@ -66,11 +66,7 @@ namespace SmartWatch.Tests.BluetoothHealth
                 app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.statsTab).PerformClick();
                 return System.Threading.Tasks.Task.CompletedTask;
             });
-            var sleepStats = app.Show<StatsSleepViewModel>(() =>
-            {
-                stats.SleepCommand.Execute();
-                return System.Threading.Tasks.Task.CompletedTask;
-            });
+            var sleepStats = app.Click<StatsSleepViewModel>(stats, Resource.Id.sleepTabView);
             Assert.True(app.WaitFor(() => sleepStats.DeepSleepTime >= TimeSpan.FromMinutes(200)));
         }
 
@@ -79,11 +75,11 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             var watch = app.EnsurePaired();
             var home = app.OpenHome();
-            var oxygen = app.Show<HomeOxygenViewModel>(() => home.OxygenCommand.ExecuteAsync());
+            var oxygen = app.Click<HomeOxygenViewModel>(home, Resource.Id.oxygenTabView);
 
-            app.Run(() => oxygen.StartMeasurementCommand.Execute());
+            app.Click(oxygen, Resource.Id.startMeasurementButton);
 
-            Assert.True(app.WaitFor(() => oxygen.CurrentBloodOxygen == app.Bracelet.BloodOxygen && !oxygen.IsBusy));
+            Assert.True(app.WaitFor(() => app.TextOf(oxygen, Resource.Id.bloodOxygenTextView) == app.Bracelet.BloodOxygen.ToString() && !oxygen.IsBusy));
             Assert.False(app.Bracelet.MeasuringBloodOxygen);
         }
 
@@ -102,9 +98,9 @@ namespace SmartWatch.Tests.BluetoothHealth
                 app.Bracelet.IsOn = true;
                 Assert.True(app.WaitFor(() => watch.IsConnected && watch.BatteryInfo?.PowerLevel == battery));
                 var home = app.OpenHome();
-                var oxygen = app.Show<HomeOxygenViewModel>(() => home.OxygenCommand.ExecuteAsync());
+                var oxygen = app.Click<HomeOxygenViewModel>(home, Resource.Id.oxygenTabView);
 
-                app.Run(() => oxygen.StartMeasurementCommand.Execute());
+                app.Click(oxygen, Resource.Id.startMeasurementButton);
 
                 app.Answer(app.WaitForDialog(message), DialogButtonType.Positive);
                 Assert.NotEqual(value, oxygen.CurrentBloodOxygen);
@@ -123,18 +119,18 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             app.EnsurePaired();
             var home = app.OpenHome();
-            var temperature = app.Show<HomeTemperatureViewModel>(() => home.TemperatureCommand.ExecuteAsync());
+            var temperature = app.Click<HomeTemperatureViewModel>(home, Resource.Id.temperatureTabView);
             var records = app.Bracelet.TemperatureRecords.Count;
 
-            app.Run(() => temperature.StartMeasurementCommand.Execute());
+            app.Click(temperature, Resource.Id.startMeasurementButton);
             Assert.True(app.WaitFor(() => Math.Abs(temperature.Temperature - app.Bracelet.BodyTemperature) < 0.01));
             Assert.True(app.Bracelet.MeasuringTemperature);
-            app.Run(() => temperature.StopMeasurementCommand.Execute());
+            app.Click(temperature, Resource.Id.stopMeasurementButton);
 
             Assert.False(temperature.IsMeasuring);
             Assert.True(app.WaitFor(() => !app.Bracelet.MeasuringTemperature));
             Assert.Equal(records + 1, app.Bracelet.TemperatureRecords.Count);
-            app.Show<TemperatureHistoryViewModel>(() => temperature.ViewFullHistoryCommand.ExecuteAsync());
+            app.Click<TemperatureHistoryViewModel>(temperature, Resource.Id.viewFullHistoryButton);
         }
 
         [Fact]
@@ -142,13 +138,13 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             app.EnsurePaired();
             var home = app.OpenHome();
-            var temperature = app.Show<HomeTemperatureViewModel>(() => home.TemperatureCommand.ExecuteAsync());
+            var temperature = app.Click<HomeTemperatureViewModel>(home, Resource.Id.temperatureTabView);
             app.Bracelet.Worn = false;
             try
             {
-                app.Run(() => temperature.StartMeasurementCommand.Execute());
+                app.Click(temperature, Resource.Id.startMeasurementButton);
                 app.Answer(app.WaitForDialog("TemperatureBadContact"), DialogButtonType.Positive);
-                app.Run(() => temperature.StopMeasurementCommand.Execute());
+                app.Click(temperature, Resource.Id.stopMeasurementButton);
             }
             finally
             {

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
-using SmartWatch.Mvvm.Models;
+using Android.Views;
+using Android.Widget;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Stats;
 using SmartWatch.Tests.Support;
@@ -8,6 +10,9 @@ using Xunit;
 
 namespace SmartWatch.Tests.BluetoothHealth
 {
+    /// <summary>
+    /// J11: steps today, their history and the daily goal.
+    /// </summary>
     [Collection(AppCollection.Name)]
     public class StepsTests
     {
@@ -23,28 +28,29 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             var watch = app.EnsurePaired();
             var home = app.OpenHome();
-            Assert.True(app.WaitFor(() => home.TotalSteps > 0 && home.TotalSteps == watch.StepInfo.Step));
+            Assert.True(app.WaitFor(() => watch.StepInfo.Step > 0 && app.TextOf(home, Resource.Id.totalStepsTextView) == watch.StepInfo.Step.ToString()));
 
-            var goal = app.Show<SelectTargetStepsViewModel>(() => Tap(home.TargetStepCommand));
+            var goal = app.Click<SelectTargetStepsViewModel>(home, Resource.Id.targetStepsTextView);
             app.Run(() =>
             {
-                goal.Value.Param = 12000;
-                goal.OkCommand.Execute();
+                var picker = app.Find<NumberPicker>(goal, Resource.Id.bs2ValuePicker);
+                picker.Pick(Array.IndexOf(picker.DisplayedValues, "12000"));
             });
+            TapDialogButton(goal, ok: true);
 
-            Assert.True(app.WaitFor(() => home.TargetSteps == 12000));
+            Assert.True(app.WaitFor(() => app.TextOf(home, Resource.Id.targetStepsTextView) == "12000"));
             Assert.Equal(12000, app.Data().LoadPhysicalPatametersModel().TargetSteps);
             Assert.True(app.WaitFor(() => app.Bracelet.User.TargetStep == 12000));
             Assert.Equal(home.TotalSteps * 100 / 12000, home.CompleatedRate);
 
-            var stats = app.Show<StatsStepsViewModel>(() => Tap(home.StatsCommand));
-            Assert.True(app.WaitFor(() => stats.TotalSteps >= home.TotalSteps));
+            var stats = app.Click<StatsStepsViewModel>(home, Resource.Id.statsButton);
+            Assert.True(app.WaitFor(() => int.TryParse(app.TextOf(stats, Resource.Id.totalStepsTextView), out var total) && total >= home.TotalSteps));
         }
 
         [Theory]
-        [InlineData(500, 1000)]
-        [InlineData(20000, 15000)]
-        public void TheGoalOfferedIsKeptWithinItsRange(int stored, int offered)
+        [InlineData(500, "1000")]
+        [InlineData(20000, "15000")]
+        public void TheGoalOfferedIsKeptWithinItsRange(int stored, string offered)
         {
             app.EnsurePaired();
             var physical = app.Data().LoadPhysicalPatametersModel();
@@ -52,10 +58,23 @@ namespace SmartWatch.Tests.BluetoothHealth
             app.Data().SavePhysicalPatametersModel(physical);
             var home = app.OpenHome();
 
-            var goal = app.Show<SelectTargetStepsViewModel>(() => Tap(home.TargetStepCommand));
+            var goal = app.Click<SelectTargetStepsViewModel>(home, Resource.Id.targetStepsTextView);
 
-            Assert.Equal(offered, goal.Value.Param);
-            app.Run(() => goal.CancelCommand.Execute());
+            var picker = app.Find<NumberPicker>(goal, Resource.Id.bs2ValuePicker);
+            Assert.Equal(offered, picker.DisplayedValues[picker.Value]);
+            TapDialogButton(goal, ok: false);
+        }
+
+        /// <summary>
+        /// The goal picker's Cancel or OK button, its last two views (the layout gives them no ids).
+        /// </summary>
+        private void TapDialogButton(SelectTargetStepsViewModel goal, bool ok)
+        {
+            app.Run(() =>
+            {
+                var buttons = (ViewGroup)app.ViewOf(goal);
+                buttons.GetChildAt(buttons.ChildCount - (ok ? 1 : 2)).PerformClick();
+            });
         }
 
         [Fact]
@@ -63,7 +82,7 @@ namespace SmartWatch.Tests.BluetoothHealth
         {
             var watch = app.EnsurePaired();
             var home = app.OpenHome();
-            app.Run(() => home.SyncCommand.Execute());
+            app.Click(home, Resource.Id.syncButton);
             Assert.True(app.WaitFor(() => !watch.IsSyncing));
 
             var since = app.Bracelet.WornSince > DateTime.Today ? app.Bracelet.WornSince : DateTime.Today;
@@ -76,12 +95,6 @@ namespace SmartWatch.Tests.BluetoothHealth
             var dailyTotals = stored.GroupBy(s => s.Date.Date).Sum(day => day.Max(s => s.Steps));
             var months = app.Data().GetAvgStepsByYearAsync(DateTime.Today.Year).Result;
             Assert.Equal(dailyTotals, months.Sum(m => m.Steps));
-        }
-
-        private static System.Threading.Tasks.Task Tap(System.Windows.Input.ICommand command)
-        {
-            command.Execute(null);
-            return System.Threading.Tasks.Task.CompletedTask;
         }
     }
 }

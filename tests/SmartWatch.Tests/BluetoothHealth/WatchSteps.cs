@@ -10,6 +10,8 @@ using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Droid;
 using SmartWatch.Tests.Support;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 
@@ -40,7 +42,8 @@ namespace SmartWatch.Tests.BluetoothHealth
         }
 
         /// <summary>
-        /// The bracelet saved as the app's watch, prepared, connected and done with its first sync.
+        /// The bracelet saved as the app's watch, prepared, connected and done with its first sync. An unpaired app pairs it
+        /// as the user does: the Setup tab's Pair button, Start, the found bracelet's row, keep its data, Finish.
         /// </summary>
         public static IWatchManager EnsurePaired(this AppFixture app)
         {
@@ -50,10 +53,22 @@ namespace SmartWatch.Tests.BluetoothHealth
             if (watch.SavedDevice?.MacAddress != app.Bracelet.Address)
             {
                 EnsureUnpaired(app);
-                var device = Scan(app);
-                app.Phone.OnMainThread(() => watch.AddBtDevice(device));
+                var empty = app.Show<SetupBleEmptyViewModel>(() => app.Phone.Navigation.Navigate<MainViewModel>());
+                var pairInfo = app.Click<PairInfoViewModel>(empty, Resource.Id.pairButton);
+                app.WaitFor(() => pairInfo.BluetoothGranted && pairInfo.LocationGranted);
+                var search = app.Click<SearchDeviceViewModel>(pairInfo, Resource.Id.pairStartButton);
+                if (!app.WaitFor(() => app.Rows(search, Resource.Id.recyclerView) > 0))
+                {
+                    throw new InvalidOperationException("the search did not list the bracelet");
+                }
+                var found = app.ClickRow<FoundBtDeviceViewModel>(search, Resource.Id.recyclerView, 0);
+                app.WaitFor(() => watch.IsConnected);
+                if (found.CanErase)
+                {
+                    app.Click(found, Resource.Id.leaveButton);
+                }
+                app.Click<HomeStepsViewModel>(found, Resource.Id.finishStepButton);
             }
-            app.Data().SetDevicePrepared(true);
             if (!app.WaitFor(() => watch.IsConnected) || !app.WaitFor(() => !watch.IsSyncing))
             {
                 throw new InvalidOperationException("the bracelet did not connect and sync");

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Android.App;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Home.Sport;
 using SmartWatch.StravaApi.Abstractions;
 using SmartWatch.Tests.Support;
@@ -32,7 +33,7 @@ namespace SmartWatch.Tests.BluetoothSettings
         private void Export(TrainingSharingPreviewViewModel preview, Browser browser)
         {
             var asked = browser.Opened.Count;
-            Tap(app, preview.ExportToStravaCommand);
+            app.Click(preview, Resource.Id.bsStravaButton);
             Assert.Equal(Text("DoYouWantSendActivityToStravaString"), AnswerDialog(app));
             app.WaitFor(() => browser.Opened.Count > asked || Windows<AndroidX.AppCompat.App.AlertDialog>());
             if (browser.Opened.Count > asked)
@@ -47,11 +48,12 @@ namespace SmartWatch.Tests.BluetoothSettings
         public void ExportingATrainingAsksForStravaAuthorizationThenUploadsIt()
         {
             var start = RecordAndSyncTraining(app);
+            var recorded = app.Bracelet.Sports.Last();
             app.Resolve<IStravaAuthorization>().ResetCode();
             using var browser = new Browser();
             var preview = OpenSharingPreview(app, start);
 
-            Tap(app, preview.ExportToStravaCommand);
+            app.Click(preview, Resource.Id.bsStravaButton);
             Assert.Equal(Text("DoYouWantSendActivityToStravaString"), AnswerDialog(app));
             Assert.True(app.WaitFor(() => browser.Opened.Count > 0), "the app did not ask for Strava authorization");
             Assert.StartsWith("https://www.strava.com/oauth/", browser.Opened[0]);
@@ -61,6 +63,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             var upload = app.Servers.Strava.Uploads.Single(u => u.StartTime == new DateTimeOffset(start));
             Assert.Equal("Running", upload.Sport);
             Assert.Equal(20 * 60, upload.TotalTimeSeconds);
+            Assert.Equal(recorded.Distance, upload.DistanceMeters, 0.5);
             Assert.Equal(Text("ActivitySuccessfullySendedString"), AnswerDialog(app));
         }
 
@@ -74,7 +77,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             Assert.True(app.WaitFor(() => Uploaded(start)));
             AnswerDialog(app);
 
-            Tap(app, preview.ExportToStravaCommand);
+            app.Click(preview, Resource.Id.bsStravaButton);
             AnswerDialog(app);
             Assert.Equal(Text("DublicateOfActivityString"), AnswerDialog(app));
             Assert.Single(app.Servers.Strava.Uploads, u => u.StartTime == new DateTimeOffset(start));
@@ -93,7 +96,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             var start = RecordAndSyncTraining(app);
             var preview = OpenSharingPreview(app, start);
             var asked = browser.Opened.Count;
-            Tap(app, preview.ExportToStravaCommand);
+            app.Click(preview, Resource.Id.bsStravaButton);
             AnswerDialog(app);
             Assert.True(app.WaitFor(() => browser.Opened.Count > asked), "the app did not ask for Strava authorization again");
             browser.SignIn(app, browser.Opened.Last());
@@ -110,7 +113,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             using var browser = new Browser();
             var preview = OpenSharingPreview(app, start);
 
-            Tap(app, preview.ExportToStravaCommand);
+            app.Click(preview, Resource.Id.bsStravaButton);
             AnswerDialog(app);
             Assert.True(app.WaitFor(() => browser.Opened.Count > 0));
             browser.OpenInApp(app, "watchapp://watchstrava.vendor.example/?state=&error=access_denied");
@@ -128,7 +131,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             Connectivity.NetworkAccess = NetworkAccess.None;
             try
             {
-                Tap(app, preview.ExportToStravaCommand);
+                app.Click(preview, Resource.Id.bsStravaButton);
             }
             finally
             {
@@ -145,7 +148,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             var start = RecordAndSyncTraining(app, type: 5);
             var preview = OpenSharingPreview(app, start);
 
-            Tap(app, preview.ExportToStravaCommand);
+            app.Click(preview, Resource.Id.bsStravaButton);
             Assert.Equal(Text("SportNotSupportedStravaMessage") + " " + Text("DoYouWantSendActivityToStravaString"), AnswerDialog(app, positive: false));
             app.Settle();
             Assert.False(Uploaded(start));

@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using Android.Widget;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.Converters;
 using SmartWatch.Mvvm.ViewModels.Home.Sport;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -22,30 +25,34 @@ namespace SmartWatch.Tests.BluetoothSettings
             this.app = app;
         }
 
+        private string Shown(TrainingHistoryViewModel history, int id) => app.TextOf(history, id);
+
         [Fact]
-        public void ASyncedTrainingIsListedWithItsDetailsAndOnceRemovedStaysAwayAfterTheNextSync()
+        public void ASyncedTrainingIsListedOpensItsDetailsAndOnceSwipedAwayStaysAwayAfterTheNextSync()
         {
             var start = RecordAndSyncTraining(app);
             var recorded = app.Bracelet.Sports.Last();
 
             var history = OpenHistory(app, start);
-            var training = Trainings(history).Single(t => t.Date == start);
-            Assert.Equal(recorded.Step, training.Steps);
-            Assert.Equal(Trainings(history).Where(t => t.IsStepsVisible).Sum(t => t.Steps), history.Steps);
+            var row = RowOf(app, history, start);
+            Assert.True(row > 0, "the training has no row under its day");
+            Assert.Equal(DateFormatValueConverter.GetCultureDateString(start), ((TextView)app.Row(history, Resource.Id.trainingRecycleView, 0, Resource.Id.historyDateTextView)).Text);
+            Assert.Equal(recorded.Step.ToString(), ((TextView)app.Row(history, Resource.Id.trainingRecycleView, row, Resource.Id.trainingStepsTextView)).Text);
+            var stepsBefore = int.Parse(Shown(history, Resource.Id.totalStepsTextView));
 
-            var details = Tap<TrainingDetailsViewModel>(app, history.DetailsCommand, training);
+            var details = app.ClickRow<TrainingDetailsViewModel>(history, Resource.Id.trainingRecycleView, row);
             Assert.Equal(start, details.HistoryActionModel.Date);
             app.Phone.Back();
             app.Settle();
 
-            var stepsBefore = history.Steps;
-            Tap(app, history.RemoveActionCommand, history.Actions.ToList().FindIndex(a => a is Mvvm.Models.HistoryActionModel t && t.Date == start));
-            Assert.DoesNotContain(Trainings(history), t => t.Date == start);
-            Assert.Equal(stepsBefore - recorded.Step, history.Steps);
+            SwipeRow(app, history, Resource.Id.trainingRecycleView, RowOf(app, history, start));
+            Assert.Equal(Text("ActivityHistoryDeleteString"), AnswerDialog(app));
+            Assert.Equal(-1, RowOf(app, history, start));
+            Assert.Equal((stepsBefore - recorded.Step).ToString(), Shown(history, Resource.Id.totalStepsTextView));
             Assert.True(app.WaitFor(() => app.Resolve<IDataManager>().LoadActionsHistoryAsync().Result.Single(t => t.Date == start).IsRemoved));
 
             RecordAndSyncTraining(app);
-            Assert.DoesNotContain(Trainings(OpenHistory(app, start)), t => t.Date == start);
+            Assert.Equal(-1, RowOf(app, OpenHistory(app, start), start));
         }
 
         [Fact]
@@ -53,18 +60,19 @@ namespace SmartWatch.Tests.BluetoothSettings
         {
             var start = RecordAndSyncTraining(app);
             var history = OpenHistory(app, start);
+            string Day(DateTime date) => DateFormatValueConverter.GetCultureDateString(date);
 
-            Tap(app, history.StartDateCommand, history.MinDate.AddDays(-30));
-            Assert.Equal(history.MinDate.Date, history.StartDate);
-            Tap(app, history.EndDateCommand, history.MaxDate.AddDays(30));
-            Assert.Equal(history.MaxDate.Date.AddDays(1).AddSeconds(-1), history.EndDate);
+            PickDate(app, history, Resource.Id.startDateTextView, history.MinDate.AddDays(-30));
+            Assert.Equal(Day(history.MinDate), Shown(history, Resource.Id.startDateTextView));
+            PickDate(app, history, Resource.Id.endDateTextView, history.MaxDate.AddDays(30));
+            Assert.Equal(Day(history.MaxDate), Shown(history, Resource.Id.endDateTextView));
 
-            Tap(app, history.EndDateCommand, start.Date);
-            Tap(app, history.StartDateCommand, start.Date.AddDays(3));
-            Assert.Equal(start.Date, history.StartDate);
-            Tap(app, history.StartDateCommand, start.Date);
-            Tap(app, history.EndDateCommand, start.Date.AddDays(-3));
-            Assert.Equal(start.Date.AddDays(1).AddSeconds(-1), history.EndDate);
+            PickDate(app, history, Resource.Id.endDateTextView, start.Date);
+            PickDate(app, history, Resource.Id.startDateTextView, start.Date.AddDays(3));
+            Assert.Equal(Day(start), Shown(history, Resource.Id.startDateTextView));
+            PickDate(app, history, Resource.Id.startDateTextView, start.Date);
+            PickDate(app, history, Resource.Id.endDateTextView, start.Date.AddDays(-3));
+            Assert.Equal(Day(start), Shown(history, Resource.Id.endDateTextView));
         }
     }
 }

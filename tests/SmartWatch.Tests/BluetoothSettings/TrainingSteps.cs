@@ -2,13 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Threading;
 using Android.App;
 using Android.Content;
+using Android.Views;
+using Android.Widget;
+using AndroidX.RecyclerView.Widget;
+using MvvmCross.ViewModels;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Home;
 using SmartWatch.Mvvm.ViewModels.Home.Sport;
+using SmartWatch.Tests.BluetoothHealth;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -26,7 +33,7 @@ namespace SmartWatch.Tests.BluetoothSettings
         /// </summary>
         public static DateTime RecordAndSyncTraining(AppFixture app, int type = 0)
         {
-            var watchManager = BtSettingsSteps.EnsureBraceletConnected(app);
+            var watchManager = app.EnsurePaired();
             var now = DateTime.Now;
             var start = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second).AddMinutes(-40 - 30 * Interlocked.Increment(ref trainings));
             app.Bracelet.RecordSport(type, start, start.AddMinutes(20));
@@ -41,31 +48,69 @@ namespace SmartWatch.Tests.BluetoothSettings
         }
 
         /// <summary>
-        /// The training history as the home screen's steps card opens it, showing the day of the given date.
+        /// The training history as the home screen's steps page opens it, showing the day of the given date.
         /// </summary>
         public static TrainingHistoryViewModel OpenHistory(AppFixture app, DateTime day)
         {
-            var before = app.Phone.Screens.Count;
-            BtSettingsSteps.OpenMain(app);
-            HomeStepsViewModel home = null;
-            Assert.True(app.WaitFor(() => (home = app.Phone.Screens.Skip(before).Select(s => s.ViewModel).OfType<HomeStepsViewModel>().LastOrDefault()) != null));
-            var history = BtSettingsSteps.Tap<TrainingHistoryViewModel>(app, home.ViewFullHistoryCommand);
-            BtSettingsSteps.Tap(app, history.StartDateCommand, day);
-            BtSettingsSteps.Tap(app, history.EndDateCommand, day);
+            var history = app.Click<TrainingHistoryViewModel>(app.OpenHome(), Resource.Id.viewFullHistoryButton);
+            PickDate(app, history, Resource.Id.startDateTextView, day);
+            PickDate(app, history, Resource.Id.endDateTextView, day);
             return history;
         }
 
-        public static IEnumerable<HistoryActionModel> Trainings(TrainingHistoryViewModel history) =>
-            history.Actions?.OfType<HistoryActionModel>() ?? Enumerable.Empty<HistoryActionModel>();
+        /// <summary>
+        /// Taps a date field of the history and picks the date in the date picker it opens.
+        /// </summary>
+        public static void PickDate(AppFixture app, TrainingHistoryViewModel history, int fieldId, DateTime date)
+        {
+            app.Click(history, fieldId);
+            DatePickerDialog picker = null;
+            Assert.True(app.WaitFor(() => (picker = ActivityThread.Windows.OfType<DatePickerDialog>().LastOrDefault(d => d.IsShowing)) != null), "no date picker opened");
+            app.Phone.OnMainThread(() =>
+            {
+                picker.DatePicker.UpdateDate(date.Year, date.Month - 1, date.Day);
+                picker.GetButton((int)DialogButtonType.Positive).PerformClick();
+            });
+            app.Settle();
+        }
 
         /// <summary>
-        /// The sharing preview of the training started at the given time, through its details.
+        /// The position of the row of the training started at the given time in the history's list, or -1.
+        /// </summary>
+        public static int RowOf(AppFixture app, TrainingHistoryViewModel history, DateTime start) =>
+            app.Phone.OnMainThread(() =>
+            {
+                var list = app.Find<ViewGroup>(history, Resource.Id.trainingRecycleView);
+                return Enumerable.Range(0, list.ChildCount).FirstOrDefault(
+                    i => list.GetChildAt(i).FindViewById<TextView>(Resource.Id.trainingStartTimeTextView)?.Text == start.TimeOfDay.ToString(), -1);
+            });
+
+        /// <summary>
+        /// The user's swipe to the right on a row of the list. The stand-in's list keeps its touch helpers and row holders to
+        /// itself, so they are reached by reflection.
+        /// </summary>
+        public static void SwipeRow(AppFixture app, IMvxViewModel viewModel, int listId, int position)
+        {
+            var list = app.Find<RecyclerView>(viewModel, listId);
+            app.Phone.OnMainThread(() =>
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var holders = (IEnumerable<RecyclerView.ViewHolder>)typeof(RecyclerView).GetField("holders", flags).GetValue(list);
+                var holder = holders.Single(h => h.AdapterPosition == position);
+                var decorations = (IEnumerable<RecyclerView.ItemDecoration>)typeof(RecyclerView).GetField("decorations", flags).GetValue(list);
+                Assert.Contains(decorations.OfType<ItemTouchHelper>().ToList(), helper => helper.Swipe(holder, ItemTouchHelper.Right));
+            });
+            app.Settle();
+        }
+
+        /// <summary>
+        /// The sharing preview of the training started at the given time, through its row in the history and its details.
         /// </summary>
         public static TrainingSharingPreviewViewModel OpenSharingPreview(AppFixture app, DateTime start)
         {
             var history = OpenHistory(app, start);
-            var details = BtSettingsSteps.Tap<TrainingDetailsViewModel>(app, history.DetailsCommand, Trainings(history).Single(t => t.Date == start));
-            return BtSettingsSteps.Tap<TrainingSharingPreviewViewModel>(app, details.ShareCommand);
+            var details = app.ClickRow<TrainingDetailsViewModel>(history, Resource.Id.trainingRecycleView, RowOf(app, history, start));
+            return app.Click<TrainingSharingPreviewViewModel>(details, Resource.Id.bsShareButton);
         }
 
         /// <summary>

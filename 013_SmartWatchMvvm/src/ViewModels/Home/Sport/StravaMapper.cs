@@ -13,7 +13,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Sport
                 StartTime = model.Date.Date + model.StartTime,
                 TotalTimeSeconds = (int)(model.EndTime - model.StartTime).TotalSeconds,
                 Calories = model.Calories,
-                Distance = model.Distance,
+                Distance = model.Distance * 1000,
                 SportType = model.SportType,
                 MaxHeartRate = model.MaxHeartRate,
                 AvgHeartRate = model.AvgHeartRate,
