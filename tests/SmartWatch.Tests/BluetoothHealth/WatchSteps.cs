@@ -3,6 +3,7 @@ using System.Linq;
 using Android.App;
 using Android.Bluetooth;
 using Android.Content;
+using Android.Widget;
 using SmartWatch.Mvvm.Common;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
@@ -34,7 +35,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             app.Data().SetFirstStart(false);
             SwitchOn(app);
             var watch = app.Watch();
-            if (watch.SavedDevice != null)
+            if (watch.SavedDevice != null || watch.ConnectedDevice != null)
             {
                 app.Phone.OnMainThread(() => watch.RemoveBtDevice());
             }
@@ -53,7 +54,15 @@ namespace SmartWatch.Tests.BluetoothHealth
             if (watch.SavedDevice?.MacAddress != app.Bracelet.Address)
             {
                 EnsureUnpaired(app);
-                var empty = app.Show<SetupBleEmptyViewModel>(() => app.Phone.Navigation.Navigate<MainViewModel>());
+                var before = app.Phone.Screens.Count;
+                app.Open<MainViewModel>();
+                app.Run(() => app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
+                SetupBleEmptyViewModel empty = null;
+                if (!app.WaitFor(() => (empty = app.Phone.Screens.Skip(before).Select(s => s.ViewModel).OfType<SetupBleEmptyViewModel>().LastOrDefault()) != null))
+                {
+                    throw new InvalidOperationException("the Setup tab did not offer to pair a watch; screens: " + string.Join(", ", app.Phone.Screens.Skip(before)));
+                }
+                app.Settle();
                 var pairInfo = app.Click<PairInfoViewModel>(empty, Resource.Id.pairButton);
                 app.WaitFor(() => pairInfo.BluetoothGranted && pairInfo.LocationGranted);
                 var search = app.Click<SearchDeviceViewModel>(pairInfo, Resource.Id.pairStartButton);
