@@ -3,6 +3,7 @@ using System.Linq;
 using Android.App;
 using Android.Bluetooth;
 using Android.Content;
+using Android.Widget;
 using SmartWatch.Mvvm.Common;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
@@ -10,6 +11,8 @@ using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Droid;
 using SmartWatch.Tests.Support;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 
@@ -32,7 +35,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             app.Data().SetFirstStart(false);
             SwitchOn(app);
             var watch = app.Watch();
-            if (watch.SavedDevice != null)
+            if (watch.SavedDevice != null || watch.ConnectedDevice != null)
             {
                 app.Phone.OnMainThread(() => watch.RemoveBtDevice());
             }
@@ -40,7 +43,8 @@ namespace SmartWatch.Tests.BluetoothHealth
         }
 
         /// <summary>
-        /// The bracelet saved as the app's watch, prepared, connected and done with its first sync.
+        /// The bracelet saved as the app's watch, prepared, connected and done with its first sync. An unpaired app pairs it
+        /// as the user does: the Setup tab's Pair button, Start, the found bracelet's row, keep its data, Finish.
         /// </summary>
         public static IWatchManager EnsurePaired(this AppFixture app)
         {
@@ -50,10 +54,30 @@ namespace SmartWatch.Tests.BluetoothHealth
             if (watch.SavedDevice?.MacAddress != app.Bracelet.Address)
             {
                 EnsureUnpaired(app);
-                var device = Scan(app);
-                app.Phone.OnMainThread(() => watch.AddBtDevice(device));
+                var before = app.Phone.Screens.Count;
+                app.Open<MainViewModel>();
+                app.Run(() => app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
+                SetupBleEmptyViewModel empty = null;
+                if (!app.WaitFor(() => (empty = app.Phone.Screens.Skip(before).Select(s => s.ViewModel).OfType<SetupBleEmptyViewModel>().LastOrDefault()) != null))
+                {
+                    throw new InvalidOperationException("the Setup tab did not offer to pair a watch; screens: " + string.Join(", ", app.Phone.Screens.Skip(before)));
+                }
+                app.Settle();
+                var pairInfo = app.Click<PairInfoViewModel>(empty, Resource.Id.pairButton);
+                app.WaitFor(() => pairInfo.BluetoothGranted && pairInfo.LocationGranted);
+                var search = app.Click<SearchDeviceViewModel>(pairInfo, Resource.Id.pairStartButton);
+                if (!app.WaitFor(() => app.Rows(search, Resource.Id.recyclerView) > 0))
+                {
+                    throw new InvalidOperationException("the search did not list the bracelet");
+                }
+                var found = app.ClickRow<FoundBtDeviceViewModel>(search, Resource.Id.recyclerView, 0);
+                app.WaitFor(() => watch.IsConnected);
+                if (found.CanErase)
+                {
+                    app.Click(found, Resource.Id.leaveButton);
+                }
+                app.Click<HomeStepsViewModel>(found, Resource.Id.finishStepButton);
             }
-            app.Data().SetDevicePrepared(true);
             if (!app.WaitFor(() => watch.IsConnected) || !app.WaitFor(() => !watch.IsSyncing))
             {
                 throw new InvalidOperationException("the bracelet did not connect and sync");
