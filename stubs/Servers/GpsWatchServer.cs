@@ -613,7 +613,11 @@ namespace SmartWatch.Servers
                 mentalRecommendationHeader = stress > 60 ? "High stress" : "Balanced",
                 mentalRecommendation = stress > 60 ? "Take a short break and breathe slowly." : "Keep your current rhythm.",
                 physicalRecommendationHeader = physical > 60 ? "Ready to train" : "Recovery",
-                physicalRecommendation = physical > 60 ? "A workout today suits your state." : "Prefer light activity today."
+                physicalRecommendation = physical > 60 ? "A workout today suits your state." : "Prefer light activity today.",
+                mentalRecommendationHeaderCode = stress > 60 ? "HighStressHeader" : "BalancedHeader",
+                mentalRecommendationCode = stress > 60 ? "HighStressAdvice" : "BalancedAdvice",
+                physicalRecommendationHeaderCode = physical > 60 ? "ReadyToTrainHeader" : "RecoveryHeader",
+                physicalRecommendationCode = physical > 60 ? "ReadyToTrainAdvice" : "RecoveryAdvice"
             };
         }
 
