@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using SmartWatch.Core.Watch.Common.Enums;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
@@ -28,33 +29,36 @@ namespace SmartWatch.Tests.BluetoothSettings
             return new TimeSpan(time.Hours, time.Minutes, 0);
         }
 
+        /// <summary>
+        /// Opens the alarm of the row, sets its time and days on the edit screen and goes back to the list.
+        /// </summary>
+        private AlarmSettingsViewModel EditAlarm(int row, TimeSpan time, params DayOfWeek[] days)
+        {
+            var page = OpenBtPage(app);
+            var settings = app.Click<AlarmSettingsViewModel>(page, Resource.Id.alarmButton);
+            var edit = app.ClickRow<AlarmEditViewModel>(settings, Resource.Id.alarmsList, row);
+            PickTime(app, app.Click<SelectTimeViewModel>(edit, Resource.Id.alarmTimeButton), time);
+            PickDays(app, app.Click<MultiSelectDayOfWeekViewModel>(edit, Resource.Id.bsDaysTextView), days);
+            Assert.Equal(time.ToString(), app.TextOf(edit, Resource.Id.alarmTimeButton));
+            AnswerAllDialogs();
+            app.Phone.Back();
+            app.Settle();
+            return settings;
+        }
+
         [Fact]
         public void AnAlarmEditedAndSwitchedOnReachesTheWatch()
         {
-            var page = OpenBtPage(app);
-            var settings = Tap<AlarmSettingsViewModel>(app, page.AlarmCommand);
-            var alarm = settings.Alarms[1];
-            var edit = Tap<AlarmEditViewModel>(app, settings.EditAlarmCommand, alarm);
-
             var time = WholeMinutesFromNow(180);
-            Pick<SelectTimeViewModel>(app, edit.AlarmTimeCommand, dialog => dialog.Value.Param = time);
-            Pick<MultiSelectDayOfWeekViewModel>(app, edit.DaysCommand, dialog =>
-            {
-                foreach (var day in dialog.Items)
-                {
-                    day.Checked = day.Item == DayOfWeek.Monday || day.Item == DayOfWeek.Wednesday;
-                }
-            });
-            Assert.Equal(time, edit.AlarmTime);
-            app.Phone.Back();
-            app.Settle();
+            var settings = EditAlarm(1, time, DayOfWeek.Monday, DayOfWeek.Wednesday);
 
             var onWatch = app.Bracelet.Settings.Alarms[1];
             Assert.Equal((int)time.TotalMinutes, onWatch.Time);
             Assert.Equal(1 << (int)DayOfWeek.Monday | 1 << (int)DayOfWeek.Wednesday, onWatch.Week);
             Assert.False(onWatch.Enable);
+            Assert.Equal(time.ToString(), ((Android.Widget.TextView)app.Row(settings, Resource.Id.alarmsList, 1, Resource.Id.alarmTimeTextView)).Text);
 
-            app.Phone.OnMainThread(() => alarm.IsEnable = true);
+            app.ClickRow(settings, Resource.Id.alarmsList, 1, Resource.Id.alarmEnableSwitch);
             app.Phone.Back();
             Assert.True(app.WaitFor(() => app.Bracelet.Settings.Alarms[1].Enable), "the switched-on alarm did not reach the watch");
         }
@@ -64,20 +68,13 @@ namespace SmartWatch.Tests.BluetoothSettings
         [InlineData(180, false, "AlarmNotSetInfoDaysNotSelectedString")]
         public void AZhouhaiAlarmTooSoonOrWithoutDaysIsSwitchedOffWithAMessage(int minutesAhead, bool withDays, string message)
         {
-            var page = OpenBtPage(app);
-            var settings = Tap<AlarmSettingsViewModel>(app, page.AlarmCommand);
-            var alarm = settings.Alarms[2];
-            app.Phone.OnMainThread(() =>
-            {
-                alarm.AlarmTime = WholeMinutesFromNow(minutesAhead);
-                alarm.Days = Enum.GetValues<DayOfWeek>().ToDictionary(d => d, d => withDays);
-            });
-            AnswerAllDialogs();
+            var settings = EditAlarm(2, WholeMinutesFromNow(minutesAhead), withDays ? Enum.GetValues<DayOfWeek>() : new DayOfWeek[0]);
 
-            app.Phone.OnMainThread(() => alarm.IsEnable = true);
+            app.ClickRow(settings, Resource.Id.alarmsList, 2, Resource.Id.alarmEnableSwitch);
+
             Assert.Equal(string.Format(Text(message), 5), AnswerDialog(app));
             AnswerAllDialogs();
-            Assert.False(alarm.IsEnable);
+            Assert.False(((Android.Widget.Switch)app.Row(settings, Resource.Id.alarmsList, 2, Resource.Id.alarmEnableSwitch)).Checked);
         }
 
         [Theory]
@@ -88,16 +85,17 @@ namespace SmartWatch.Tests.BluetoothSettings
             var cultureConfig = app.Resolve<SmartWatch.Mvvm.Abstractions.ICultureConfig>();
             var saved = cultureConfig.DateTimeFormatModel.StartOfWeek;
             var page = OpenBtPage(app);
-            var settings = Tap<AlarmSettingsViewModel>(app, page.AlarmCommand);
-            var edit = Tap<AlarmEditViewModel>(app, settings.EditAlarmCommand, settings.Alarms[0]);
+            var settings = app.Click<AlarmSettingsViewModel>(page, Resource.Id.alarmButton);
+            var edit = app.ClickRow<AlarmEditViewModel>(settings, Resource.Id.alarmsList, 0);
             cultureConfig.DateTimeFormatModel.StartOfWeek = startOfWeek;
             try
             {
-                var days = Tap<MultiSelectDayOfWeekViewModel>(app, edit.DaysCommand);
-                Assert.Equal(first, days.Items.First().Item);
-                Assert.Equal(last, days.Items.Last().Item);
-                Assert.Equal(7, days.Items.Select(d => d.Item).Distinct().Count());
-                Tap(app, days.CancelCommand);
+                var dialog = app.Click<MultiSelectDayOfWeekViewModel>(edit, Resource.Id.bsDaysTextView);
+                var days = ListedDays(app, dialog);
+                Assert.Equal(first, days.First());
+                Assert.Equal(last, days.Last());
+                Assert.Equal(7, days.Distinct().Count());
+                app.Click(dialog, Resource.Id.bsCancelButton);
             }
             finally
             {

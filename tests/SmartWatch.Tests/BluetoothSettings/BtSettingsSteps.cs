@@ -1,28 +1,30 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Android.Bluetooth;
-using Android.Widget;
-using Com.Zjw.Zhbraceletsdk.Bean;
-using MvvmCross.ViewModels;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
-using SmartWatch.Core.Watch.Abstractions;
-using SmartWatch.Droid;
 using SmartWatch.Droid.Activities;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels;
+using Android.Widget;
+using Com.Zjw.Zhbraceletsdk.Bean;
+using MvvmCross.ViewModels;
+using SmartWatch.Core.Watch.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Tests.BluetoothSettings2;
 using SmartWatch.Tests.Support;
 using Xunit;
 
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// Steps the BluetoothSettings tests share: the stand-in bracelet paired through the app's own scan, the BT page
-    /// reached through the main screen's settings tab, commands run as a tap runs them.
+    /// Steps the BluetoothSettings tests share: the BT page with the bracelet paired through the app's own
+    /// screens, and the user's hands on the settings' pickers.
     /// </summary>
     internal static class BtSettingsSteps
     {
@@ -31,6 +33,86 @@ namespace SmartWatch.Tests.BluetoothSettings
         /// </summary>
         private static List<AlarmBean> AlarmSlots() =>
             Enumerable.Range(0, 3).Select(i => new AlarmBean { Enable = false, Time = (7 + i) * 60, Week = 0 }).ToList();
+
+        /// <summary>
+        /// The BT page with the bracelet paired and its settings read by the app. A bracelet without alarm
+        /// slots gets them and drops its link for a moment, so that the app reads them when it reconnects.
+        /// </summary>
+        public static SetupBleDeviceViewModel OpenBtPage(AppFixture app)
+        {
+            var watchManager = app.Resolve<IWatchManager>();
+            if (app.Bracelet.Settings.Alarms.Count == 0)
+            {
+                app.Bracelet.Settings.Alarms = AlarmSlots();
+                if (app.Bracelet.IsConnected)
+                {
+                    app.Bracelet.IsOn = false;
+                    Assert.True(app.WaitFor(() => !watchManager.IsConnected));
+                }
+            }
+
+            var page = BtPage.Open(app);
+            Assert.True(app.WaitFor(() => watchManager.Alarms?.Any() == true && watchManager.PulseSettingsModel != null && watchManager.WalkSettingsModel != null
+                && watchManager.DoNotDisturbSettingsModel != null && watchManager.DrinkingWaterReminderModel != null && watchManager.SleepMode != null),
+                "the app did not read the bracelet's settings");
+            return page;
+        }
+
+        /// <summary>
+        /// Answers the alert dialog now showing; returns its message.
+        /// </summary>
+        public static string AnswerDialog(AppFixture app, bool positive = true)
+        {
+            AndroidX.AppCompat.App.AlertDialog dialog = null;
+            Assert.True(app.WaitFor(() => (dialog = Android.App.ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().LastOrDefault()) != null),
+                "no dialog showed");
+            var message = dialog.Message;
+            app.Phone.OnMainThread(() => dialog.GetButton((int)(positive ? Android.Content.DialogButtonType.Positive : Android.Content.DialogButtonType.Negative)).PerformClick());
+            app.Settle();
+            return message;
+        }
+
+        /// <summary>
+        /// Sets the clock of the open time dialog and taps its OK.
+        /// </summary>
+        public static void PickTime(AppFixture app, SelectTimeViewModel dialog, TimeSpan time)
+        {
+            var clock = app.Find<TimePicker>(dialog, Resource.Id.bsTimePicker);
+            app.Phone.OnMainThread(() =>
+            {
+                clock.Hour = time.Hours;
+                clock.Minute = time.Minutes;
+            });
+            app.Click(dialog, Resource.Id.bsOkButton);
+        }
+
+        /// <summary>
+        /// Ticks exactly the given days in the open day dialog and taps its OK.
+        /// </summary>
+        public static void PickDays(AppFixture app, IMvxViewModel dialog, params DayOfWeek[] days)
+        {
+            for (var i = 0; i < app.Rows(dialog, Resource.Id.bsItemsLayout); i++)
+            {
+                var box = (CheckBox)app.Row(dialog, Resource.Id.bsItemsLayout, i);
+                var day = Enum.GetValues<DayOfWeek>().Single(d => CultureInfo.CurrentCulture.DateTimeFormat.GetDayName(d) == box.Text);
+                if (box.Checked != days.Contains(day))
+                {
+                    app.ClickRow(dialog, Resource.Id.bsItemsLayout, i);
+                }
+            }
+            app.Click(dialog, Resource.Id.bsOkButton);
+        }
+
+        /// <summary>
+        /// The day names the open day dialog lists, in its order.
+        /// </summary>
+        public static DayOfWeek[] ListedDays(AppFixture app, IMvxViewModel dialog) =>
+            Enumerable.Range(0, app.Rows(dialog, Resource.Id.bsItemsLayout))
+                .Select(i => ((CheckBox)app.Row(dialog, Resource.Id.bsItemsLayout, i)).Text)
+                .Select(name => Enum.GetValues<DayOfWeek>().Single(d => CultureInfo.CurrentCulture.DateTimeFormat.GetDayName(d) == name))
+                .ToArray();
+
+        // Used by the other BluetoothSettings groups' tests (trainings, Strava, notifications).
 
         /// <summary>
         /// The bracelet paired and connected, its settings read by the app. A bracelet without alarm slots gets them and is
@@ -94,16 +176,6 @@ namespace SmartWatch.Tests.BluetoothSettings
         }
 
         /// <summary>
-        /// The BT page: the settings tab of the main screen with the bracelet paired.
-        /// </summary>
-        public static SetupBleDeviceViewModel OpenBtPage(AppFixture app)
-        {
-            EnsureBraceletConnected(app);
-            var main = OpenMain(app);
-            return Show<SetupBleDeviceViewModel>(app, () => main.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
-        }
-
-        /// <summary>
         /// Taps a control bound to the command (runs it on the main thread) and returns the screen it opens.
         /// </summary>
         public static TViewModel Tap<TViewModel>(AppFixture app, ICommand command, object parameter = null) where TViewModel : class, IMvxViewModel =>
@@ -130,20 +202,6 @@ namespace SmartWatch.Tests.BluetoothSettings
         }
 
         /// <summary>
-        /// Answers the alert dialog now showing with its positive button; returns its message.
-        /// </summary>
-        public static string AnswerDialog(AppFixture app, bool positive = true)
-        {
-            AndroidX.AppCompat.App.AlertDialog dialog = null;
-            Assert.True(app.WaitFor(() => (dialog = Android.App.ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().LastOrDefault()) != null),
-                "no dialog showed");
-            var message = dialog.Message;
-            app.Phone.OnMainThread(() => dialog.GetButton((int)(positive ? Android.Content.DialogButtonType.Positive : Android.Content.DialogButtonType.Negative)).PerformClick());
-            app.Settle();
-            return message;
-        }
-
-        /// <summary>
         /// Clicks a view of the screen showing the view model (a switch toggles, as the user's tap does).
         /// </summary>
         public static void Click(AppFixture app, IMvxViewModel viewModel, int viewId)
@@ -151,16 +209,6 @@ namespace SmartWatch.Tests.BluetoothSettings
             var fragment = (AndroidX.Fragment.App.Fragment)app.Phone.Screens.Last(s => s.ViewModel == viewModel).View;
             app.Phone.OnMainThread(() => fragment.View.FindViewById<Android.Views.View>(viewId).PerformClick());
             app.Settle();
-        }
-
-        /// <summary>
-        /// Opens a picker with the command, sets its value as the user's pick does, and confirms it.
-        /// </summary>
-        public static void Pick<TDialog>(AppFixture app, ICommand open, Action<TDialog> pick) where TDialog : class, IMvxViewModel
-        {
-            var dialog = Tap<TDialog>(app, open);
-            app.Phone.OnMainThread(() => pick(dialog));
-            Tap(app, (ICommand)dialog.GetType().GetProperty("OkCommand").GetValue(dialog));
         }
 
         public static int Minutes(int hours, int minutes = 0) => hours * 60 + minutes;

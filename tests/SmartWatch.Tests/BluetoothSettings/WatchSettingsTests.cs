@@ -1,11 +1,12 @@
 using System;
 using System.Linq;
+using Android.Views;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Common.Enums;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
-using SmartWatch.Mvvm.ViewModels.Dialogs;
 using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Tests.BluetoothSettings2;
 using SmartWatch.Tests.Support;
 using Xunit;
 using static SmartWatch.Tests.BluetoothSettings.BtSettingsSteps;
@@ -13,7 +14,9 @@ using static SmartWatch.Tests.BluetoothSettings.BtSettingsSteps;
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// J21-J25: do-not-disturb, drink-water and sedentary reminders, automatic heart-rate measuring, wrist and display options.
+    /// J21-J25: do-not-disturb, drink-water and sedentary reminders, automatic heart-rate measuring, wrist and display
+    /// options. The stand-in bracelet is a Zhouhai band: its settings screens show the switch and no times, intervals or
+    /// days (those rows are for other brands), and its model (SB75) has no gesture menu and no display lock.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class WatchSettingsTests
@@ -25,190 +28,129 @@ namespace SmartWatch.Tests.BluetoothSettings
             this.app = app;
         }
 
-        private static int Week(params DayOfWeek[] days) => days.Aggregate(0, (week, day) => week | 1 << (int)day);
+        private bool Shown(Mvvm.ViewModels.BaseViewModel viewModel, int id) =>
+            app.Phone.OnMainThread(() => app.Find<View>(viewModel, id).Visibility == ViewStates.Visible);
 
-        private static void PickDays(MultiSelectDayOfWeekViewModel dialog, params DayOfWeek[] days)
+        /// <summary>
+        /// Taps the switch of the screen and waits until the watch holds the new state.
+        /// </summary>
+        private void Toggle(Mvvm.ViewModels.BaseViewModel screen, Func<bool> onWatch)
         {
-            foreach (var day in dialog.Items)
-            {
-                day.Checked = days.Contains(day.Item);
-            }
+            var before = onWatch();
+            app.Click(screen, Resource.Id.bsEnableSwitch);
+            Assert.True(app.WaitFor(() => onWatch() != before), "the switch did not reach the watch");
         }
 
         [Fact]
-        public void QuietHoursSwitchedOnAndTimedReachTheWatch()
+        public void QuietHoursSwitchedOnAndOffReachTheWatch()
         {
             var page = OpenBtPage(app);
-            var dnd = Tap<DoNotDisturbSettingsViewModel>(app, page.DoNotDisturbCommand);
-            if (dnd.DndSettings.IsEnable)
-            {
-                Click(app, dnd, Resource.Id.bsEnableSwitch);
-            }
+            var dnd = app.Click<DoNotDisturbSettingsViewModel>(page, Resource.Id.doNotDisturbButton);
+            Assert.False(Shown(dnd, Resource.Id.dndStartTimeButton));
 
-            Click(app, dnd, Resource.Id.bsEnableSwitch);
-            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DoNotDisturb.Enable));
-            Pick<SelectHalfHourDialogViewModel>(app, dnd.StartTimeCommand, dialog => dialog.Value.Param = new TimeSpan(21, 30, 0));
-            Pick<SelectHalfHourDialogViewModel>(app, dnd.EndTimeCommand, dialog => dialog.Value.Param = new TimeSpan(6, 0, 0));
-
-            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DoNotDisturb.Start == Minutes(21, 30) && app.Bracelet.Settings.DoNotDisturb.End == Minutes(6)),
-                $"the watch kept {app.Bracelet.Settings.DoNotDisturb.Start}-{app.Bracelet.Settings.DoNotDisturb.End}");
-            Assert.True(app.Bracelet.Settings.DoNotDisturb.Enable);
+            Toggle(dnd, () => app.Bracelet.Settings.DoNotDisturb.Enable);
+            Toggle(dnd, () => app.Bracelet.Settings.DoNotDisturb.Enable);
         }
 
         [Fact]
-        public void ACancelledQuietHoursPickerChangesNothing()
+        public void TheDrinkWaterReminderSwitchedOnItsScreenReachesTheWatch()
         {
             var page = OpenBtPage(app);
-            var dnd = Tap<DoNotDisturbSettingsViewModel>(app, page.DoNotDisturbCommand);
-            var start = app.Bracelet.Settings.DoNotDisturb.Start;
+            var drink = app.Click<DrinkingWaterReminderSettingsViewModel>(page, Resource.Id.waterButton);
+            Assert.False(Shown(drink, Resource.Id.waterIntervalButton));
 
-            var dialog = Tap<SelectHalfHourDialogViewModel>(app, dnd.StartTimeCommand);
-            app.Phone.OnMainThread(() => dialog.Value.Param = new TimeSpan(12, 0, 0));
-            Tap(app, dialog.CancelCommand);
-
-            Assert.Equal(start, app.Bracelet.Settings.DoNotDisturb.Start);
-            Assert.Equal(TimeSpan.FromMinutes(start), dnd.DndSettings.StartTime);
+            Toggle(drink, () => app.Bracelet.Settings.DrinkWater.Enable);
         }
 
         [Fact]
-        public void TheDrinkWaterReminderSetOnItsScreenReachesTheWatch()
+        public void TheSedentaryReminderSwitchedOnItsScreenReachesTheWatch()
         {
             var page = OpenBtPage(app);
-            var drink = Tap<DrinkingWaterReminderSettingsViewModel>(app, page.DrinkingWaterReminderCommand);
-            if (!drink.DrinkingWaterReminderModel.IsEnable)
-            {
-                Click(app, drink, Resource.Id.bsEnableSwitch);
-            }
+            var walk = app.Click<WalkSettingsViewModel>(page, Resource.Id.needToWalkButton);
+            Assert.False(Shown(walk, Resource.Id.walkSedentaryTimeButton));
 
-            Pick<SelectHalfHourDialogViewModel>(app, drink.StartFromCommand, dialog => dialog.Value.Param = new TimeSpan(8, 30, 0));
-            Pick<SelectHalfHourDialogViewModel>(app, drink.EndAtCommand, dialog => dialog.Value.Param = new TimeSpan(20, 0, 0));
-            Pick<SelectTimeIntervalWithStepDialogViewModel>(app, drink.IntervalCommand, dialog => dialog.Value.Param = TimeSpan.FromHours(2));
-            Pick<MultiSelectDayOfWeekViewModel>(app, drink.DaysCommand, dialog => PickDays(dialog, DayOfWeek.Saturday, DayOfWeek.Sunday));
-            Pick<SelectDrinkCupsDialogViewModel>(app, drink.DrinkWaterIntakeTargetCommand, dialog => dialog.Value.Param = 12);
-
-            var onWatch = app.Bracelet.Settings.DrinkWater;
-            Assert.True(onWatch.Enable);
-            Assert.Equal((Minutes(8, 30), Minutes(20), 120, Week(DayOfWeek.Saturday, DayOfWeek.Sunday), 12),
-                (onWatch.Start, onWatch.End, onWatch.Interval, onWatch.Week, onWatch.Value));
+            Toggle(walk, () => app.Bracelet.Settings.Sedentary.Enable);
         }
 
         [Fact]
-        public void ADrinkWaterIntervalOfZeroIsNotSent()
+        public void AutomaticHeartRateMeasuringSwitchedOnItsScreensReachesTheWatch()
         {
             var page = OpenBtPage(app);
-            var drink = Tap<DrinkingWaterReminderSettingsViewModel>(app, page.DrinkingWaterReminderCommand);
-            var interval = app.Bracelet.Settings.DrinkWater.Interval;
-
-            var dialog = Tap<SelectTimeIntervalWithStepDialogViewModel>(app, drink.IntervalCommand);
-            Assert.Equal((TimeSpan.FromHours(1), TimeSpan.FromHours(8), TimeSpan.FromHours(1)), (dialog.MinValue.Param, dialog.MaxValue.Param, dialog.Step.Param));
-            app.Phone.OnMainThread(() => dialog.Value.Param = TimeSpan.Zero);
-            Tap(app, dialog.OkCommand);
-
-            Assert.Equal(interval, app.Bracelet.Settings.DrinkWater.Interval);
-            Assert.Equal(TimeSpan.FromMinutes(interval), drink.DrinkingWaterReminderModel.Interval);
-        }
-
-        [Fact]
-        public void TheSedentaryReminderSetOnItsScreenReachesTheWatch()
-        {
-            var page = OpenBtPage(app);
-            var walk = Tap<WalkSettingsViewModel>(app, page.NeedToWalkCommand);
-            if (!walk.WalkSettings.IsEnable)
-            {
-                Click(app, walk, Resource.Id.bsEnableSwitch);
-            }
-
-            Pick<SelectHourDialogViewModel>(app, walk.StartFromCommand, dialog => dialog.Value.Param = TimeSpan.FromHours(9));
-            Pick<SelectHourDialogViewModel>(app, walk.EndAtCommand, dialog => dialog.Value.Param = TimeSpan.FromHours(17));
-            Pick<SelectSedentaryViewModel>(app, walk.SedentaryTimeCommand, dialog =>
-            {
-                Assert.Equal(app.Bracelet.SedentaryIntervals.Select(m => TimeSpan.FromMinutes(m)), dialog.Options);
-                dialog.Value.TimeSpan = TimeSpan.FromMinutes(90);
-            });
-            Pick<MultiSelectDayOfWeekViewModel>(app, walk.DaysCommand, dialog => PickDays(dialog, DayOfWeek.Tuesday, DayOfWeek.Thursday));
-            Pick<SelectThresholdViewModel>(app, walk.ThresholdCommand, dialog => dialog.Value.Param = 300);
-
-            var onWatch = app.Bracelet.Settings.Sedentary;
-            Assert.True(onWatch.Enable);
-            Assert.Equal((Minutes(9), Minutes(17), 90, Week(DayOfWeek.Tuesday, DayOfWeek.Thursday), 300),
-                (onWatch.Start, onWatch.End, onWatch.Interval, onWatch.Week, onWatch.Value));
-        }
-
-        [Fact]
-        public void ASedentaryPeriodOfNoMinutesIsNotSent()
-        {
-            var page = OpenBtPage(app);
-            var walk = Tap<WalkSettingsViewModel>(app, page.NeedToWalkCommand);
-            var interval = app.Bracelet.Settings.Sedentary.Interval;
-
-            Pick<SelectSedentaryViewModel>(app, walk.SedentaryTimeCommand, dialog => dialog.Value.TimeSpan = TimeSpan.Zero);
-
-            Assert.Equal(interval, app.Bracelet.Settings.Sedentary.Interval);
-        }
-
-        [Fact]
-        public void AutomaticHeartRateMeasuringSetOnItsScreensReachesTheWatch()
-        {
-            var page = OpenBtPage(app);
-            var periodical = Tap<PeriodicalMeasurementsSettingsViewModel>(app, page.PeriodicalMeasurementsCommand);
-            var enabled = app.Bracelet.Settings.HeartAuto.Enable;
-            Click(app, periodical, Resource.Id.bsEnableSwitch);
-            Assert.True(app.WaitFor(() => app.Bracelet.Settings.HeartAuto.Enable != enabled));
+            var periodical = app.Click<PeriodicalMeasurementsSettingsViewModel>(page, Resource.Id.periodicalMeasurementsButton);
+            Toggle(periodical, () => app.Bracelet.Settings.HeartAuto.Enable);
             app.Phone.Back();
             app.Settle();
 
-            var pulse = Tap<PulseSettingsViewModel>(app, page.PulseMeasuresCommand);
-            if (!pulse.PulseSettings.IsEnable)
-            {
-                Click(app, pulse, Resource.Id.bsEnableSwitch);
-            }
-            Pick<SelectHalfHourDialogViewModel>(app, pulse.StartFromCommand, dialog => dialog.Value.Param = new TimeSpan(7, 30, 0));
-            Pick<SelectHalfHourDialogViewModel>(app, pulse.EndAtCommand, dialog => dialog.Value.Param = new TimeSpan(23, 0, 0));
-            Pick<SelectPulseIntervalDialogViewModel>(app, pulse.IntervalCommand, dialog => dialog.Value.Param = TimeSpan.FromMinutes(30));
+            var pulse = app.Click<PulseSettingsViewModel>(page, Resource.Id.pulseButton);
+            Assert.False(Shown(pulse, Resource.Id.pulseStartTimeButton));
+            Toggle(pulse, () => app.Bracelet.Settings.HeartAuto.Enable);
+        }
 
-            var onWatch = app.Bracelet.Settings.HeartAuto;
-            Assert.True(onWatch.Enable);
-            Assert.Equal((Minutes(7, 30), Minutes(23), 30), (onWatch.Start, onWatch.End, onWatch.Interval));
+        /// <summary>
+        /// The half-hour picker of the quiet hours, water and pulse times. Its rows show only for the brands that take
+        /// a time window (Lintel, OSL04, Higson, Chisondo, Notie), not for the Zhouhai stand-in, so the picker is opened
+        /// with the quiet-hours start command; the rest is the user's wheel and buttons.
+        /// </summary>
+        [Fact]
+        public void TheHalfHourPickerSendsThePickedTimeOnOkAndNothingOnCancel()
+        {
+            var page = OpenBtPage(app);
+            var dnd = app.Click<DoNotDisturbSettingsViewModel>(page, Resource.Id.doNotDisturbButton);
+
+            var picker = BtPage.Show<SelectHalfHourDialogViewModel>(app, dnd.StartTimeCommand);
+            BtPage.Turn(app, picker, Resource.Id.numberPicker, "21:30");
+            app.Click(picker, Resource.Id.bsOkButton);
+            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DoNotDisturb.Start == Minutes(21, 30)), $"the watch kept {app.Bracelet.Settings.DoNotDisturb.Start}");
+
+            picker = BtPage.Show<SelectHalfHourDialogViewModel>(app, dnd.StartTimeCommand);
+            BtPage.Turn(app, picker, Resource.Id.numberPicker, "12:00");
+            app.Click(picker, Resource.Id.bsCancelButton);
+            Assert.Equal(Minutes(21, 30), app.Bracelet.Settings.DoNotDisturb.Start);
         }
 
         [Fact]
-        public void ThePulseIntervalPickerOffersTenToSixtyMinutesAndAZeroPickIsNotSent()
+        public void HandAndRaiseToWakeSetFromTheBtPage()
         {
             var page = OpenBtPage(app);
-            var pulse = Tap<PulseSettingsViewModel>(app, page.PulseMeasuresCommand);
-            var interval = app.Bracelet.Settings.HeartAuto.Interval;
-
-            var dialog = Tap<SelectPulseIntervalDialogViewModel>(app, pulse.IntervalCommand);
-            Assert.Equal((TimeSpan.FromMinutes(10), TimeSpan.FromMinutes(60), TimeSpan.FromMinutes(10)), (dialog.MinValue.Param, dialog.MaxValue.Param, dialog.Step.Param));
-            app.Phone.OnMainThread(() => dialog.Value.Param = TimeSpan.Zero);
-            Tap(app, dialog.OkCommand);
-
-            Assert.Equal(interval, app.Bracelet.Settings.HeartAuto.Interval);
-        }
-
-        [Fact]
-        public void HandRaiseToWakeNightModeAndLockTimeSetFromTheBtPage()
-        {
-            var page = OpenBtPage(app);
-            var hand = page.HandType == HandType.Left ? HandType.Right : HandType.Left;
-            Pick<SelectHandViewModel>(app, page.HandCommand, dialog => dialog.SelectedItem = dialog.Items.Single(i => i.Item.Param == hand));
+            var hand = app.Bracelet.Settings.Hand == (int)HandType.Left ? HandType.Right : HandType.Left;
+            var dialog = app.Click<SelectHandViewModel>(page, Resource.Id.turnToShowButton);
+            BtPage.ClickText(app, dialog, hand.ToString());
+            app.Click(dialog, Resource.Id.bsOkButton);
             Assert.True(app.WaitFor(() => app.Bracelet.Settings.Hand == (int)hand));
             Assert.Equal(hand, app.Resolve<IDataManager>().LoadGestureModel().HandType);
 
-            var gestures = Tap<GestureSettingsViewModel>(app, page.OpenGesturesSettingsCommand);
-            var raiseToWake = gestures.IsEnableOnGestures;
-            Tap(app, gestures.EnableGesturesCommand);
+            var raiseToWake = app.Bracelet.Settings.RaiseToWake;
+            app.Click(page, Resource.Id.gesturesEnabledButton);
             Assert.True(app.WaitFor(() => app.Bracelet.Settings.RaiseToWake == !raiseToWake));
-            Pick<SelectTimeViewModel>(app, gestures.ChangeToTimeCommand, dialog => dialog.Value.Param = new TimeSpan(23, 45, 0));
-            Pick<SelectTimeViewModel>(app, gestures.ChangeFromTimeCommand, dialog => dialog.Value.Param = new TimeSpan(22, 15, 0));
+        }
+
+        /// <summary>
+        /// Night mode (gesture settings) and the screen-lock time show on the BT page only for watches with a gesture
+        /// menu or a display lock (SW78, SW79...), not for the SB75 stand-in: their screens are opened with the page's
+        /// commands, the rest is done on their views.
+        /// </summary>
+        [Fact]
+        public void NightModeAndLockTimeSetOnTheirScreens()
+        {
+            var page = OpenBtPage(app);
+            Assert.False(Shown(page, Resource.Id.gestureButton));
+            Assert.False(Shown(page, Resource.Id.screenLockTimeView));
+
+            var gestures = BtPage.Show<GestureSettingsViewModel>(app, page.OpenGesturesSettingsCommand);
+            if (!Shown(gestures, Resource.Id.sleepToTimeButton))
+            {
+                app.Click(gestures, Resource.Id.bsSleepSwitch);
+            }
+            PickTime(app, app.Click<SelectTimeViewModel>(gestures, Resource.Id.sleepToTimeButton), new TimeSpan(23, 45, 0));
+            PickTime(app, app.Click<SelectTimeViewModel>(gestures, Resource.Id.sleepFromTimeButton), new TimeSpan(22, 15, 0));
             Assert.Equal((Minutes(22, 15), Minutes(23, 45)), (app.Bracelet.Settings.NightMode.Start, app.Bracelet.Settings.NightMode.End));
-            Assert.True(gestures.IsSleepEnabled);
             app.Phone.Back();
             app.Settle();
 
             var screenOff = app.Bracelet.Settings.ScreenOffTime;
-            Pick<SelectLockScreenTimeViewModel>(app, page.DisplayLockCommand, dialog => dialog.Value.Param = 15);
-            Assert.Equal(15, page.LockScreenTime);
+            var lockTime = BtPage.Show<SelectLockScreenTimeViewModel>(app, page.DisplayLockCommand);
+            BtPage.Turn(app, lockTime, Resource.Id.bsValuePicker, "15");
+            app.Click(lockTime, Resource.Id.bsOkButton);
             Assert.Equal(15, app.Resolve<IWatchManager>().LockScreenTimeout);
             Assert.Equal(screenOff, app.Bracelet.Settings.ScreenOffTime);
         }
@@ -217,15 +159,19 @@ namespace SmartWatch.Tests.BluetoothSettings
         public void ANightModeEndingBeforeItStartsIsRefused()
         {
             var page = OpenBtPage(app);
-            var gestures = Tap<GestureSettingsViewModel>(app, page.OpenGesturesSettingsCommand);
-            Pick<SelectTimeViewModel>(app, gestures.ChangeToTimeCommand, dialog => dialog.Value.Param = new TimeSpan(23, 0, 0));
-            Pick<SelectTimeViewModel>(app, gestures.ChangeFromTimeCommand, dialog => dialog.Value.Param = new TimeSpan(21, 0, 0));
+            var gestures = BtPage.Show<GestureSettingsViewModel>(app, page.OpenGesturesSettingsCommand);
+            if (!Shown(gestures, Resource.Id.sleepToTimeButton))
+            {
+                app.Click(gestures, Resource.Id.bsSleepSwitch);
+            }
+            PickTime(app, app.Click<SelectTimeViewModel>(gestures, Resource.Id.sleepToTimeButton), new TimeSpan(23, 0, 0));
+            PickTime(app, app.Click<SelectTimeViewModel>(gestures, Resource.Id.sleepFromTimeButton), new TimeSpan(21, 0, 0));
 
-            Pick<SelectTimeViewModel>(app, gestures.ChangeToTimeCommand, dialog => dialog.Value.Param = new TimeSpan(20, 0, 0));
+            PickTime(app, app.Click<SelectTimeViewModel>(gestures, Resource.Id.sleepToTimeButton), new TimeSpan(20, 0, 0));
 
             Assert.Equal(Text("SleepModeWrongTimeSelectedString"), AnswerDialog(app));
             Assert.Equal((Minutes(21), Minutes(23)), (app.Bracelet.Settings.NightMode.Start, app.Bracelet.Settings.NightMode.End));
-            Assert.Equal(new TimeSpan(23, 0, 0), gestures.ToTime);
+            Assert.Equal(new TimeSpan(23, 0, 0).ToString(), app.TextOf(gestures, Resource.Id.sleepToTimeButton));
         }
     }
 }

@@ -3,10 +3,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Bluetooth;
+using Android.Views;
 using Android.Widget;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Droid;
 using SmartWatch.Droid.Activities;
@@ -19,7 +19,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
     /// The BT page (Main, Setup tab) with the stand-in bracelet paired through the app's own pairing
-    /// screens, connected and done with its first sync.
+    /// screens, connected and done with its first sync; and the taps the BT settings share.
     /// </summary>
     internal static class BtPage
     {
@@ -38,9 +38,9 @@ namespace SmartWatch.Tests.BluetoothSettings2
             }
 
             var page = Tab<SetupBleDeviceViewModel>(app, Resource.Id.setupTab);
-            if (!watchManager.IsConnected)
+            if (!app.Resolve<IWatchManager>().IsConnected)
             {
-                Run(app, page.ReconnectCommand);
+                app.Click(page, Resource.Id.reconnectButton);
             }
             Ready(app);
             return page;
@@ -57,7 +57,8 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         /// <summary>
-        /// Runs a command on the main thread, as a tap does, and returns the screen it opens.
+        /// Runs a command on the main thread and returns the screen it opens: only for a row the paired
+        /// model does not show (see the tests that use it).
         /// </summary>
         public static TViewModel Show<TViewModel>(AppFixture app, IMvxCommand command, object parameter = null) where TViewModel : class, IMvxViewModel =>
             app.Show<TViewModel>(() =>
@@ -104,16 +105,65 @@ namespace SmartWatch.Tests.BluetoothSettings2
             });
         }
 
+        /// <summary>
+        /// Turns the picker wheel of the open dialog to the value it shows as the text.
+        /// </summary>
+        public static void Turn(AppFixture app, IMvxViewModel dialog, int pickerId, string shown)
+        {
+            var picker = app.Find<NumberPicker>(dialog, pickerId);
+            var index = picker.DisplayedValues == null ? int.Parse(shown) : picker.MinValue + Array.IndexOf(picker.DisplayedValues, shown);
+            if (index < picker.MinValue)
+            {
+                throw new InvalidOperationException($"the picker does not offer {shown}");
+            }
+            app.Phone.OnMainThread(() => picker.Pick(index));
+            app.Settle();
+        }
+
+        /// <summary>
+        /// Taps the view of the screen that shows the text, as the user finds a choice by its label.
+        /// </summary>
+        public static void ClickText(AppFixture app, IMvxViewModel viewModel, string text)
+        {
+            app.Phone.OnMainThread(() =>
+            {
+                var view = FindText(app.ViewOf(viewModel), text) ?? throw new InvalidOperationException($"no view shows \"{text}\"");
+                view.PerformClick();
+            });
+            app.Settle();
+        }
+
+        private static View FindText(View view, string text)
+        {
+            if (view is TextView textView && textView.Text == text && view.Visibility == ViewStates.Visible)
+            {
+                return view;
+            }
+            if (view is ViewGroup group)
+            {
+                for (var i = 0; i < group.ChildCount; i++)
+                {
+                    var found = FindText(group.GetChildAt(i), text);
+                    if (found != null)
+                    {
+                        return found;
+                    }
+                }
+            }
+            return null;
+        }
+
         private static void Pair(AppFixture app)
         {
             var empty = Tab<SetupBleEmptyViewModel>(app, Resource.Id.setupTab);
-            var info = Show<PairInfoViewModel>(app, empty.PairCommand);
-            var search = Show<SearchDeviceViewModel>(app, info.StartCommand);
-            app.WaitFor(() => search.BleDevices.Any(d => d.MacAddress == app.Bracelet.Address));
-            var found = Show<FoundBtDeviceViewModel>(app, search.AddDeviceCommand, search.BleDevices.First(d => d.MacAddress == app.Bracelet.Address));
-            var bluetoothManager = app.Resolve<IBluetoothManager>();
-            app.WaitFor(() => bluetoothManager.IsConnected);
-            Show<MainViewModel>(app, found.FinishStepCommand);
+            var info = app.Click<PairInfoViewModel>(empty, Resource.Id.pairButton);
+            var search = app.Click<SearchDeviceViewModel>(info, Resource.Id.pairStartButton);
+            var row = -1;
+            app.WaitFor(() => (row = Enumerable.Range(0, app.Rows(search, Resource.Id.recyclerView))
+                .FirstOrDefault(i => ((TextView)app.Row(search, Resource.Id.recyclerView, i, Resource.Id.searchDeviceMac)).Text.EndsWith(app.Bracelet.Address), -1)) >= 0);
+            var found = app.ClickRow<FoundBtDeviceViewModel>(search, Resource.Id.recyclerView, row);
+            app.WaitFor(() => app.Resolve<IWatchManager>().IsConnected);
+            app.Click<MainViewModel>(found, Resource.Id.finishStepButton);
         }
     }
 }
