@@ -28,8 +28,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             this.app = app;
         }
 
-        private bool Shown(Mvvm.ViewModels.BaseViewModel viewModel, int id) =>
-            app.Phone.OnMainThread(() => app.Find<View>(viewModel, id).Visibility == ViewStates.Visible);
+        private bool Shown(Mvvm.ViewModels.BaseViewModel viewModel, int id) => BtPage.Shown(app, viewModel, id);
 
         /// <summary>
         /// Taps the switch of the screen and waits until the watch holds the new state.

@@ -121,6 +121,21 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         /// <summary>
+        /// Whether the view and all its parents are shown.
+        /// </summary>
+        public static bool Shown(AppFixture app, IMvxViewModel viewModel, int id) => app.Phone.OnMainThread(() =>
+        {
+            for (var view = app.Find<View>(viewModel, id); view != null; view = view.Parent as View)
+            {
+                if (view.Visibility != ViewStates.Visible)
+                {
+                    return false;
+                }
+            }
+            return true;
+        });
+
+        /// <summary>
         /// Taps the view of the screen that shows the text, as the user finds a choice by its label.
         /// </summary>
         public static void ClickText(AppFixture app, IMvxViewModel viewModel, string text)

@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
+using System.Threading;
 using Android.Bluetooth;
+using SmartWatch.Core.Bluetooth.Abstractions;
+using SmartWatch.Core.Bluetooth.Common.Enums;
 using SmartWatch.Core.Common.Enums;
 using SmartWatch.Core.Watch.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -27,14 +31,41 @@ namespace SmartWatch.Tests.BluetoothSettings2
         {
             var update = OpenReadyToUpdate(out var version);
 
-            BtPage.Run(app, update.UpdateFirmwareCommand);
+            app.Click(update, Resource.Id.firmwareUpdateButton);
             app.WaitFor(() => update.UpdateState == UpdateStateType.Success);
 
             Assert.Equal(version, app.Bracelet.FirmwareVersion);
-            Assert.Equal(version, update.CurrentVersion);
+            Assert.Equal(version, app.TextOf(update, Resource.Id.firmwareCurrentVersionTextView));
             var watchManager = app.Resolve<IWatchManager>();
             app.WaitFor(() => watchManager.IsConnected && watchManager.FirmwareInfo?.Version == version);
             Assert.Equal(version, watchManager.FirmwareInfo.Version);
+            app.Phone.Back();
+        }
+
+        /// <summary>
+        /// A watch that dropped and came back by itself is connected again, and the update starts at once.
+        /// </summary>
+        [Fact]
+        public void UpdateStartsRightAfterTheWatchCameBackByItself()
+        {
+            var update = OpenReadyToUpdate(out var version);
+            var bluetoothManager = app.Resolve<IBluetoothManager>();
+            for (var drop = 0; drop < 2; drop++)
+            {
+                app.Bracelet.IsOn = false;
+                Assert.True(app.WaitFor(() => !bluetoothManager.IsConnected));
+                app.Bracelet.IsOn = true;
+                Assert.True(app.WaitFor(() => bluetoothManager.IsConnected));
+                // The app's own reconnect looks at the link 2 s after the drop.
+                Thread.Sleep(2500);
+                Assert.Equal(ConnectionStateType.Connected, bluetoothManager.ConnectionState);
+            }
+
+            app.Click(update, Resource.Id.firmwareUpdateButton);
+
+            Assert.True(app.WaitFor(() => update.UpdateState == UpdateStateType.Success), $"the update is {update.UpdateState}");
+            Assert.Equal(version, app.Bracelet.FirmwareVersion);
+            app.Phone.Back();
         }
 
         [Theory]
@@ -59,7 +90,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
                     BluetoothAdapter.DefaultAdapter.Disable();
                 }
 
-                BtPage.Run(app, update.UpdateFirmwareCommand);
+                app.Click(update, Resource.Id.firmwareUpdateButton);
 
                 if (message == "UpdateBatteryLevelInfo")
                 {
@@ -95,10 +126,10 @@ namespace SmartWatch.Tests.BluetoothSettings2
             version = string.Join(".", parts);
             app.Servers.Firmware.AddFirmware(app.Bracelet.Name, version);
 
-            var update = BtPage.Show<FirmwareUpdateViewModel>(app, page.FirmwareCommand);
+            var update = app.Click<FirmwareUpdateViewModel>(page, Resource.Id.firmwareButton);
             app.WaitFor(() => update.ReadyToDownload);
-            Assert.Equal(version, update.LatestVersion);
-            BtPage.Run(app, update.DownloadUpdatesCommand);
+            Assert.Equal(version, app.TextOf(update, Resource.Id.firmwareLatestVersionTextView));
+            app.Click(update, Resource.Id.firmwareDownloadButton);
             app.WaitFor(() => update.ReadyToUpdate);
             return update;
         }

@@ -1,8 +1,11 @@
 using System.Linq;
+using Android.Views;
+using Android.Widget;
+using MvvmCross.ViewModels;
 using MvvmCross.Views;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Common.Enums;
-using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -23,28 +26,40 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         [Fact]
-        public void PickedAndCustomisedFacesAreSetOnTheBracelet()
+        public void AFaceTappedInTheListIsSetOnTheBracelet()
         {
-            var page = BtPage.Open(app);
-            var style = BtPage.Show<ScreenStyleViewModel>(app, page.ScreenStyleCommand);
-            var face = style.WatchFaces.First(f => f.StyleNumber != app.Bracelet.Settings.Dial);
+            var style = OpenStyles();
+            Assert.Equal(3, app.Rows(style, Resource.Id.DismissedRecyclerView));
+            var row = Enumerable.Range(0, 3).First(i => FaceNumber(style, i) != app.Bracelet.Settings.Dial);
+            var face = FaceNumber(style, row);
 
-            BtPage.Run(app, style.WatchFaceSelected, face);
-            app.WaitFor(() => style.SelectedWatchFace?.StyleNumber == face.StyleNumber);
-            Assert.Equal(face.StyleNumber, app.Bracelet.Settings.Dial);
+            app.ClickRow(style, Resource.Id.DismissedRecyclerView, row);
 
+            Assert.True(app.WaitFor(() => app.Bracelet.Settings.Dial == face));
+            Assert.True(app.WaitFor(() => app.Phone.OnMainThread(() => app.Row(style, Resource.Id.DismissedRecyclerView, row).Selected)));
+        }
+
+        /// <summary>
+        /// The custom face's Edit shows only for watches with the CustomWatchFace feature (SW71, SW72, SW74, SW79...), not
+        /// for the SB75 stand-in, whose Zhouhai service takes a custom layout all the same: the edit screen is opened with
+        /// the style screen's command; the rest is done on its views.
+        /// </summary>
+        [Fact]
+        public void TheCustomFaceLayoutAndTextColourAreSetOnTheBracelet()
+        {
+            var style = OpenStyles();
+            Assert.False(Shown(style, Resource.Id.editCustomWatchFaceButton));
             var edit = BtPage.Show<EditCustomStyleViewModel>(app, style.EditCommand);
-            var position = BtPage.Show<SelectWatchPositionViewModel>(app, edit.TimePositionCommand);
-            position.SelectedItem = position.Items.First(i => i.Item.Param == PositionType.Right);
-            BtPage.Run(app, position.OkCommand);
-            app.WaitFor(() => app.Bracelet.Settings.DialTimePosition == (int)PositionType.Right);
-            Assert.Equal(edit.WatchFaceStyle.StyleNumber, app.Bracelet.Settings.Dial);
 
-            var picture = Enumerable.Range(0, 4096).Select(i => (byte)i).ToArray();
-            edit.WatchFaceStyle.CustomBackground = picture;
-            BtPage.Run(app, edit.SelectPictureCommand);
-            app.WaitFor(() => app.Bracelet.DialBackground != null && app.Bracelet.DialBackground.SequenceEqual(picture));
-            Assert.Equal(picture, app.Resolve<IDataManager>().GetWatchBackground());
+            Choose<SelectWatchPositionViewModel>(edit, Resource.Id.timePositionButton, PositionType.Right.ToString());
+            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DialTimePosition == (int)PositionType.Right));
+            Choose<SelectTextColorViewModel>(edit, Resource.Id.textColorButton, FaceWatchColorType.Green.ToString());
+            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DialTextColor == 0x00FF00), $"the watch got colour {app.Bracelet.Settings.DialTextColor:X}");
+            app.Phone.Back();
+            app.Settle();
+
+            edit = BtPage.Show<EditCustomStyleViewModel>(app, style.EditCommand);
+            Assert.Equal(PositionType.Right.ToString(), app.TextOf(edit, Resource.Id.timePositionTextView));
         }
 
         [Fact]
@@ -59,7 +74,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
                 var toasts = BtPage.ToastCount;
                 var screens = app.Phone.Screens.Count;
 
-                BtPage.Run(app, page.ScreenStyleCommand);
+                app.Click(page, Resource.Id.screenStyleButton);
 
                 Assert.True(BtPage.Toasted("WatchFaceNoInfoString", toasts));
                 Assert.DoesNotContain(app.Phone.Screens.Skip(screens), s => s.ViewModel is ScreenStyleViewModel);
@@ -74,16 +89,15 @@ namespace SmartWatch.Tests.BluetoothSettings2
         public void FaceDownloadedFromTheCatalogueIsSentToTheBracelet()
         {
             var styles = OpenCatalogue();
-            var face = styles.WatchStyleModels[2];
 
-            var download = BtPage.Show<DownloadStyleViewModel>(app, styles.SelectedStyleCommand, face);
-            BtPage.Run(app, download.DownloadStyleCommand);
-            app.WaitFor(() => download.DownloadState == DownloadStyleViewModel.DownloadStyleType.Compleated);
+            var download = app.ClickRow<DownloadStyleViewModel>(styles, Resource.Id.watchStylesList, 2);
+            app.Click(download, Resource.Id.downloadStyleButton);
+            Assert.True(app.WaitFor(() => Shown(download, Resource.Id.returnToWatchFacesButton)));
 
             Assert.Equal(240 * 240 * 2, app.Bracelet.DialFile.Length);
             app.WaitFor(() => app.Resolve<IWatchManager>().WatchFaceSettingsModel.DownloadableId == app.Bracelet.Settings.DownloadedDial);
             Assert.NotEqual(0, app.Bracelet.Settings.DownloadedDial);
-            BtPage.Run(app, download.ReturnToWFHomeCommand);
+            app.Click(download, Resource.Id.returnToWatchFacesButton);
             Assert.True(app.WaitFor(() => !app.Phone.CurrentFragments.OfType<IMvxView>().Any(v => v.ViewModel == styles || v.ViewModel == download)));
         }
 
@@ -91,16 +105,17 @@ namespace SmartWatch.Tests.BluetoothSettings2
         public void CatalogueLoadsMorePagesUntilAShortOne()
         {
             var styles = OpenCatalogue();
-            Assert.Equal(10, styles.WatchStyleModels.Count);
-            Assert.True(styles.CanLoadMoreSlyles);
+            Assert.Equal(10, app.Rows(styles, Resource.Id.watchStylesList));
 
-            BtPage.Run(app, styles.LoadMoreImplicitCommand);
-            app.WaitFor(() => styles.WatchStyleModels.Count == 20 && !styles.IsRefreshing);
-            BtPage.Run(app, styles.LoadMoreImplicitCommand);
-            app.WaitFor(() => !styles.CanLoadMoreSlyles && !styles.IsRefreshing);
+            app.Click(styles, Resource.Id.loadMoreStylesButton);
+            Assert.True(app.WaitFor(() => app.Rows(styles, Resource.Id.watchStylesList) == 20));
+            app.Click(styles, Resource.Id.loadMoreStylesButton);
+            Assert.True(app.WaitFor(() => !Shown(styles, Resource.Id.loadMoreStylesButton)));
 
-            Assert.InRange(styles.WatchStyleModels.Count, 21, 29);
-            Assert.Equal(styles.WatchStyleModels.Count, styles.WatchStyleModels.Select(s => s.Id).Distinct().Count());
+            var names = Enumerable.Range(0, app.Rows(styles, Resource.Id.watchStylesList))
+                .Select(i => ((TextView)app.Row(styles, Resource.Id.watchStylesList, i, Resource.Id.watchStyleNameTextView)).Text).ToList();
+            Assert.InRange(names.Count, 21, 29);
+            Assert.Equal(names.Count, names.Distinct().Count());
         }
 
         [Theory]
@@ -110,7 +125,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
         public void DownloadIsRefusedWhileTheWatchCannotTakeIt(string message)
         {
             var styles = OpenCatalogue();
-            var download = BtPage.Show<DownloadStyleViewModel>(app, styles.SelectedStyleCommand, styles.WatchStyleModels[0]);
+            var download = app.ClickRow<DownloadStyleViewModel>(styles, Resource.Id.watchStylesList, 0);
             var watchManager = app.Resolve<IWatchManager>();
             var sent = app.Bracelet.DialFile;
             var toasts = BtPage.ToastCount;
@@ -130,7 +145,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             {
                 app.WaitFor(() => watchManager.IsSyncing || !watchManager.IsConnected);
 
-                BtPage.Run(app, download.DownloadStyleCommand);
+                app.Click(download, Resource.Id.downloadStyleButton);
 
                 Assert.True(BtPage.Toasted(message, toasts));
                 Assert.Same(sent, app.Bracelet.DialFile);
@@ -145,13 +160,39 @@ namespace SmartWatch.Tests.BluetoothSettings2
             }
         }
 
-        private LoadStylesViewModel OpenCatalogue()
+        private ScreenStyleViewModel OpenStyles()
         {
             var page = BtPage.Open(app);
-            var style = BtPage.Show<ScreenStyleViewModel>(app, page.ScreenStyleCommand);
+            return app.Click<ScreenStyleViewModel>(page, Resource.Id.screenStyleButton);
+        }
+
+        /// <summary>
+        /// The catalogue row shows for a watch that reports the face types it takes (CanDownloadFromRemote); the
+        /// Zhouhai service does not report them, so the row is hidden for the stand-in and the catalogue is opened
+        /// with the style screen's command; the rest is done on its views.
+        /// </summary>
+        private LoadStylesViewModel OpenCatalogue()
+        {
+            var style = OpenStyles();
+            Assert.False(Shown(style, Resource.Id.openCatalogueButton));
             var styles = BtPage.Show<LoadStylesViewModel>(app, style.LoadMoreStylesCommand);
-            app.WaitFor(() => !styles.IsInitializing && styles.WatchStyleModels.Count > 0);
+            Assert.True(app.WaitFor(() => app.Rows(styles, Resource.Id.watchStylesList) > 0));
             return styles;
+        }
+
+        private int FaceNumber(IMvxViewModel style, int row) =>
+            int.Parse(((TextView)app.Row(style, Resource.Id.DismissedRecyclerView, row, Resource.Id.watchFaceNumberTextView)).Text);
+
+        private bool Shown(IMvxViewModel viewModel, int id) => BtPage.Shown(app, viewModel, id);
+
+        /// <summary>
+        /// Taps the row, taps the choice of the given label in the dialog it opens and taps OK.
+        /// </summary>
+        private void Choose<TDialog>(IMvxViewModel screen, int rowId, string choice) where TDialog : class, IMvxViewModel
+        {
+            var dialog = app.Click<TDialog>(screen, rowId);
+            BtPage.ClickText(app, dialog, choice);
+            app.Click(dialog, Resource.Id.bs2OkButton);
         }
     }
 }

@@ -361,15 +361,14 @@ namespace SmartWatch.Core.Bluetooth.Implementations
                 {
                     reconnectTask = Task.Run(async () => 
                     {
+                        // Waits 2000 ms before checking the link, then 200 ms after reconnecting,
+                        // so a link that has just dropped gets time to settle or come back by itself.
+                        await Task.Delay(2000);
 
                         var isConnected = IsDeviceConnected(ConnectedDevice);
 
                         if (!isConnected)
                         {
-                            // Waits 2000 ms before reconnecting, then 200 ms after, so a link that
-                            // has just dropped gets time to settle.
-                            await Task.Delay(2000);
-
                             // A null result clears ConnectedDevice, and that stops any further
                             // timer checks and reconnects until the device is paired again.
                             ConnectedDevice = await this.ConnectAsync(this.ConnectedDevice);
