@@ -6,6 +6,7 @@ using MvvmCross.Views;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Common.Enums;
 using SmartWatch.Droid;
+using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -60,6 +61,41 @@ namespace SmartWatch.Tests.BluetoothSettings2
 
             edit = BtPage.Show<EditCustomStyleViewModel>(app, style.EditCommand);
             Assert.Equal(PositionType.Right.ToString(), app.TextOf(edit, Resource.Id.timePositionTextView));
+        }
+
+        /// <summary>
+        /// "Select picture" opens the phone's gallery; the picture picked there becomes the custom face's background on
+        /// the bracelet. (Edit is opened with the style screen's command, as in the test above.)
+        /// </summary>
+        [Fact]
+        public void APicturePickedFromTheGalleryBecomesTheFaceBackground()
+        {
+            var picture = PutPictureInTheGallery();
+            var style = OpenStyles();
+            var edit = BtPage.Show<EditCustomStyleViewModel>(app, style.EditCommand);
+
+            app.Click(edit, Resource.Id.selectPictureButton);
+
+            Assert.True(app.WaitFor(() => app.Bracelet.DialBackground?.SequenceEqual(picture) == true), "the picked picture did not reach the watch");
+            Assert.Equal(picture, app.Resolve<IDataManager>().GetWatchBackground());
+        }
+
+        /// <summary>
+        /// A photo in the phone's gallery, as the camera leaves it.
+        /// </summary>
+        private static byte[] PutPictureInTheGallery()
+        {
+            using var png = new System.IO.MemoryStream();
+            Android.Graphics.Bitmap.CreateBitmap(240, 240, Android.Graphics.Bitmap.Config.Argb8888).Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, png);
+            var resolver = Android.App.Application.Context.ContentResolver;
+            var values = new Android.Content.ContentValues();
+            values.Put(Android.Provider.MediaStore.IMediaColumns.MimeType, "image/png");
+            var uri = resolver.Insert(Android.Provider.MediaStore.Images.Media.ExternalContentUri, values);
+            using (var stream = resolver.OpenOutputStream(uri))
+            {
+                stream.Write(png.ToArray());
+            }
+            return png.ToArray();
         }
 
         [Fact]
