@@ -6,6 +6,9 @@ using SmartWatch.Mvvm.ViewModels.Tracking.Camera;
 using SmartWatch.Droid.Activities;
 using Android.Views;
 using System.ComponentModel;
+using Android.Graphics;
+using Android.Util;
+using Android.Widget;
 
 namespace SmartWatch.Droid.Fragments
 {
@@ -22,6 +25,8 @@ namespace SmartWatch.Droid.Fragments
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             var view = base.OnCreateView(inflater, container, savedInstanceState);
+            var photo = Base64.Decode(ViewModel.Photo, Base64Flags.Default);
+            view.FindViewById<ImageView>(Resource.Id.remoteCameraPhotoImage).SetImageBitmap(BitmapFactory.DecodeByteArray(photo, 0, photo.Length));
             // Subscribed once per created view and never removed, so the handler lives as long as
             // the view model.
             ViewModel.PropertyChanged += PropertyChanged;

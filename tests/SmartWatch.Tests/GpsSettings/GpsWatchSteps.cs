@@ -3,12 +3,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Views;
+using Android.Widget;
 using MvvmCross.Commands;
+using MvvmCross.DroidX.RecyclerView;
+using MvvmCross.ViewModels;
+using SmartWatch.Droid;
 using SmartWatch.Core.Gps.Abstractions;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Models.Abstractions;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common;
+using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
 using Xamarin.Essentials;
@@ -71,16 +78,111 @@ namespace SmartWatch.Tests.GpsSettings
         }
 
         /// <summary>
-        /// Opens the watch's dashboard and waits until its first sync has shown the menu.
+        /// Opens the watch's dashboard as the user does: the settings tab, then the watch's row in
+        /// its list of GPS watches; waits until the dashboard's first sync has shown the menu.
         /// </summary>
         public static WatchSetupViewModel OpenDashboard(this AppFixture app, IGpsWatch watch)
         {
-            var dashboard = app.Open<WatchSetupViewModel, IGpsWatch>(watch);
+            app.Open<MainViewModel>();
+            var before = app.Phone.Screens.Count;
+            app.Phone.OnMainThread(() => app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
+            SetupGsmDevicesViewModel list = null;
+            Assert.True(app.WaitFor(() => (list = app.Phone.Screens.Skip(before).Select(s => s.ViewModel).OfType<SetupGsmDevicesViewModel>().LastOrDefault()) != null
+                && list.Watches.Any(w => w.Id == watch.Id)), "the settings tab did not list the watch");
+            app.Settle();
+            var position = list.Watches.ToList().FindIndex(w => w.Id == watch.Id);
+            var row = app.Phone.OnMainThread(() => ListIn(app.ViewOf(list)).GetChildAt(position));
+            var dashboard = app.Show<WatchSetupViewModel>(() =>
+            {
+                row.PerformClick();
+                return Task.CompletedTask;
+            });
             Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance),
                 $"the dashboard did not show its menu ({dashboard.CurrentAppearance})");
             app.Settle();
             return dashboard;
         }
+
+        private static MvxRecyclerView ListIn(View view) =>
+            view as MvxRecyclerView ?? (view as ViewGroup is ViewGroup group
+                ? Enumerable.Range(0, group.ChildCount).Select(i => ListIn(group.GetChildAt(i))).FirstOrDefault(list => list != null)
+                : null);
+
+        /// <summary>
+        /// The position of the row of a list whose view of the given id shows the text.
+        /// </summary>
+        public static int RowWithText(this AppFixture app, IMvxViewModel viewModel, int listId, int textId, string text)
+        {
+            var position = -1;
+            app.WaitFor(() => (position = app.Phone.OnMainThread(() =>
+            {
+                var list = app.Find<ViewGroup>(viewModel, listId);
+                return Enumerable.Range(0, list.ChildCount).FirstOrDefault(i => list.GetChildAt(i).FindViewById<TextView>(textId)?.Text == text, -1);
+            })) >= 0);
+            return position >= 0 ? position : throw new InvalidOperationException($"no row of the list {listId} shows \"{text}\"");
+        }
+
+        /// <summary>
+        /// The dashboard's row titled with the text of the key.
+        /// </summary>
+        public static int Cell(this AppFixture app, WatchSetupViewModel dashboard, string titleKey) =>
+            app.RowWithText(dashboard, Resource.Id.gpsAccountCellsRecyclerView, Resource.Id.watchSetupCellTitle, Text(titleKey));
+
+        public static void ClickCell(this AppFixture app, WatchSetupViewModel dashboard, string titleKey) =>
+            app.ClickRow(dashboard, Resource.Id.gpsAccountCellsRecyclerView, app.Cell(dashboard, titleKey));
+
+        public static TViewModel ClickCell<TViewModel>(this AppFixture app, WatchSetupViewModel dashboard, string titleKey)
+            where TViewModel : class, IMvxViewModel =>
+            app.ClickRow<TViewModel>(dashboard, Resource.Id.gpsAccountCellsRecyclerView, app.Cell(dashboard, titleKey));
+
+        /// <summary>
+        /// The value the dashboard's row titled with the text of the key shows.
+        /// </summary>
+        public static string CellValue(this AppFixture app, WatchSetupViewModel dashboard, string titleKey) =>
+            app.Phone.OnMainThread(() => ((TextView)app.Row(dashboard, Resource.Id.gpsAccountCellsRecyclerView, app.Cell(dashboard, titleKey), Resource.Id.watchSetupCellValue)).Text);
+
+        /// <summary>
+        /// Turns the number picker to the value, as the user scrolls it.
+        /// </summary>
+        public static void Pick(this AppFixture app, IMvxViewModel dialog, int pickerId, int value)
+        {
+            app.Phone.OnMainThread(() => app.Find<NumberPicker>(dialog, pickerId).Pick(value));
+            app.Settle();
+        }
+
+        /// <summary>
+        /// Sets the time picker of the time dialog and confirms it.
+        /// </summary>
+        public static void PickTime(this AppFixture app, IMvxViewModel dialog, TimeSpan time)
+        {
+            app.Phone.OnMainThread(() =>
+            {
+                var picker = app.Find<TimePicker>(dialog, Resource.Id.bsTimePicker);
+                picker.Hour = time.Hours;
+                picker.Minute = time.Minutes;
+            });
+            app.Click(dialog, Resource.Id.bsOkButton);
+        }
+
+        public static bool IsChecked(this AppFixture app, IMvxViewModel viewModel, int id) =>
+            app.Phone.OnMainThread(() => app.Find<CompoundButton>(viewModel, id).Checked);
+
+        /// <summary>
+        /// Goes back, as the user does with the phone's Back button, until the screen of the view
+        /// model is on top again.
+        /// </summary>
+        public static void BackTo(this AppFixture app, IMvxViewModel viewModel)
+        {
+            for (var i = 0; i < 5 && !app.IsOnTop(viewModel); i++)
+            {
+                app.Phone.Back();
+                app.Settle();
+            }
+            Assert.True(app.IsOnTop(viewModel), $"{viewModel.GetType().Name} is not on top again");
+        }
+
+        private static bool IsOnTop(this AppFixture app, IMvxViewModel viewModel) =>
+            app.Phone.OnMainThread(() => app.Phone.CurrentFragments.OfType<MvvmCross.Views.IMvxView>().LastOrDefault(v => ((AndroidX.Fragment.App.Fragment)v).IsVisible)?.ViewModel == viewModel);
 
         /// <summary>
         /// Runs a command the user taps and returns the screen it opens.

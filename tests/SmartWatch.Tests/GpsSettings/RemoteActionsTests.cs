@@ -1,6 +1,11 @@
+using Android.Graphics.Drawables;
+using Android.Widget;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Mvvm.ViewModels.Tracking.Camera;
+using SmartWatch.Mvvm.ViewModels.Tracking.Sos;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -23,15 +28,11 @@ namespace SmartWatch.Tests.GpsSettings
         [Fact]
         public void KidWatchCallsBackTheTypedNumber()
         {
-            var watch = app.EnsureWatch("GSREMOTE00001");
-            var callback = app.Tap<CallbackFromKidWatchViewModel>(app.OpenDashboard(watch).CallbackFromKidWatchCommand);
+            var callback = app.ClickCell<CallbackFromKidWatchViewModel>(app.OpenDashboard(app.EnsureWatch("GSREMOTE00001")), "CallbackFromKidWatchCell");
             var toasts = GpsWatchSteps.ToastCount;
 
-            app.Run(() =>
-            {
-                callback.PhoneNumber = "+49 151 2345-6789";
-                callback.CallCommand.Execute();
-            });
+            app.Type(callback, Resource.Id.callbackPhoneInput, "+49 151 2345-6789");
+            app.Click(callback, Resource.Id.callbackCallButton);
 
             Assert.True(app.WaitForToast(toasts, "CommandSuccessString"));
             Assert.True(app.WaitFor(() => !app.IsShown(callback)));
@@ -42,13 +43,12 @@ namespace SmartWatch.Tests.GpsSettings
         [Fact]
         public void PhotoTakenByTheWatchIsShown()
         {
-            var watch = app.EnsureWatch("GSREMOTE00002");
-            var camera = app.Tap<RemoteCameraStartViewModel>(app.OpenDashboard(watch).RemoteCameraCommand);
+            var camera = app.ClickCell<RemoteCameraStartViewModel>(app.OpenDashboard(app.EnsureWatch("GSREMOTE00002")), "RemoteCameraCell");
 
-            var photo = app.Tap<RemoteCameraCurrPhotoViewModel>(camera.TakePhotoCommand);
+            var photo = app.Click<RemoteCameraCurrPhotoViewModel>(camera, Resource.Id.remoteCameraTakePhotoButton);
 
-            Assert.False(string.IsNullOrEmpty(photo.Photo));
-            Assert.Equal(watch.Id, photo.Watch.Id);
+            var shown = app.Find<ImageView>(photo, Resource.Id.remoteCameraPhotoImage).Drawable as BitmapDrawable;
+            Assert.Equal(160, shown?.Bitmap.Width);
         }
 
         [Fact]
@@ -58,11 +58,33 @@ namespace SmartWatch.Tests.GpsSettings
             var dashboard = app.OpenDashboard(watch);
             var battery = app.ServerWatch(watch).BatteryLevel;
 
-            app.Run(() => dashboard.SilentCallbackCommand.Execute());
+            app.ClickCell(dashboard, "SilentCallbackCell");
 
             Assert.Equal(GpsWatchSteps.Text("MainPhoneNotSetString"), app.WaitForDialog().Message);
             app.Confirm();
             Assert.Equal(battery, app.ServerWatch(watch).BatteryLevel);
+        }
+
+        [Fact]
+        public void ListeningInCallsTheMainNumberJustSetOnTheSosScreen()
+        {
+            var watch = app.EnsureWatch("GSREMOTE00006");
+            var dashboard = app.OpenDashboard(watch);
+            var sos = app.ClickCell<SosPhonesViewModel>(dashboard, "SOSCell");
+            var edit = app.Click<SosPhoneEditViewModel>(sos, Resource.Id.sosMainPhoneText);
+            var input = app.Click<InputSosPhoneViewModel>(edit, Resource.Id.sosEditPhoneText);
+            app.Type(input, Resource.Id.inputSosPhoneValue, "+4915100000006");
+            app.Click(input, Resource.Id.inputSosPhoneOkButton);
+            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.sosEditPhoneText) == "+4915100000006"));
+            app.BackTo(dashboard);
+            var battery = app.ServerWatch(watch).BatteryLevel;
+
+            Assert.True(app.WaitFor(() => app.CellValue(dashboard, "SilentCallbackCell") == "+4915100000006"));
+            app.ClickCell(dashboard, "SilentCallbackCell");
+
+            Assert.Contains("+4915100000006", app.WaitForDialog().Message);
+            app.Confirm();
+            Assert.True(app.WaitFor(() => app.ServerWatch(watch).BatteryLevel < battery));
         }
 
         [Fact]
@@ -73,11 +95,11 @@ namespace SmartWatch.Tests.GpsSettings
             var dashboard = app.OpenDashboard(watch);
             var manager = app.Resolve<IGPSWatchesManager>();
 
-            app.Run(() => dashboard.RemoteShutdownCommand.Execute());
+            app.ClickCell(dashboard, "RemoteShutdownCell");
             app.Dismiss();
             Assert.True(manager.GetStatusAsync(watch).GetAwaiter().GetResult().Status);
 
-            app.Run(() => dashboard.RemoteShutdownCommand.Execute());
+            app.ClickCell(dashboard, "RemoteShutdownCell");
             app.Confirm();
             Assert.True(app.WaitFor(() => !manager.GetStatusAsync(watch).GetAwaiter().GetResult().Status));
         }
@@ -92,7 +114,7 @@ namespace SmartWatch.Tests.GpsSettings
 
             app.Offline(() =>
             {
-                app.Run(() => dashboard.FindKidWatchCommand.Execute());
+                app.ClickCell(dashboard, "FindKidWatchCell");
                 Assert.True(app.WaitForToast(toasts, "NoInternetConnectionString"));
             });
 

@@ -1,6 +1,5 @@
-using SmartWatch.Core.Gps.Models.Abstractions;
-using SmartWatch.Mvvm.Common.Enums;
-using SmartWatch.Mvvm.Models;
+using Android.Views;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Dialogs;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking.Sos;
@@ -23,91 +22,79 @@ namespace SmartWatch.Tests.GpsSettings
             this.app = app;
         }
 
-        private (IGpsWatch Watch, SosPhoneEditViewModel Edit, InputSosPhoneViewModel Input) OpenNumber(string code, PhoneNumberType type, params string[] capabilities)
-        {
-            var watch = app.EnsureWatch(code, capabilities);
-            var sos = app.Tap<SosPhonesViewModel>(app.OpenDashboard(watch).SOSCommand);
-            var edit = app.Tap<SosPhoneEditViewModel>(sos.SetPhoneCommand, type);
-            return (watch, edit, app.Tap<InputSosPhoneViewModel>(edit.SetPhoneCommand));
-        }
+        private SosPhonesViewModel OpenSos(string code, params string[] capabilities) =>
+            app.ClickCell<SosPhonesViewModel>(app.OpenDashboard(app.EnsureWatch(code, capabilities)), "SOSCell");
 
         [Fact]
-        public void FirstSosNumberTypedOnTheDashboardIsSetOnTheWatch()
+        public void FirstSosNumberTypedIsSetOnTheWatch()
         {
-            var (watch, edit, input) = OpenNumber("GSSOSPHONES01", PhoneNumberType.First);
+            var sos = OpenSos("GSSOSPHONES01");
+            var edit = app.Click<SosPhoneEditViewModel>(sos, Resource.Id.sosPhone1Text);
+            var input = app.Click<InputSosPhoneViewModel>(edit, Resource.Id.sosEditPhoneText);
 
-            app.Run(() =>
-            {
-                input.Value = "4915100000001";
-                input.OkCommand.Execute();
-            });
+            app.Type(input, Resource.Id.inputSosPhoneValue, "4915100000001");
+            app.Click(input, Resource.Id.inputSosPhoneOkButton);
 
-            Assert.True(app.WaitFor(() => edit.PhoneNumber == "+4915100000001"));
-            Assert.Equal("+4915100000001", app.ServerSettings(watch).SosPhones.Phone1);
+            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.sosEditPhoneText) == "+4915100000001"));
+            Assert.Equal("+4915100000001", app.ServerSettings(app.EnsureWatch("GSSOSPHONES01")).SosPhones.Phone1);
+            app.Phone.Back();
+            Assert.True(app.WaitFor(() => app.TextOf(sos, Resource.Id.sosPhone1Text) == "+4915100000001"));
         }
 
         [Fact]
         public void InvalidNumberIsRefusedAndNothingIsSent()
         {
-            var input = OpenNumber("GSSOSPHONES02", PhoneNumberType.Second).Input;
+            var edit = app.Click<SosPhoneEditViewModel>(OpenSos("GSSOSPHONES02"), Resource.Id.sosPhone2Text);
+            var input = app.Click<InputSosPhoneViewModel>(edit, Resource.Id.sosEditPhoneText);
             var toasts = GpsWatchSteps.ToastCount;
 
-            app.Run(() =>
-            {
-                input.Value = "12ab";
-                input.OkCommand.Execute();
-            });
+            app.Type(input, Resource.Id.inputSosPhoneValue, "12ab");
+            app.Click(input, Resource.Id.inputSosPhoneOkButton);
 
-            Assert.Equal(GpsWatchSteps.Text("WrongPhoneNubmerErrorString"), input.ValueError);
+            Assert.Equal(GpsWatchSteps.Text("WrongPhoneNubmerErrorString"), app.TextOf(input, Resource.Id.inputSosPhoneError));
             Assert.Same(input, app.Phone.CurrentScreen.ViewModel);
             Assert.Equal(toasts, GpsWatchSteps.ToastCount);
         }
 
         [Theory]
-        [InlineData(PhoneNumberType.Main, false, true)]
-        [InlineData(PhoneNumberType.First, false, false)]
-        [InlineData(PhoneNumberType.Main, true, false)]
-        [InlineData(PhoneNumberType.First, true, true)]
-        public void WatchThatForbidsUpdatingAllPhonesKeepsItsMainNumber(PhoneNumberType type, bool forbids, bool deletable)
+        [InlineData(Resource.Id.sosMainPhoneText, false, true)]
+        [InlineData(Resource.Id.sosPhone1Text, false, false)]
+        [InlineData(Resource.Id.sosMainPhoneText, true, false)]
+        [InlineData(Resource.Id.sosPhone1Text, true, true)]
+        public void WatchThatForbidsUpdatingAllPhonesKeepsItsMainNumber(int numberId, bool forbids, bool deletable)
         {
             var capabilities = forbids ? new[] { "SOS_SMS", "CENTRAL_PHONE", "FORBID_UPDATE_ALL_PHONES" } : new[] { "SOS_SMS", "CENTRAL_PHONE" };
+            var edit = app.Click<SosPhoneEditViewModel>(OpenSos(forbids ? "GSSOSPHONES03" : "GSSOSPHONES04", capabilities), numberId);
 
-            var input = OpenNumber(forbids ? "GSSOSPHONES03" : "GSSOSPHONES04", type, capabilities).Input;
+            var input = app.Click<InputSosPhoneViewModel>(edit, Resource.Id.sosEditPhoneText);
 
-            Assert.Equal(deletable, input.IsDeleteVisible);
+            Assert.Equal(deletable ? ViewStates.Visible : ViewStates.Gone, app.Find<View>(input, Resource.Id.inputSosPhoneDeleteButton).Visibility);
         }
 
         [Fact]
         public void SosSmsAlertSwitchIsStoredOnTheServer()
         {
-            var watch = app.EnsureWatch("GSSOSPHONES05");
-            var sos = app.Tap<SosPhonesViewModel>(app.OpenDashboard(watch).SOSCommand);
+            var sos = OpenSos("GSSOSPHONES05");
             var toasts = GpsWatchSteps.ToastCount;
 
-            app.Run(() =>
-            {
-                sos.SmsSosAlert = true;
-                sos.SmsSosCommand.Execute();
-            });
+            app.Click(sos, Resource.Id.sosSmsSwitch);
 
             Assert.True(app.WaitForToast(toasts, "CommandSuccessString"));
-            Assert.True(app.ServerSettings(watch).SosSmsEnabled);
+            Assert.True(app.ServerSettings(app.EnsureWatch("GSSOSPHONES05")).SosSmsEnabled);
+            Assert.True(app.IsChecked(sos, Resource.Id.sosSmsSwitch));
         }
 
         [Fact]
         public void FallSensitivityPickedInTheDialogIsSentToTheWatch()
         {
             var watch = app.EnsureWatch("GSSOSPHONES06");
-            var fall = app.Tap<FallAlertSettingsViewModel>(app.OpenDashboard(watch).FallAlertCommand);
-            var picker = app.Tap<SelectFallDownSensitivityViewModel>(fall.FallSensitivityLevelCommand);
+            var fall = app.ClickCell<FallAlertSettingsViewModel>(app.OpenDashboard(watch), "FallAlertSettingsString");
+            var picker = app.Click<SelectFallDownSensitivityViewModel>(fall, Resource.Id.fallAlertSensitivityButton);
 
-            app.Run(() =>
-            {
-                picker.Value = new DialogParamModel<int?>(4);
-                picker.OkCommand.Execute();
-            });
+            app.Pick(picker, Resource.Id.fallSensitivityPicker, 4);
+            app.Click(picker, Resource.Id.fallSensitivityOkButton);
 
-            Assert.True(app.WaitFor(() => fall.SensorSensitivity == 4));
+            Assert.True(app.WaitFor(() => app.TextOf(fall, Resource.Id.fallAlertSensitivityButton) == "4"));
             Assert.Equal(4, app.ServerSettings(watch).FallDownSetting.Sensitivity);
         }
     }

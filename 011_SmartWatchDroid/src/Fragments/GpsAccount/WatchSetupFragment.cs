@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -13,7 +14,8 @@ namespace SmartWatch.Droid.Fragments.GpsAccount
 {
     /// <summary>
     /// GPS-watch dashboard: the watch's name and state above its menu; a tap on a row runs the
-    /// row's action.
+    /// row's action. The rows read their values when shown, so they are shown again whenever the
+    /// view model reports its menu changed.
     /// </summary>
     [MvxFragmentPresentation(typeof(BarViewModel), Resource.Id.content_frame, true)]
     [Register(nameof(WatchSetupFragment))]
@@ -22,13 +24,30 @@ namespace SmartWatch.Droid.Fragments.GpsAccount
         protected override int FragmentId => Resource.Layout.gps_account_watch_setup;
         protected override string ActionBarTitle => TextSource.GetText("SettingsString");
 
+        private MvxRecyclerView cells;
+
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             var view = base.OnCreateView(inflater, container, savedInstanceState);
             view.FindViewById<Button>(Resource.Id.gpsAccountTryAgainButton).Text = TextSource.GetText("TryAgainString");
-            view.FindViewById<MvxRecyclerView>(Resource.Id.gpsAccountCellsRecyclerView).ItemClick =
-                new MvxCommand<WatchSetupCellModel>(cell => cell.Action?.Invoke());
+            cells = view.FindViewById<MvxRecyclerView>(Resource.Id.gpsAccountCellsRecyclerView);
+            cells.ItemClick = new MvxCommand<WatchSetupCellModel>(cell => cell.Action?.Invoke());
+            ViewModel.PropertyChanged += OnViewModelPropertyChanged;
             return view;
+        }
+
+        public override void OnDestroyView()
+        {
+            ViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+            base.OnDestroyView();
+        }
+
+        private void OnViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "nonSharedCellModels")
+            {
+                Activity?.RunOnUiThread(() => cells.Adapter.NotifyDataSetChanged());
+            }
         }
     }
 }

@@ -886,6 +886,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             base.ViewAppearing();
 
             Log.LogDebug("[WatchSetupViewModel][ViewAppearing] start...");
+            // The settings screens save their own copy of the settings, so the stored one is shown.
+            Watch.SetInverseRelationship(Task.Run(() => this.gpsWatchesManager.FetchSettingsFor(Watch)).Result ?? Watch.Settings);
             PopulateBinding(Watch);
             // This handler is removed in ViewDisappearing, so each appear/disappear cycle
             // subscribes once.

@@ -80,6 +80,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime
         {
             base.Prepare(parameter);
             watchId = param.Id;
+            param.SetInverseRelationship(Task.Run(() => gpsWatchesManager.FetchDefinitionFor(param)).Result);
+            param.SetInverseRelationship(Task.Run(() => gpsWatchesManager.FetchSettingsFor(param)).Result);
 
             var settings = param.Settings?.RegionalSettings;
             Language = settings?.Language ?? LanguageType.English;

@@ -208,7 +208,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             var bodyTempSettings = _gpsWatch.Settings.TemperatureSettings;
 
             _periodicMeasuringEnabled = bodyTempSettings.IsPeriodicEnabled;
-            _periodicMeasurementFrequency = bodyTempSettings.PeriodicInterval;
+            // A watch that never measured periodically stores 0, which is no interval.
+            _periodicMeasurementFrequency = Math.Max(bodyTempSettings.PeriodicInterval, 1);
 
             _regularMeasuringEnabled = bodyTempSettings.IsDailyEnabled;
 
