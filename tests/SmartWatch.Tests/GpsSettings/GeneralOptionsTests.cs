@@ -1,7 +1,7 @@
 using System.Linq;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Models;
-using SmartWatch.Core.Gps.Models.Abstractions;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
@@ -24,56 +24,77 @@ namespace SmartWatch.Tests.GpsSettings
             this.app = app;
         }
 
+        private void PickTimeZone(TimeAndLanguageViewModel timeAndLanguage, string zone)
+        {
+            var picker = app.Click<SelectGpsWatchTimeZoneViewModel>(timeAndLanguage, Resource.Id.watchTimeZoneButton);
+            app.ClickRow(picker, Resource.Id.mvxRecyclerView, app.RowWithText(picker, Resource.Id.mvxRecyclerView, Resource.Id.timeZoneOffsetText, zone));
+            app.Click(picker, Resource.Id.watchTimeZoneOkButton);
+            Assert.True(app.WaitFor(() => app.TextOf(timeAndLanguage, Resource.Id.watchTimeZoneButton) == zone));
+        }
+
         [Fact]
         public void TimeZonePickedForTheWatchIsSetOnTheWatch()
         {
             var watch = app.EnsureWatch("GSGENERAL0001");
-            var timeAndLanguage = app.Tap<TimeAndLanguageViewModel>(app.OpenDashboard(watch).TimeLanguageCommand);
-            var picker = app.Tap<SelectGpsWatchTimeZoneViewModel>(timeAndLanguage.TimeZoneCommand);
+            var timeAndLanguage = app.ClickCell<TimeAndLanguageViewModel>(app.OpenDashboard(watch), "TimeLanguageCell");
 
-            app.Run(() =>
-            {
-                picker.SelectItemCommand.Execute(picker.Items.First(z => z.Offset == 3));
-                picker.OkCommand.Execute();
-            });
+            PickTimeZone(timeAndLanguage, "GMT+03:00");
 
-            Assert.True(app.WaitFor(() => timeAndLanguage.TimeZone.Offset == 3));
             Assert.Equal(3, app.ServerSettings(watch).RegionalSettings.TimeZone);
+        }
+
+        [Fact]
+        public void TimeAndLanguageOpenedAgainKeepTheWatchsZoneWhenSummerTimeAndLanguageChange()
+        {
+            var watch = app.EnsureWatch("GSGENERAL0008");
+            var dashboard = app.OpenDashboard(watch);
+            PickTimeZone(app.ClickCell<TimeAndLanguageViewModel>(dashboard, "TimeLanguageCell"), "GMT-05:00");
+            app.BackTo(dashboard);
+            var timeAndLanguage = app.ClickCell<TimeAndLanguageViewModel>(dashboard, "TimeLanguageCell");
+            Assert.Equal("GMT-05:00", app.TextOf(timeAndLanguage, Resource.Id.watchTimeZoneButton));
+
+            app.Click(timeAndLanguage, Resource.Id.watchSummerTimeSwitch);
+            Assert.True(app.WaitFor(() => app.ServerSettings(watch).RegionalSettings is { SummerTime: true, TimeZone: -5 }));
+            var language = app.Click<SelectGpsWatchLanguageViewModel>(timeAndLanguage, Resource.Id.watchLanguageButton);
+            app.ClickRow(language, Resource.Id.watchLanguageList, app.RowWithText(language, Resource.Id.watchLanguageList, Resource.Id.watchLanguageItemText, nameof(LanguageType.Deutsch)));
+            app.Click(language, Resource.Id.watchLanguageOkButton);
+
+            Assert.True(app.WaitFor(() => app.ServerSettings(watch).RegionalSettings is { Language: LanguageType.Deutsch, SummerTime: true, TimeZone: -5 }));
         }
 
         [Fact]
         public void SoundProfileChosenIsSetOnTheWatch()
         {
             var watch = app.EnsureWatch("GSGENERAL0002");
-            var profiles = app.Tap<AlarmModeViewModel>(app.OpenDashboard(watch).AlarmModeCommand);
+            var profiles = app.ClickCell<AlarmModeViewModel>(app.OpenDashboard(watch), "AlarmModeCell");
+            var silent = GpsWatchSteps.Text("SilentString");
 
-            app.Run(() => profiles.SelectedAlarmMode = profiles.AlarmModes.First(m => m.AlarmMode == ProfileType.Mute));
+            var position = app.RowWithText(profiles, Resource.Id.radioGroupAlarm, Resource.Id.alarmModeRadio, silent);
+
+            app.ClickRow(profiles, Resource.Id.radioGroupAlarm, position);
 
             Assert.True(app.WaitFor(() => app.ServerSettings(watch).Profile == ProfileType.Mute));
-            Assert.True(app.WaitFor(() => !profiles.IsLoadingShown));
-            Assert.True(profiles.SelectedAlarmMode.IsSelected);
+            Assert.True(app.Phone.OnMainThread(() => ((Android.Widget.CompoundButton)app.Row(profiles, Resource.Id.radioGroupAlarm, position)).Checked));
         }
 
         [Theory]
-        [InlineData("GSGENERAL0003", nameof(IWatchSettings.PedometerEnabled))]
-        [InlineData("GSGENERAL0004", nameof(IWatchSettings.TimesoundEnabled))]
-        [InlineData("GSGENERAL0005", nameof(IWatchSettings.AutoAnswerEnabled))]
-        public void DashboardSwitchIsSetOnTheWatch(string code, string setting)
+        [InlineData("GSGENERAL0003", "EnableStepsCountOnDeviceCell", Resource.Id.watchSetupCellPedometerSwitch)]
+        [InlineData("GSGENERAL0004", "EnableTimesoundCell", Resource.Id.watchSetupCellTimesoundSwitch)]
+        [InlineData("GSGENERAL0005", "AutoAnswerString", Resource.Id.watchSetupCellAutoAnswerSwitch)]
+        public void DashboardSwitchIsSetOnTheWatch(string code, string cell, int switchId)
         {
             var watch = app.EnsureWatch(code);
             var dashboard = app.OpenDashboard(watch);
-            var command = setting switch
-            {
-                nameof(IWatchSettings.PedometerEnabled) => dashboard.PedometerCommand,
-                nameof(IWatchSettings.TimesoundEnabled) => dashboard.TimesoundCommand,
-                _ => dashboard.AutoAnswerCommand,
-            };
-            bool Stored() => (bool)typeof(IWatchSettings).GetProperty(setting).GetValue(app.ServerSettings(watch));
+            bool Shown() => app.CellSwitch(dashboard, cell, switchId);
+            bool Stored() => app.ServerSettings(watch) is var settings && (cell == "EnableStepsCountOnDeviceCell" ? settings.PedometerEnabled
+                : cell == "EnableTimesoundCell" ? settings.TimesoundEnabled : settings.AutoAnswerEnabled);
             var before = Stored();
+            Assert.Equal(before, Shown());
 
-            app.Run(() => command.Execute());
+            app.ClickCell(dashboard, cell);
 
             Assert.True(app.WaitFor(() => Stored() != before));
+            Assert.True(app.WaitFor(() => Shown() != before));
         }
 
         [Fact]
@@ -81,14 +102,15 @@ namespace SmartWatch.Tests.GpsSettings
         {
             var watch = app.EnsureWatch("GSGENERAL0006");
             var dashboard = app.OpenDashboard(watch);
-            var before = dashboard.IsPedometerEnabled;
+            bool Shown() => app.CellSwitch(dashboard, "EnableStepsCountOnDeviceCell", Resource.Id.watchSetupCellPedometerSwitch);
+            var before = Shown();
             var toasts = GpsWatchSteps.ToastCount;
 
             app.Offline(() =>
             {
-                app.Run(() => dashboard.PedometerCommand.Execute());
+                app.ClickCell(dashboard, "EnableStepsCountOnDeviceCell");
                 Assert.True(app.WaitForToast(toasts, "NoInternetConnectionString"));
-                Assert.Equal(before, dashboard.IsPedometerEnabled);
+                Assert.Equal(before, Shown());
             });
 
             Assert.Equal(before, app.ServerSettings(watch).PedometerEnabled);
@@ -98,12 +120,12 @@ namespace SmartWatch.Tests.GpsSettings
         public void BatterySaverSwitchOffIsScheduledOnTheWatch()
         {
             var watch = app.EnsureWatch("GSGENERAL0007");
-            var saver = app.Tap<BatterySaverSettingsViewModel>(app.OpenDashboard(watch).BatterySaverCommand);
+            var saver = app.ClickCell<BatterySaverSettingsViewModel>(app.OpenDashboard(watch), "BatterySaverString");
 
-            app.Run(() => saver.WrapIsOffDeviceEnabled = true);
+            app.Click(saver, Resource.Id.batterySaverOffSwitch);
 
             Assert.True(app.WaitFor(() => app.ServerSettings(watch).OnOffSchedules?.Any(s => s.Type == ScheduleType.Shutdown && s.IsEnabled) == true));
-            Assert.True(saver.IsOffDeviceEnabled);
+            Assert.True(app.IsChecked(saver, Resource.Id.batterySaverOffSwitch));
         }
     }
 }

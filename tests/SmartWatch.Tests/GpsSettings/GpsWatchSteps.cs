@@ -138,8 +138,20 @@ namespace SmartWatch.Tests.GpsSettings
         /// <summary>
         /// The value the dashboard's row titled with the text of the key shows.
         /// </summary>
-        public static string CellValue(this AppFixture app, WatchSetupViewModel dashboard, string titleKey) =>
-            app.Phone.OnMainThread(() => ((TextView)app.Row(dashboard, Resource.Id.gpsAccountCellsRecyclerView, app.Cell(dashboard, titleKey), Resource.Id.watchSetupCellValue)).Text);
+        public static string CellValue(this AppFixture app, WatchSetupViewModel dashboard, string titleKey)
+        {
+            var view = app.Row(dashboard, Resource.Id.gpsAccountCellsRecyclerView, app.Cell(dashboard, titleKey), Resource.Id.watchSetupCellValue);
+            return app.Phone.OnMainThread(() => ((TextView)view).Text);
+        }
+
+        /// <summary>
+        /// Whether the switch of the given id in the dashboard's row titled with the text of the key is on.
+        /// </summary>
+        public static bool CellSwitch(this AppFixture app, WatchSetupViewModel dashboard, string titleKey, int switchId)
+        {
+            var view = app.Row(dashboard, Resource.Id.gpsAccountCellsRecyclerView, app.Cell(dashboard, titleKey), switchId);
+            return app.Phone.OnMainThread(() => ((CompoundButton)view).Checked);
+        }
 
         /// <summary>
         /// Turns the number picker to the value, as the user scrolls it.

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using SmartWatch.Core.Gps.Models;
-using SmartWatch.Mvvm.Models;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
 using SmartWatch.Tests.Support;
@@ -24,74 +24,62 @@ namespace SmartWatch.Tests.GpsSettings
 
         private WatchEditAlarmViewModel OpenFirstAlarm(string code)
         {
-            var alarms = app.Tap<WatchAlarmsViewModel>(app.OpenDashboard(app.EnsureWatch(code)).AlarmsCommand);
-            return app.Tap<WatchEditAlarmViewModel>(alarms.EditAlarmCommand, alarms.Alarms[0]);
+            var alarms = app.ClickCell<WatchAlarmsViewModel>(app.OpenDashboard(app.EnsureWatch(code)), "AlarmsCell");
+            return app.ClickRow<WatchEditAlarmViewModel>(alarms, Resource.Id.watchAlarmsList, 0);
         }
 
         private void PickTime(WatchEditAlarmViewModel edit, TimeSpan time)
         {
-            var picker = app.Tap<SelectTimeViewModel>(edit.AlarmTimeCommand);
-            app.Run(() =>
-            {
-                picker.Value = new DialogParamModel<TimeSpan?>(time);
-                picker.OkCommand.Execute();
-            });
+            app.PickTime(app.Click<SelectTimeViewModel>(edit, Resource.Id.watchAlarmTimeText), time);
+            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.watchAlarmTimeText) == time.ToString(@"hh\:mm") && !edit.IsActivityIndicatorOnScreen));
+        }
+
+        private static TimeSpan InMinutes(int minutes)
+        {
+            var time = DateTime.Now.AddMinutes(minutes).TimeOfDay;
+            return new TimeSpan(time.Hours, time.Minutes, 0);
         }
 
         [Fact]
         public void ReminderTimedAndSwitchedOnIsSetOnTheWatch()
         {
             var edit = OpenFirstAlarm("GSREMINDERS01");
-            var watch = edit.Model.GpsWatch;
-            var time = DateTime.Now.AddHours(2).TimeOfDay;
-            time = new TimeSpan(time.Hours, time.Minutes, 0);
+            var time = InMinutes(120);
 
             PickTime(edit, time);
-            Assert.True(app.WaitFor(() => edit.TimeString == time.ToString(@"hh\:mm") && !edit.IsActivityIndicatorOnScreen));
-            app.Run(() =>
-            {
-                edit.IsEnabled = true;
-                edit.ToggleEnabled.Execute();
-            });
+            app.Click(edit, Resource.Id.watchAlarmSwitch);
 
-            Assert.True(app.WaitFor(() => app.ServerSettings(watch).Reminders?.Any(r => r.IsEnable && r.Time == time) == true));
+            Assert.True(app.WaitFor(() => app.ServerSettings(app.EnsureWatch("GSREMINDERS01")).Reminders?.Any(r => r.IsEnable && r.Time == time) == true));
         }
 
         [Fact]
         public void ReminderDueInLessThanTwoMinutesIsRefused()
         {
             var edit = OpenFirstAlarm("GSREMINDERS02");
-            var watch = edit.Model.GpsWatch;
-            var soon = DateTime.Now.AddMinutes(1).TimeOfDay;
 
-            PickTime(edit, new TimeSpan(soon.Hours, soon.Minutes, 0));
-            Assert.True(app.WaitFor(() => !edit.IsActivityIndicatorOnScreen));
-            app.Run(() =>
-            {
-                edit.IsEnabled = true;
-                edit.ToggleEnabled.Execute();
-            });
+            PickTime(edit, InMinutes(1));
+            app.Click(edit, Resource.Id.watchAlarmSwitch);
 
             Assert.Equal(GpsWatchSteps.Text("AlarmNotSetTitleString"), app.WaitForDialog().Title);
             app.Confirm();
-            Assert.False(edit.IsEnabled);
-            Assert.DoesNotContain(app.ServerSettings(watch).Reminders ?? Enumerable.Empty<Reminder>(), r => r.IsEnable);
+            Assert.False(app.IsChecked(edit, Resource.Id.watchAlarmSwitch));
+            Assert.DoesNotContain(app.ServerSettings(app.EnsureWatch("GSREMINDERS02")).Reminders ?? Enumerable.Empty<Reminder>(), r => r.IsEnable);
         }
 
         [Fact]
-        public void OfflineTheReminderIsNotSent()
+        public void OfflineTheReminderCannotBeSwitchedAndItsTimeIsNotSent()
         {
             var edit = OpenFirstAlarm("GSREMINDERS03");
-            var watch = edit.Model.GpsWatch;
             var toasts = GpsWatchSteps.ToastCount;
 
             app.Offline(() =>
             {
-                app.Run(() => edit.IsEnabledCommand.Execute(true));
+                Assert.False(app.Find<Android.Views.View>(edit, Resource.Id.watchAlarmSwitch).Enabled);
+                app.PickTime(app.Click<SelectTimeViewModel>(edit, Resource.Id.watchAlarmTimeText), InMinutes(120));
                 Assert.True(app.WaitForToast(toasts, "ServerNoneString"));
             });
 
-            Assert.Empty(app.ServerSettings(watch).Reminders ?? Enumerable.Empty<Reminder>());
+            Assert.Empty(app.ServerSettings(app.EnsureWatch("GSREMINDERS03")).Reminders ?? Enumerable.Empty<Reminder>());
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using SmartWatch.Core.Gps.Models;
-using SmartWatch.Mvvm.Models;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
 using SmartWatch.Tests.Support;
@@ -24,51 +24,43 @@ namespace SmartWatch.Tests.GpsSettings
 
         private WatchEditDoNotDisturbViewModel OpenFirstPeriod(string code)
         {
-            var periods = app.Tap<WatchDoNotDisturbViewModel>(app.OpenDashboard(app.EnsureWatch(code)).DoNotDisturbModeCommand);
-            return app.Tap<WatchEditDoNotDisturbViewModel>(periods.EditTimeCommand, periods.Times[0]);
+            var periods = app.ClickCell<WatchDoNotDisturbViewModel>(app.OpenDashboard(app.EnsureWatch(code)), "DoNotDisturbModeCell");
+            return app.ClickRow<WatchEditDoNotDisturbViewModel>(periods, Resource.Id.watchSilenceTimesList, 0);
         }
 
-        private void PickTime(WatchEditDoNotDisturbViewModel edit, MvvmCross.Commands.IMvxCommand command, TimeSpan time)
+        private void PickTime(WatchEditDoNotDisturbViewModel edit, int timeId, TimeSpan time)
         {
-            var picker = app.Tap<SelectTimeViewModel>(command);
-            app.Run(() =>
-            {
-                picker.Value = new DialogParamModel<TimeSpan?>(time);
-                picker.OkCommand.Execute();
-            });
-            Assert.True(app.WaitFor(() => !edit.IsActivityIndicatorOnScreen));
+            app.PickTime(app.Click<SelectTimeViewModel>(edit, timeId), time);
+            Assert.True(app.WaitFor(() => app.TextOf(edit, timeId) == time.ToString(@"hh\:mm") && !edit.IsActivityIndicatorOnScreen));
         }
 
         [Fact]
         public void SilencePeriodSetOnTheDashboardIsSetOnTheWatch()
         {
             var edit = OpenFirstPeriod("GSSILENCE0001");
-            var watch = edit.Model.GpsWatch;
 
-            PickTime(edit, edit.StartTimeCommand, new TimeSpan(8, 0, 0));
-            PickTime(edit, edit.EndTimeCommand, new TimeSpan(12, 30, 0));
-            app.Run(() => edit.IsEnabledCommand.Execute(true));
+            PickTime(edit, Resource.Id.watchSilenceStartText, new TimeSpan(8, 0, 0));
+            PickTime(edit, Resource.Id.watchSilenceEndText, new TimeSpan(12, 30, 0));
+            app.Click(edit, Resource.Id.watchSilenceSwitch);
 
-            Assert.True(app.WaitFor(() => app.ServerSettings(watch).SilenceTimeIntervals?
+            Assert.True(app.WaitFor(() => app.ServerSettings(app.EnsureWatch("GSSILENCE0001")).SilenceTimeIntervals?
                 .Any(i => i.IsEnable && i.From == new TimeSpan(8, 0, 0) && i.Till == new TimeSpan(12, 30, 0)) == true));
-            Assert.Equal("08:00", edit.StartTimeString);
-            Assert.Equal("12:30", edit.EndTimeString);
         }
 
         [Fact]
-        public void OfflineTheSilencePeriodIsNotSent()
+        public void OfflineTheSilencePeriodCannotBeSwitchedAndItsTimeIsNotSent()
         {
             var edit = OpenFirstPeriod("GSSILENCE0002");
-            var watch = edit.Model.GpsWatch;
             var toasts = GpsWatchSteps.ToastCount;
 
             app.Offline(() =>
             {
-                app.Run(() => edit.IsEnabledCommand.Execute(true));
+                Assert.False(app.Find<Android.Views.View>(edit, Resource.Id.watchSilenceSwitch).Enabled);
+                app.PickTime(app.Click<SelectTimeViewModel>(edit, Resource.Id.watchSilenceStartText), new TimeSpan(8, 0, 0));
                 Assert.True(app.WaitForToast(toasts, "ServerNoneString"));
             });
 
-            Assert.Empty(app.ServerSettings(watch).SilenceTimeIntervals ?? Enumerable.Empty<Interval>());
+            Assert.Empty(app.ServerSettings(app.EnsureWatch("GSSILENCE0002")).SilenceTimeIntervals ?? Enumerable.Empty<Interval>());
         }
     }
 }

@@ -1,3 +1,5 @@
+using Android.Views;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -19,8 +21,7 @@ namespace SmartWatch.Tests.GpsSettings
 
         private WatchSMSPasswordViewModel OpenPassword(string code)
         {
-            var dashboard = app.OpenDashboard(app.EnsureWatch(code));
-            app.Run(() => dashboard.WatchSMSPassword.Execute());
+            app.ClickCell(app.OpenDashboard(app.EnsureWatch(code)), "SMSPasswordCell");
             var password = app.ConfirmAndShow<WatchSMSPasswordViewModel>();
             Assert.True(app.WaitFor(() => !password.IsActivityIndicatorOnScreen));
             return password;
@@ -30,13 +31,14 @@ namespace SmartWatch.Tests.GpsSettings
         public void NewRandomPasswordIsSetOnTheWatch()
         {
             var password = OpenPassword("GSSMSPASSWORD1");
-            var old = password.ControlPassword;
+            var old = app.TextOf(password, Resource.Id.smsPasswordInput);
 
-            app.Run(() => password.ResetPasswordCommand.Execute());
+            app.Click(password, Resource.Id.smsPasswordResetButton);
 
-            Assert.Matches("^[0-9]{6}$", password.ControlPassword);
-            Assert.NotEqual(old, password.ControlPassword);
-            Assert.True(app.WaitFor(() => app.ServerSettings(password.WatchSettings.Watch).ControlPassword == password.ControlPassword));
+            var shown = app.TextOf(password, Resource.Id.smsPasswordInput);
+            Assert.Matches("^[0-9]{6}$", shown);
+            Assert.NotEqual(old, shown);
+            Assert.True(app.WaitFor(() => app.ServerSettings(app.EnsureWatch("GSSMSPASSWORD1")).ControlPassword == shown));
         }
 
         [Theory]
@@ -46,16 +48,13 @@ namespace SmartWatch.Tests.GpsSettings
         public void TypedPasswordIsSetOnlyWhenItIsSixDigits(string typed, bool set)
         {
             var password = OpenPassword("GSSMSPASSWORD2");
-            var watch = password.WatchSettings.Watch;
+            var watch = app.EnsureWatch("GSSMSPASSWORD2");
             var old = app.ServerSettings(watch).ControlPassword;
 
-            app.Run(() =>
-            {
-                password.ControlPassword = typed;
-                password.ResetPasswordCommand.Execute();
-            });
+            app.Type(password, Resource.Id.smsPasswordInput, typed);
+            app.Click(password, Resource.Id.smsPasswordResetButton);
 
-            Assert.Equal(!set, password.IsPasswordInputError);
+            Assert.Equal(set ? ViewStates.Gone : ViewStates.Visible, app.Find<View>(password, Resource.Id.smsPasswordErrorMark).Visibility);
             Assert.True(app.WaitFor(() => !password.IsActivityIndicatorOnScreen));
             Assert.Equal(set ? typed : old, app.ServerSettings(watch).ControlPassword);
         }

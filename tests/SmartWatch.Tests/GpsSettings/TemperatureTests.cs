@@ -1,4 +1,7 @@
+using Android.Views;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
 using SmartWatch.Tests.Support;
@@ -20,52 +23,60 @@ namespace SmartWatch.Tests.GpsSettings
         }
 
         [Fact]
-        public void PeriodicMeasuringSwitchedOnIsSetOnTheWatch()
+        public void PeriodicMeasuringSwitchedOnAndItsFrequencyPickedAreSetOnTheWatch()
         {
             var watch = app.EnsureWatch("GSTEMPERATURE1");
-            var settings = app.Tap<TemperatureSettingsViewModel>(app.OpenDashboard(watch).TemperatureSettingsCommand);
+            var settings = app.ClickCell<TemperatureSettingsViewModel>(app.OpenDashboard(watch), "TemperatureSettingsString");
 
-            app.Run(() => settings.PeriodicMeasuringEnabled = true);
-
-            Assert.True(app.WaitFor(() => app.ServerSettings(watch).TemperatureSettings.IsPeriodicEnabled));
+            app.Click(settings, Resource.Id.temperaturePeriodicSwitch);
+            Assert.True(app.WaitFor(() => app.ServerSettings(watch).TemperatureSettings is { IsPeriodicEnabled: true, PeriodicInterval: 1 }));
             Assert.True(app.WaitFor(() => !settings.IsLoading));
-            Assert.True(settings.PeriodicMeasuringEnabled);
+            var frequency = app.Click<SelectHourIntervalDialogViewModel>(settings, Resource.Id.temperatureFrequencyButton);
+            app.Pick(frequency, Resource.Id.hourIntervalPicker, 4);
+            app.Click(frequency, Resource.Id.hourIntervalOkButton);
+
+            Assert.True(app.WaitFor(() => app.ServerSettings(watch).TemperatureSettings is { IsPeriodicEnabled: true, PeriodicInterval: 4 }));
+            Assert.Equal("4", app.TextOf(settings, Resource.Id.temperatureFrequencyButton));
+            Assert.True(app.IsChecked(settings, Resource.Id.temperaturePeriodicSwitch));
         }
 
         [Fact]
         public void SwitchFlippedWhileSavingIsPutBackWithLoading()
         {
             var watch = app.EnsureWatch("GSTEMPERATURE2");
-            var settings = app.Tap<TemperatureSettingsViewModel>(app.OpenDashboard(watch).TemperatureSettingsCommand);
+            var settings = app.ClickCell<TemperatureSettingsViewModel>(app.OpenDashboard(watch), "TemperatureSettingsString");
             var toasts = GpsWatchSteps.ToastCount;
 
             app.Run(() =>
             {
-                settings.RegularMeasurements[0].IsEnabled = true;
-                settings.PeriodicMeasuringEnabled = true;
+                app.Row(settings, Resource.Id.temperatureDailyTimesList, 0, Resource.Id.temperatureDailyTimeSwitch).PerformClick();
+                app.Find<View>(settings, Resource.Id.temperaturePeriodicSwitch).PerformClick();
             });
 
             Assert.True(app.WaitForToast(toasts, "LoadingString"));
             Assert.True(app.WaitFor(() => !settings.IsLoading));
-            Assert.False(settings.PeriodicMeasuringEnabled);
+            Assert.False(app.IsChecked(settings, Resource.Id.temperaturePeriodicSwitch));
             Assert.False(app.ServerSettings(watch).TemperatureSettings.IsPeriodicEnabled);
         }
 
         [Fact]
-        public void ReadingRequestedOnTheDashboardShowsInTheHistory()
+        public void ReadingRequestedOnTheDashboardShowsInTheHistoryAndOnTheDashboard()
         {
             var watch = app.EnsureWatch("GSTEMPERATURE3");
             var dashboard = app.OpenDashboard(watch);
             var toasts = GpsWatchSteps.ToastCount;
 
-            app.Run(() => dashboard.MeasureTemperatureCommand.Execute());
+            app.ClickCell(dashboard, "MeasureTemperatureString");
             app.Confirm();
 
             Assert.True(app.WaitForToast(toasts, "WaitForResponseString"));
             Assert.NotNull(app.Resolve<IGPSWatchesManager>().GetLastTemperatureAsync(watch).GetAwaiter().GetResult());
-            var history = app.Tap<WatchTemperatureViewModel>(dashboard.TemperatureHistoryCommand);
-            Assert.True(app.WaitFor(() => history.AverageTemp != "--" && !history.IsRefreshing));
-            Assert.Equal(history.MaxTemp, history.AverageTemp);
+            var history = app.ClickCell<WatchTemperatureViewModel>(dashboard, "TemperatureHistoryString");
+            Assert.True(app.WaitFor(() => app.TextOf(history, Resource.Id.temperatureHistoryAverageText) != "--" && !history.IsRefreshing));
+            var average = app.TextOf(history, Resource.Id.temperatureHistoryAverageText);
+            Assert.Equal(app.TextOf(history, Resource.Id.temperatureHistoryMaxText), average);
+            app.BackTo(dashboard);
+            Assert.True(app.WaitFor(() => app.CellValue(dashboard, "MeasureTemperatureString").StartsWith(average)), app.CellValue(dashboard, "MeasureTemperatureString"));
         }
     }
 }
