@@ -23,6 +23,8 @@ namespace SmartWatch.Droid.Controls
 
         public List<FullWatchModel> FullWatchModels { get; set; }
 
+        public IEnumerable<IGeolocation> Route { get; set; }
+
         public Action<SafetyZone> OnChangeZone { get; set; }
 
         public bool IsMultyMode { get; private set; }
