@@ -1,6 +1,10 @@
 using System.Linq;
 using System.Threading;
+using Android.Views;
+using Android.Widget;
 using SmartWatch.Core.Common.Enums;
+using SmartWatch.Droid;
+using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
@@ -25,8 +29,7 @@ namespace SmartWatch.Tests.GpsAccount
 
         private ChatViewModel OpenChat(string name)
         {
-            var dashboard = app.OpenDashboard(app.EnsureWatch(name));
-            var chat = app.Tap<ChatViewModel>(dashboard.ChatCommand);
+            var chat = app.ClickCell<ChatViewModel>(app.OpenWatch(app.EnsureWatch(name)), WatchSetupCellType.Chats);
             Assert.True(app.WaitFor(() => !chat.IsRefreshing && !chat.IsLoadingShown));
             return chat;
         }
@@ -35,14 +38,21 @@ namespace SmartWatch.Tests.GpsAccount
             app.Manager().GetMessagesForWatchAsync(app.EnsureWatch(name)).GetAwaiter().GetResult()
                 .OfType<TextMessageModel>().Select(m => m.Message).ToArray();
 
+        /// <summary>
+        /// The texts of the chat's rows, oldest first.
+        /// </summary>
+        private string[] Shown(ChatViewModel chat) =>
+            Enumerable.Range(0, app.Rows(chat, Resource.Id.messagesMvxRecyclerView))
+                .Select(row => app.Row(chat, Resource.Id.messagesMvxRecyclerView, row).FindViewById<TextView>(Resource.Id.messageTextView)?.Text)
+                .ToArray();
+
         private void Send(ChatViewModel chat, string text)
         {
-            app.Run(() =>
-            {
-                chat.NewMessage = text;
-                chat.SendMessage.Execute();
-            });
+            app.Type(chat, Resource.Id.newMessageEditText, text);
+            app.Click(chat, Resource.Id.sendMessageButton);
         }
+
+        private void Hold(ChatViewModel chat, MotionEventActions action) => app.Touch(chat, Resource.Id.sendVoiceView, action);
 
         [Fact]
         public void ATextIsDeliveredToTheWatchAndItsAnswerIsShown()
@@ -51,24 +61,24 @@ namespace SmartWatch.Tests.GpsAccount
 
             Send(chat, "Dinner is ready");
 
-            Assert.True(app.WaitFor(() => chat.Messages.Any(m => m.Message is TextMessageModel t && t.Message == "Dinner is ready" && t.State == MessageStateType.Success)),
-                "the message was not sent");
-            Assert.Contains("Dinner is ready", ServerTexts("Chatty"));
-            Assert.True(chat.IsEmptyMessage);
+            Assert.True(app.WaitFor(() => Shown(chat).Contains("Dinner is ready") && ServerTexts("Chatty").Contains("Dinner is ready")), "the message was not sent");
+            Assert.Equal(string.Empty, app.TextOf(chat, Resource.Id.newMessageEditText));
 
             app.Servers.Gps.SendFromWatch(CodeOf("Chatty"), "Coming!");
-            app.Run(() => chat.ReloadAsyncCommand.Execute());
-            Assert.True(app.WaitFor(() => chat.Messages.Any(m => m.Message is TextMessageModel t && t.Message == "Coming!")), "the watch's answer was not shown");
+            app.Phone.Back();
+            Assert.True(app.WaitClosed(chat));
+            var again = OpenChat("Chatty");
+            Assert.True(app.WaitFor(() => Shown(again).Contains("Coming!")), "the watch's answer was not shown");
         }
 
         [Fact]
         public void BlankTextIsIgnoredAndLongTextIsCutTo30Characters()
         {
             var chat = OpenChat("Chatty");
-            var shown = chat.Messages.Count;
+            var shown = Shown(chat).Length;
 
             Send(chat, "  \n ");
-            Assert.Equal(shown, chat.Messages.Count);
+            Assert.Equal(shown, Shown(chat).Length);
 
             Send(chat, "0123456789012345678901234567890123456789");
             Assert.True(app.WaitFor(() => ServerTexts("Chatty").Contains("012345678901234567890123456789")), "the cut text was not sent");
@@ -79,21 +89,24 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var chat = OpenChat("Voice");
             int Voices() => app.Manager().GetMessagesForWatchAsync(app.EnsureWatch("Voice")).GetAwaiter().GetResult().OfType<VoiceMessageModel>().Count();
+            bool Recording() => app.Phone.OnMainThread(() => app.Find<View>(chat, Resource.Id.recordProgressTextView).Visibility == ViewStates.Visible);
             var before = Voices();
 
-            app.Run(() => chat.SendVoice.Execute(true));
-            Assert.True(app.WaitFor(() => chat.IsRecording), "recording did not start");
+            Hold(chat, MotionEventActions.Down);
+            Assert.True(app.WaitFor(Recording), "recording did not start");
             var toasts = ToastCount;
-            app.Run(() => chat.SendVoice.Execute(false));
+            Hold(chat, MotionEventActions.Up);
             Assert.True(app.WaitForToast(toasts, "VoiceMessageIsShortString"));
             Assert.Equal(before, Voices());
 
+            // A press within 200 ms of the last one is ignored.
             Thread.Sleep(300);
-            app.Run(() => chat.SendVoice.Execute(true));
-            Assert.True(app.WaitFor(() => chat.IsRecording && chat.RecordTime.TotalSeconds >= 1.2), "recording did not last");
-            app.Run(() => chat.SendVoice.Execute(false));
+            Hold(chat, MotionEventActions.Down);
+            Assert.True(app.WaitFor(() => Recording() && chat.RecordTime.TotalSeconds >= 1.2), "recording did not last");
+            Hold(chat, MotionEventActions.Up);
 
             Assert.True(app.WaitFor(() => Voices() == before + 1), "the voice clip was not sent");
+            Assert.True(app.Rows(chat, Resource.Id.messagesMvxRecyclerView) > 0);
             Assert.Contains(chat.Messages, m => m.Message is VoiceMessageModel v && v.State == MessageStateType.Success);
         }
 
@@ -102,10 +115,13 @@ namespace SmartWatch.Tests.GpsAccount
         {
             var watch = app.EnsureWatch("Chatty");
             var list = app.OpenGsmSection<SetupGsmDevicesViewModel>();
-            var chats = app.Tap<ChatsViewModel>(list.AllChatsCommand);
+            var chats = app.Click<ChatsViewModel>(list, Resource.Id.gpsAccountChatsButton);
             Assert.True(app.WaitFor(() => chats.Chats.Any(c => c.Watch.Id == watch.Id)), "the watch's chat was not listed");
+            var row = chats.Chats.IndexOf(chats.Chats.First(c => c.Watch.Id == watch.Id));
+            Assert.Equal("Chatty", app.Phone.OnMainThread(() => app.Row(chats, Resource.Id.chatsRecyclerView, row, Resource.Id.chatWatchNameTextView) is TextView name ? name.Text : null));
 
-            var chat = app.Tap<ChatViewModel>(chats.SelectChatCommand, chats.Chats.First(c => c.Watch.Id == watch.Id));
+            var chat = app.ClickRow<ChatViewModel>(chats, Resource.Id.chatsRecyclerView, row);
+            Assert.True(app.WaitFor(() => !chat.IsRefreshing && !chat.IsLoadingShown));
             Send(chat, "From the chat list");
 
             Assert.True(app.WaitFor(() => ServerTexts("Chatty").Contains("From the chat list")), "the chat was not the watch's");

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
-using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Core.Gps.Common.Enums;
+using SmartWatch.Droid;
+using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -21,22 +23,26 @@ namespace SmartWatch.Tests.GpsAccount
             this.app = app;
         }
 
+        private ShareWatchViewModel OpenShare() =>
+            app.ClickCell<ShareWatchViewModel>(app.OpenWatch(app.EnsureWatch("Shared kid")), WatchSetupCellType.ShareWatch);
+
+        /// <summary>
+        /// The other parent's part (adding a watch by its code) is J34's; here it goes through the app's manager.
+        /// </summary>
         [Fact]
         public void TheSharingCodeLinksTheWatchToAnotherParent()
         {
             var watch = app.EnsureWatch("Shared kid");
-            var dashboard = app.OpenDashboard(watch);
-            var share = app.Tap<ShareWatchViewModel>(dashboard.ShareWatchCommand);
-            Assert.Matches(@"^\d{6}$", share.GeneratedCode);
-            Assert.Matches(@"^0[45]:\d\d$", share.ExpirationTimeString);
-            var code = share.GeneratedCode;
-            app.Run(() => share.CancelCommand.Execute());
+            var share = OpenShare();
+            var code = app.TextOf(share, Resource.Id.gpsAccountShareCodeTextView);
+            Assert.Matches(@"^\d{6}$", code);
+            Assert.Matches(@"^0[45]:\d\d$", app.TextOf(share, Resource.Id.gpsAccountShareExpirationTextView));
+            Assert.Equal("Shared kid", app.TextOf(share, Resource.Id.gpsAccountShareWatchNameTextView));
+            app.Click(share, Resource.Id.gpsAccountCancelButton);
+            Assert.True(app.WaitClosed(share));
 
-            app.LogIn(NewEmail(), Password);
-            var empty = app.OpenGsmSection<SetupGsmEmptyViewModel>();
-            var add = app.Tap<AddWatchViewModel>(empty.AddKidsWatchCommand);
-            app.Run(() => add.CodeInput = code);
-            app.Tap<WatchSuccessfullyAddedViewModel>(add.ActionCommand);
+            var (result, _) = app.LogIn(NewEmail(), Password).LinkSharedWatchAsync(code).GetAwaiter().GetResult();
+            Assert.Equal(ResponseCode.Success, result);
 
             var linked = Assert.Single(app.Manager().GetWatchModelsAsync().GetAwaiter().GetResult());
             Assert.Equal(watch.Id, linked.Id);
@@ -46,23 +52,21 @@ namespace SmartWatch.Tests.GpsAccount
         [Fact]
         public void AnExpiredCodeOffersANewOne()
         {
-            var watch = app.EnsureWatch("Shared kid");
-            var dashboard = app.OpenDashboard(watch);
             app.Servers.Gps.ShareCodeLifetime = TimeSpan.FromSeconds(2);
             try
             {
-                var share = app.Tap<ShareWatchViewModel>(dashboard.ShareWatchCommand);
-                var first = share.GeneratedCode;
+                var share = OpenShare();
+                var first = app.TextOf(share, Resource.Id.gpsAccountShareCodeTextView);
                 var expired = app.Phone.WaitForScreen<ShareCodeExpiredViewModel>(AppFixture.Timeout)?.ViewModel as ShareCodeExpiredViewModel;
                 Assert.NotNull(expired);
                 app.Servers.Gps.ShareCodeLifetime = TimeSpan.FromMinutes(5);
 
-                app.Run(() => expired.GenerateCodeCommand.Execute());
+                app.Click(expired, Resource.Id.generateShareCodeButton);
 
-                Assert.True(app.WaitFor(() => share.GeneratedCode != first), "no new code was shown");
-                Assert.Matches(@"^0[45]:\d\d$", share.ExpirationTimeString);
+                Assert.True(app.WaitFor(() => app.TextOf(share, Resource.Id.gpsAccountShareCodeTextView) != first), "no new code was shown");
+                Assert.Matches(@"^0[45]:\d\d$", app.TextOf(share, Resource.Id.gpsAccountShareExpirationTextView));
                 Assert.True(app.WaitClosed(expired));
-                app.Run(() => share.CancelCommand.Execute());
+                app.Click(share, Resource.Id.gpsAccountCancelButton);
             }
             finally
             {
@@ -73,12 +77,11 @@ namespace SmartWatch.Tests.GpsAccount
         [Fact]
         public void OfflineNoCodeIsMade()
         {
-            var watch = app.EnsureWatch("Shared kid");
-            var dashboard = app.OpenDashboard(watch);
+            var dashboard = app.OpenWatch(app.EnsureWatch("Shared kid"));
             var screens = app.Phone.Screens.Count;
 
             var toasts = ToastCount;
-            app.Offline(() => app.Run(() => dashboard.ShareWatchCommand.Execute()));
+            app.Offline(() => app.ClickCell(dashboard, WatchSetupCellType.ShareWatch));
 
             Assert.True(app.WaitForToast(toasts, "NoInternetConnectionString"));
             Assert.DoesNotContain(app.Phone.Screens.Skip(screens), s => s.ViewModel is ShareWatchViewModel);

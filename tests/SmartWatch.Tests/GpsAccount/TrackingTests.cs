@@ -1,10 +1,12 @@
-using System;
 using System.Linq;
-using SmartWatch.Core.Gps.Models;
+using Android.Views;
+using Android.Widget;
 using SmartWatch.Droid;
+using SmartWatch.Droid.Controls;
 using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -25,8 +27,13 @@ namespace SmartWatch.Tests.GpsAccount
             this.app = app;
         }
 
+        private MultiMapView Map(TrackingViewModel map) => app.Find<MultiMapView>(map, Resource.Id.mapView);
+
+        private bool IsShownOnScreen(TrackingViewModel map, int id) =>
+            app.Phone.OnMainThread(() => app.Find<View>(map, id).Visibility == ViewStates.Visible);
+
         /// <summary>
-        /// The tracking tab with this watch chosen in its watch picker.
+        /// The tracking tab with this watch picked in its watch picker.
         /// </summary>
         private TrackingViewModel OpenMap(string name)
         {
@@ -36,68 +43,103 @@ namespace SmartWatch.Tests.GpsAccount
             Assert.True(app.WaitFor(() => map.SelectedWatch != null && !map.IsLoadingShown), "no watch was selected");
             if (map.SelectedWatch.Id != watch.Id)
             {
-                var picker = app.Tap<SelectWatchDialogViewModel>(map.SwitchWatchCommand);
-                app.Run(() => picker.SelectedItem = picker.Items.First(i => i.Item.Id == watch.Id));
-                app.Run(() => picker.OkCommand.Execute());
+                var picker = app.Click<SelectWatchDialogViewModel>(map, Resource.Id.switchWatchImageView);
+                app.ClickRow(picker, Resource.Id.gpsAccountItemsGroup, picker.Items.ToList().FindIndex(i => i.Item.Id == watch.Id));
+                app.Click(picker, Resource.Id.gpsAccountOkButton);
             }
-            Assert.True(app.WaitFor(() => map.SelectedWatch.Id == watch.Id && map.Geolocation != null && !map.IsLoadingShown), "the watch was not shown");
+            Assert.True(app.WaitFor(() => map.SelectedWatch.Id == watch.Id && Map(map).Geolocation != null && !map.IsLoadingShown), "the watch was not shown");
             return map;
+        }
+
+        /// <summary>
+        /// Opens the safe-zone panel, drags its radius to this many metres and turns it on.
+        /// </summary>
+        private void EditZone(TrackingViewModel map, int radius)
+        {
+            app.Click(map, Resource.Id.safeZoneImageView);
+            Assert.True(IsShownOnScreen(map, Resource.Id.safeZoneLayout), "the safe-zone panel did not open");
+            var seekBar = app.Find<SeekBar>(map, Resource.Id.safezoneSeekBar);
+            app.Run(() => seekBar.Drag(radius - map.MinRadius));
+            if (!app.Find<Switch>(map, Resource.Id.safezoneEnableSwitch).Checked)
+            {
+                app.Touch(map, Resource.Id.safezoneEnableSwitch, MotionEventActions.Up);
+            }
         }
 
         [Fact]
         public void TheMapShowsTheWatchAndKeepsItsSafeZoneAndRoute()
         {
             var map = OpenMap("Map kid");
-            Assert.False(map.NoLocation);
+            var position = Map(map).Geolocation;
+            Assert.False(position.IsEmpty);
 
-            var zone = new SafetyZone { Enabled = true, Radius = 300, Center = new Location { Latitude = map.Geolocation.Latitude, Longitude = map.Geolocation.Longitude } };
+            EditZone(map, 300);
             var toasts = ToastCount;
-            app.Run(() => map.SetZoneCommand.Execute(zone));
+            app.Click(map, Resource.Id.safezoneSaveTextView);
+
             Assert.True(app.WaitForToast(toasts, "CommandSuccessString"));
+            Assert.False(IsShownOnScreen(map, Resource.Id.safeZoneLayout));
             var saved = app.Manager().GetSettingsAsync(map.SelectedWatch.Id).GetAwaiter().GetResult().SafetyZone;
             Assert.True(saved.Enabled);
             Assert.Equal(300, saved.Radius);
-            Assert.Equal(map.Geolocation.Latitude, saved.Center.Value.Latitude, 6);
+            Assert.Equal(position.Latitude, saved.Center.Value.Latitude, 6);
 
-            app.Run(() => map.ShowReportCommand.Execute(new ReportInfo { StartWay = DateTime.UtcNow.AddHours(-1), EndWay = DateTime.UtcNow.AddMinutes(1) }));
-            Assert.True(app.WaitFor(() => map.Route?.Any() == true), "no route was shown");
+            app.Click(map, Resource.Id.activityReportsImageView);
+            app.Click(map, Resource.Id.reportsShowTextView);
+            Assert.True(app.WaitFor(() => Map(map).Route?.Any() == true), "no route was shown");
         }
 
         [Fact]
         public void OfflineTheSafeZoneIsNotChangedAndGoesBack()
         {
             var map = OpenMap("Map offline");
-            var before = map.SafetyZone;
+            var radius = app.Manager().GetSettingsAsync(map.SelectedWatch.Id).GetAwaiter().GetResult().SafetyZone?.Radius;
+            var progress = app.Find<SeekBar>(map, Resource.Id.safezoneSeekBar).Progress;
+            EditZone(map, 500);
 
             var toasts = ToastCount;
-            app.Offline(() => app.Run(() => map.SetZoneCommand.Execute(new SafetyZone { Enabled = true, Radius = 500, Center = before.Center })));
+            app.Offline(() => app.Click(map, Resource.Id.safezoneSaveTextView));
 
             Assert.True(app.WaitForToast(toasts, "NoInternetConnectionString"));
-            Assert.Same(before, map.SafetyZone);
-            Assert.NotEqual(500, app.Manager().GetSettingsAsync(map.SelectedWatch.Id).GetAwaiter().GetResult().SafetyZone?.Radius);
+            Assert.Equal(progress, app.Find<SeekBar>(map, Resource.Id.safezoneSeekBar).Progress);
+            Assert.Equal(radius, app.Manager().GetSettingsAsync(map.SelectedWatch.Id).GetAwaiter().GetResult().SafetyZone?.Radius);
+        }
+
+        [Fact]
+        public void TheMapsButtonsShowAllWatchesAndOpenTheWatchsChat()
+        {
+            var map = OpenMap("Map kid");
+
+            app.Click(map, Resource.Id.multyImageView);
+            Assert.True(app.WaitFor(() => Map(map).IsMultyMode && Map(map).FullWatchModels?.Count >= 2), "the map did not show all watches");
+            app.Click(map, Resource.Id.singleImageView);
+            Assert.False(Map(map).IsMultyMode);
+
+            var chat = app.Click<ChatViewModel>(map, Resource.Id.chatImageView);
+            Assert.Equal(map.SelectedWatch.Id, chat.Model.Watch.Id);
         }
 
         [Fact]
         public void TheReportRateIsSentAndTurningItOffNeedsConfirmation()
         {
             var watch = app.EnsureWatch("Reporting");
-            var dashboard = app.OpenDashboard(watch);
-            var rate = app.Tap<GeolocationSettingsViewModel>(dashboard.GeolocationSettingsCommand);
+            var rate = app.ClickCell<GeolocationSettingsViewModel>(app.OpenWatch(watch), WatchSetupCellType.GeolocationSettings);
             int Interval() => app.Manager().GetSettingsAsync(watch.Id).GetAwaiter().GetResult().UploadInterval;
+            bool Checked(int id) => app.Find<RadioButton>(rate, id).Checked;
 
-            app.Run(() => rate.PreciseModeSelected = true);
+            app.Click(rate, Resource.Id.gpsAccountPreciseModeButton);
             Assert.True(app.WaitFor(() => Interval() == (int)GeolocationWatchType.Precise), "the precise rate was not sent");
 
-            app.Run(() => rate.TurnedOffModeSelected = true);
+            app.Click(rate, Resource.Id.gpsAccountTurnedOffModeButton);
             app.Answer(app.WaitForMessage("StopTrackingDeviceLocationDescriptionString"), positive: false);
-            Assert.False(rate.TurnedOffModeSelected);
-            Assert.True(rate.PreciseModeSelected);
+            Assert.False(Checked(Resource.Id.gpsAccountTurnedOffModeButton));
+            Assert.True(Checked(Resource.Id.gpsAccountPreciseModeButton));
             Assert.Equal((int)GeolocationWatchType.Precise, Interval());
 
-            app.Run(() => rate.TurnedOffModeSelected = true);
+            app.Click(rate, Resource.Id.gpsAccountTurnedOffModeButton);
             app.Answer(app.WaitForMessage("StopTrackingDeviceLocationDescriptionString"), positive: true);
             Assert.True(app.WaitFor(() => Interval() == (int)GeolocationWatchType.TurnedOff), "turning off was not sent");
-            Assert.True(app.WaitFor(() => !rate.PreciseModeSelected));
+            Assert.True(app.WaitFor(() => !Checked(Resource.Id.gpsAccountPreciseModeButton)));
         }
     }
 }

@@ -1,4 +1,7 @@
 using System.Linq;
+using Android.Widget;
+using SmartWatch.Droid;
+using SmartWatch.Droid.Activities;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
@@ -21,19 +24,27 @@ namespace SmartWatch.Tests.GpsAccount
         }
 
         [Fact]
-        public void TheListOpensTheDashboardOfTheWatchWithItsState()
+        public void TheListOpensTheDashboardOfTheWatchWithItsStateAndBackReturnsToTheList()
         {
             var watch = app.EnsureWatch("Lena");
             app.Servers.Gps.SetOnline(CodeOf("Lena"), true);
 
             var list = app.OpenGsmSection<SetupGsmDevicesViewModel>();
-            Assert.Contains(list.Watches, w => w.Id == watch.Id && w.Name == "Lena");
-            var dashboard = app.Tap<WatchSetupViewModel>(list.OpenWatchSetupCommand, list.Watches.First(w => w.Id == watch.Id));
+            var row = list.RowOf(watch);
+            Assert.Equal("Lena", app.Phone.OnMainThread(() => ((TextView)app.Row(list, Resource.Id.gpsAccountWatchesRecyclerView, row)).Text));
+            var dashboard = app.ClickRow<WatchSetupViewModel>(list, Resource.Id.gpsAccountWatchesRecyclerView, row);
 
             Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance));
             Assert.Equal("Lena", dashboard.WatchName);
             Assert.True(app.WaitFor(() => dashboard.IsWatchActive), "the watch was not shown online");
-            Assert.NotEmpty(dashboard.CellModels);
+            Assert.True(app.Rows(dashboard, Resource.Id.gpsAccountCellsRecyclerView) > 0);
+
+            app.Phone.Back();
+            Assert.True(app.WaitClosed(dashboard), "Back did not leave the dashboard");
+            app.Phone.Back();
+            Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity), $"the main screen was not shown again ({app.Phone.CurrentActivity})");
+            Assert.True(app.IsShown(list));
+            Assert.Equal(dashboard.WatchName, app.Phone.OnMainThread(() => ((TextView)app.Row(list, Resource.Id.gpsAccountWatchesRecyclerView, row)).Text));
         }
 
         [Fact]
@@ -43,7 +54,7 @@ namespace SmartWatch.Tests.GpsAccount
             app.Servers.Gps.SetOnline(CodeOf("Switched off"), false);
             try
             {
-                var dashboard = app.OpenDashboard(watch);
+                var dashboard = app.OpenWatch(watch);
 
                 Assert.True(app.WaitFor(() => !dashboard.IsWatchActive), "the watch was shown online");
             }
@@ -53,20 +64,28 @@ namespace SmartWatch.Tests.GpsAccount
             }
         }
 
+        /// <summary>
+        /// No code navigates to the watch-list screen (the settings tab lists the watches), so the
+        /// test opens it through the navigation service.
+        /// </summary>
         [Fact]
         public void OfflineTheWatchListKeepsWhatItHasAndShowsTheBanner()
         {
             var watch = app.EnsureWatch("Listed");
             var list = app.Open<WatchListViewModel>();
-            app.Run(() => list.ReloadWatchesCommand.Execute());
+            app.Click(list, Resource.Id.watchListReloadButton);
             Assert.True(app.WaitFor(() => list.Watches?.Any(w => w.Id == watch.Id) == true), "the watch was not listed");
+            var rows = app.Rows(list, Resource.Id.watchListRecyclerView);
+            Assert.Equal(list.Watches.Count, rows);
             var shown = list.Watches;
 
             app.Offline(() =>
             {
-                Assert.True(app.WaitFor(() => list.IsNoConnectionBannerShown), "no offline banner");
-                app.Run(() => list.ReloadWatchesCommand.Execute());
+                Assert.True(app.WaitFor(() => app.Phone.OnMainThread(() => app.Find<TextView>(list, Resource.Id.watchListNoConnectionView).Visibility == Android.Views.ViewStates.Visible)),
+                    "no offline banner");
+                app.Click(list, Resource.Id.watchListReloadButton);
                 Assert.Same(shown, list.Watches);
+                Assert.Equal(rows, app.Rows(list, Resource.Id.watchListRecyclerView));
                 Assert.False(list.IsSyncShown);
             });
         }

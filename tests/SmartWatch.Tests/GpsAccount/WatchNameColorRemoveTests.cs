@@ -1,5 +1,7 @@
 using System.Linq;
 using SmartWatch.Core.Gps.Common.Enums;
+using SmartWatch.Droid;
+using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -27,30 +29,33 @@ namespace SmartWatch.Tests.GpsAccount
             app.Manager().GetWatchModelsAsync().GetAwaiter().GetResult().FirstOrDefault(w => w.Id == id);
 
         [Fact]
-        public void ANewNameReachesTheServerAndTheDashboard()
+        public void ANewNameReachesTheServerTheDashboardAndTheShareScreen()
         {
             var watch = app.EnsureWatch("Rename me");
-            var dashboard = app.OpenDashboard(watch);
+            var dashboard = app.OpenWatch(watch);
             var newName = "Kiddo " + watch.Id;
 
-            var name = app.Tap<WatchNameViewModel>(dashboard.WatchNameCommand);
-            app.Run(() => name.WatchName = " " + newName + " ");
-            app.Run(() => name.SaveCommand.Execute());
+            var name = app.ClickCell<WatchNameViewModel>(dashboard, WatchSetupCellType.WatchName);
+            app.Type(name, Resource.Id.watchNameEditText, " " + newName + " ");
+            app.Click(name, Resource.Id.watchNameSaveButton);
 
             Assert.True(app.WaitFor(() => dashboard.WatchName == newName), "the dashboard kept the old name");
             Assert.True(app.WaitClosed(name));
             Assert.Equal(newName, OnServer(watch.Id).Name);
+            var share = app.ClickCell<ShareWatchViewModel>(dashboard, WatchSetupCellType.ShareWatch);
+            Assert.Equal(newName, app.TextOf(share, Resource.Id.gpsAccountShareWatchNameTextView));
+            app.Click(share, Resource.Id.gpsAccountCancelButton);
         }
 
         [Fact]
         public void ANewColourReachesTheServerAndTheDashboard()
         {
             var watch = app.EnsureWatch("Recolour me");
-            var dashboard = app.OpenDashboard(watch);
+            var dashboard = app.OpenWatch(watch);
 
-            var colour = app.Tap<SelectWatchColorViewModel>(dashboard.WatchColorCommand);
-            app.Run(() => colour.SelectedItem = colour.Items.First(i => i.Item == WatchColor.WatchRed));
-            app.Run(() => colour.OkCommand.Execute());
+            var colour = app.ClickCell<SelectWatchColorViewModel>(dashboard, WatchSetupCellType.WatchColor);
+            app.ClickRow(colour, Resource.Id.gpsAccountItemsGroup, colour.Items.ToList().FindIndex(i => i.Item == WatchColor.WatchRed));
+            app.Click(colour, Resource.Id.gpsAccountOkButton);
 
             Assert.True(app.WaitFor(() => dashboard.WatchColor == WatchColor.WatchRed), "the dashboard kept the old colour");
             Assert.Equal(WatchColor.WatchRed, OnServer(watch.Id).WatchColor);
@@ -60,16 +65,15 @@ namespace SmartWatch.Tests.GpsAccount
         public void AnEmptyNameIsFlaggedAndOfflineTheNameIsKept()
         {
             var watch = app.EnsureWatch("Keep my name");
-            var dashboard = app.OpenDashboard(watch);
-            var name = app.Tap<WatchNameViewModel>(dashboard.WatchNameCommand);
+            var name = app.ClickCell<WatchNameViewModel>(app.OpenWatch(watch), WatchSetupCellType.WatchName);
 
-            app.Run(() => name.WatchName = "  ");
-            app.Run(() => name.SaveCommand.Execute());
+            app.Type(name, Resource.Id.watchNameEditText, "  ");
+            app.Click(name, Resource.Id.watchNameSaveButton);
             Assert.True(name.IsNameInputError);
 
             var toasts = ToastCount;
-            app.Run(() => name.WatchName = "Offline name");
-            app.Offline(() => app.Run(() => name.SaveCommand.Execute()));
+            app.Type(name, Resource.Id.watchNameEditText, "Offline name");
+            app.Offline(() => app.Click(name, Resource.Id.watchNameSaveButton));
             Assert.True(app.WaitForToast(toasts, "ServerNoneString"));
 
             Assert.Equal(watch.Name, OnServer(watch.Id).Name);
@@ -79,13 +83,13 @@ namespace SmartWatch.Tests.GpsAccount
         public void RemovingAsksFirstAndThenDropsTheWatch()
         {
             var watch = app.EnsureWatch("Remove me");
-            var dashboard = app.OpenDashboard(watch);
+            var dashboard = app.OpenWatch(watch);
 
-            app.Run(() => dashboard.RemoveWatchCommand.Execute());
+            app.ClickCell(dashboard, WatchSetupCellType.RemoveWatch);
             app.Answer(app.WaitForMessage("RemoveWatchMessageString"), positive: false);
             Assert.NotNull(OnServer(watch.Id));
 
-            app.Run(() => dashboard.RemoveWatchCommand.Execute());
+            app.ClickCell(dashboard, WatchSetupCellType.RemoveWatch);
             app.Answer(app.WaitForMessage("RemoveWatchMessageString"), positive: true);
 
             Assert.True(app.WaitClosed(dashboard), "the dashboard stayed open");

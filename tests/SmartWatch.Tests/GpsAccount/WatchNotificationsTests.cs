@@ -1,6 +1,9 @@
 using System.Linq;
 using System.Threading;
+using Android.Widget;
 using SmartWatch.Core.Gps.Common.Enums;
+using SmartWatch.Droid;
+using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
 using Xunit;
@@ -21,36 +24,44 @@ namespace SmartWatch.Tests.GpsAccount
             this.app = app;
         }
 
+        /// <summary>
+        /// The events the list shows, top to bottom.
+        /// </summary>
+        private string[] Shown(WatchNotificationsViewModel events) =>
+            Enumerable.Range(0, app.Rows(events, Resource.Id.gpsAccountNotificationsRecyclerView))
+                .Select(row => app.Phone.OnMainThread(() => ((TextView)app.Row(events, Resource.Id.gpsAccountNotificationsRecyclerView, row)).Text))
+                .ToArray();
+
+        private WatchNotificationsViewModel OpenEvents(string name) =>
+            app.ClickCell<WatchNotificationsViewModel>(app.OpenWatch(app.EnsureWatch(name)), WatchSetupCellType.WatchNotifications);
+
         [Fact]
         public void TheWatchsEventsAreFetchedAndListedNewestFirst()
         {
-            var watch = app.EnsureWatch("Eventful");
+            app.EnsureWatch("Eventful");
             app.Servers.Gps.RaiseEvent(CodeOf("Eventful"), "SOS_ALARM");
             Thread.Sleep(1100);
             app.Servers.Gps.RaiseEvent(CodeOf("Eventful"), "FALLDOWN_ALARM");
-            var dashboard = app.OpenDashboard(watch);
 
-            var events = app.Tap<WatchNotificationsViewModel>(dashboard.WatchNotificationsCommand);
+            var events = OpenEvents("Eventful");
 
-            Assert.True(app.WaitFor(() => !events.IsLoadingShown && events.Notifications.Count >= 2), "the events were not listed");
-            var types = events.Notifications.Select(n => n.Type).ToList();
-            Assert.True(types.IndexOf(NotificationType.FallDown) < types.IndexOf(NotificationType.SosAlarm), string.Join(",", types));
+            Assert.True(app.WaitFor(() => !events.IsLoadingShown && Shown(events).Length >= 2), "the events were not listed");
+            var shown = Shown(events).ToList();
+            Assert.True(shown.IndexOf(nameof(NotificationType.FallDown)) < shown.IndexOf(nameof(NotificationType.SosAlarm)), string.Join(",", shown));
             Assert.Equal(events.Notifications.OrderByDescending(n => n.Date).Select(n => n.Id), events.Notifications.Select(n => n.Id));
         }
 
         [Fact]
         public void AResyncBringsEventsReportedSinceWithoutRepeatingTheOthers()
         {
-            var watch = app.EnsureWatch("Eventful");
-            var dashboard = app.OpenDashboard(watch);
-            var events = app.Tap<WatchNotificationsViewModel>(dashboard.WatchNotificationsCommand);
+            var events = OpenEvents("Eventful");
             Assert.True(app.WaitFor(() => !events.IsLoadingShown && !events.IsBusy));
-            var shown = events.Notifications.Count;
+            var shown = Shown(events).Length;
 
             app.Servers.Gps.RaiseEvent(CodeOf("Eventful"), "REFUSE_PHONE", phone: "+4930123456");
-            app.Run(() => events.ResyncCommand.Execute());
+            app.Click(events, Resource.Id.gpsAccountResyncButton);
 
-            Assert.True(app.WaitFor(() => !events.IsLoadingShown && events.Notifications.Count == shown + 1), $"{events.Notifications.Count} events after {shown}");
+            Assert.True(app.WaitFor(() => !events.IsLoadingShown && Shown(events).Length == shown + 1), $"{Shown(events).Length} events after {shown}");
             Assert.Equal(events.Notifications.Count, events.Notifications.Select(n => n.Id).Distinct().Count());
         }
     }

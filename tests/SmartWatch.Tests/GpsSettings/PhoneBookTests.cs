@@ -1,8 +1,13 @@
 using System.Linq;
+using Android.Widget;
 using SmartWatch.Core.Gps.Abstractions;
+using SmartWatch.Core.Gps.Models.Abstractions;
 using SmartWatch.Core.Gps.Models.JsonModel;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook;
+using SmartWatch.Tests.GpsAccount;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -21,21 +26,44 @@ namespace SmartWatch.Tests.GpsSettings
             this.app = app;
         }
 
+        private PhoneBookViewModel OpenBook(IGpsWatch watch)
+        {
+            var book = app.ClickCell<PhoneBookViewModel>(app.OpenWatch(watch), WatchSetupCellType.PhoneBook);
+            Assert.True(app.WaitFor(() => !book.IsLoadingShown));
+            return book;
+        }
+
+        /// <summary>
+        /// The names the phone book's list shows.
+        /// </summary>
+        private string[] Names(PhoneBookViewModel book) =>
+            Enumerable.Range(0, app.Rows(book, Resource.Id.phoneBookRecyclerView))
+                .Select(row => app.Phone.OnMainThread(() => ((TextView)app.Row(book, Resource.Id.phoneBookRecyclerView, row, Resource.Id.phoneBookContactNameTextView)).Text))
+                .ToArray();
+
+        /// <summary>
+        /// A contact put on the server as another of the owner's phones would (the setup of a test).
+        /// </summary>
+        private void AddOnServer(IGpsWatch watch, string name, string phone) =>
+            app.Resolve<IGpsService>().AddPhoneContactAsync(app.Resolve<IGPSWatchesManager>().Session, watch.Id, new PhoneContact { Name = name, Phone = phone }).GetAwaiter().GetResult();
+
+        private void TypeContact(PhoneBookAddViewModel add, string name, string phone)
+        {
+            app.Type(add, Resource.Id.phoneBookNameEditText, name);
+            app.Type(add, Resource.Id.phoneBookPhoneEditText, phone);
+            app.ClickBar(Resource.Id.add_image);
+        }
+
         [Fact]
         public void ContactAddedFromTheDashboardLandsInTheWatchPhoneBook()
         {
             var watch = app.EnsureWatch("GSPHONEBOOK01");
-            var book = app.Tap<PhoneBookViewModel>(app.OpenDashboard(watch).PhoneBookCommand);
-            var add = app.Tap<PhoneBookAddViewModel>(book.AddPhoneCommand);
+            var book = OpenBook(watch);
+            var add = app.Click<PhoneBookAddViewModel>(book, Resource.Id.addPhoneContact);
 
-            app.Run(() =>
-            {
-                add.Name = "Grandma";
-                add.PhoneNumber = "+4915112345678";
-                add.SaveCommand.Execute();
-            });
+            TypeContact(add, "Grandma", "+4915112345678");
 
-            Assert.True(app.WaitFor(() => book.PhoneItems?.Any(c => c.Name == "Grandma") == true));
+            Assert.True(app.WaitFor(() => Names(book).Contains("Grandma")), "the contact was not listed");
             Assert.Contains(app.ServerPhoneBook(watch), c => c.Name == "Grandma" && c.Phone == "+4915112345678");
             Assert.True(app.Servers.Gps.PhoneBookSyncDate("GSPHONEBOOK01") > default(System.DateTime));
         }
@@ -44,47 +72,38 @@ namespace SmartWatch.Tests.GpsSettings
         public void ContactRenamedInTheEditorIsRenamedOnTheWatch()
         {
             var watch = app.EnsureWatch("GSPHONEBOOK05");
-            var gpsService = app.Resolve<IGpsService>();
             if (app.ServerPhoneBook(watch).Count == 0)
             {
-                gpsService.AddPhoneContactAsync(app.Resolve<IGPSWatchesManager>().Session, watch.Id, new PhoneContact { Name = "Uncle", Phone = "+4915199999999" }).GetAwaiter().GetResult();
+                AddOnServer(watch, "Uncle", "+4915199999999");
             }
-            var book = app.Tap<PhoneBookViewModel>(app.OpenDashboard(watch).PhoneBookCommand);
-            Assert.True(app.WaitFor(() => book.PhoneItems?.Any() == true));
+            var book = OpenBook(watch);
+            Assert.True(app.WaitFor(() => Names(book).Any()));
             var contact = book.PhoneItems.First();
-            var edit = app.Tap<PhoneBookEditViewModel>(book.EditPhoneCommand, contact);
-            var input = app.Tap<InputPhoneBookContactViewModel>(edit.SetNameCommand);
+            var edit = app.ClickRow<PhoneBookEditViewModel>(book, Resource.Id.phoneBookRecyclerView, 0);
+            var input = app.Click<InputPhoneBookContactViewModel>(edit, Resource.Id.phoneBookEditNameTextView);
 
-            app.Run(() =>
-            {
-                input.Value = "Uncle Bob";
-                input.OkCommand.Execute();
-            });
+            app.Type(input, Resource.Id.inputPhoneBookContactEditText, "Uncle Bob");
+            app.Click(input, Resource.Id.inputPhoneBookContactOkButton);
 
-            Assert.True(app.WaitFor(() => edit.Name == "Uncle Bob"));
+            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.phoneBookEditNameTextView) == "Uncle Bob"), "the editor kept the old name");
             Assert.Contains(app.ServerPhoneBook(watch), c => c.Id == contact.Id && c.Name == "Uncle Bob" && c.Phone == contact.Phone);
         }
 
         [Theory]
-        [InlineData("", "+4915112345678", "NameCanNotEmptyString")]
-        [InlineData("A name over twenty chars", "+4915112345678", "NameTooLongString")]
-        [InlineData("Grandpa", "12-ab", "WrongPhoneNumberString")]
-        public void InvalidContactIsRefusedAndNothingIsSent(string name, string phone, string error)
+        [InlineData("", "+4915112345678", "NameCanNotEmptyString", Resource.Id.phoneBookNameErrorTextView)]
+        [InlineData("A name over twenty chars", "+4915112345678", "NameTooLongString", Resource.Id.phoneBookNameErrorTextView)]
+        [InlineData("Grandpa", "12-ab", "WrongPhoneNumberString", Resource.Id.phoneBookPhoneErrorTextView)]
+        public void InvalidContactIsRefusedAndNothingIsSent(string name, string phone, string error, int errorView)
         {
             var watch = app.EnsureWatch("GSPHONEBOOK02");
-            var book = app.Tap<PhoneBookViewModel>(app.OpenDashboard(watch).PhoneBookCommand);
-            var add = app.Tap<PhoneBookAddViewModel>(book.AddPhoneCommand);
+            var add = app.Click<PhoneBookAddViewModel>(OpenBook(watch), Resource.Id.addPhoneContact);
             var before = app.ServerPhoneBook(watch).Count;
 
-            app.Run(() =>
-            {
-                add.Name = name;
-                add.PhoneNumber = phone;
-                add.SaveCommand.Execute();
-            });
+            TypeContact(add, name, phone);
 
-            Assert.Contains(GpsWatchSteps.Text(error), new[] { add.NameError, add.PhoneError });
-            Assert.True(add.IsSaveShown);
+            Assert.Equal(GpsWatchSteps.Text(error), app.TextOf(add, errorView));
+            Assert.True(app.Phone.OnMainThread(() => app.Phone.CurrentActivity.FindViewById<Android.Views.View>(Resource.Id.actionBarAdd).Visibility == Android.Views.ViewStates.Visible),
+                "the save button was not offered again");
             Assert.Same(add, app.Phone.CurrentScreen.ViewModel);
             Assert.Equal(before, app.ServerPhoneBook(watch).Count);
         }
@@ -93,18 +112,16 @@ namespace SmartWatch.Tests.GpsSettings
         public void EleventhContactIsRefusedWithThePhoneBookLimit()
         {
             var watch = app.EnsureWatch("GSPHONEBOOK03");
-            var gpsService = app.Resolve<IGpsService>();
-            var session = app.Resolve<IGPSWatchesManager>().Session;
             for (var i = app.ServerPhoneBook(watch).Count; i < 10; i++)
             {
-                gpsService.AddPhoneContactAsync(session, watch.Id, new PhoneContact { Name = $"Friend {i}", Phone = $"+49151000000{i:00}" }).GetAwaiter().GetResult();
+                AddOnServer(watch, $"Friend {i}", $"+49151000000{i:00}");
             }
-            var book = app.Tap<PhoneBookViewModel>(app.OpenDashboard(watch).PhoneBookCommand);
-            Assert.True(app.WaitFor(() => book.PhoneItems?.Count() == 10));
+            var book = OpenBook(watch);
+            Assert.True(app.WaitFor(() => Names(book).Length == 10));
             var toasts = GpsWatchSteps.ToastCount;
             var screens = app.Phone.Screens.Count;
 
-            app.Run(() => book.AddPhoneCommand.Execute());
+            app.Click(book, Resource.Id.addPhoneContact);
 
             Assert.True(app.WaitForToast(toasts, "PhonebookLimitString"));
             Assert.Equal(screens, app.Phone.Screens.Count);
@@ -114,17 +131,20 @@ namespace SmartWatch.Tests.GpsSettings
         public void SecondParentCannotChangeThePhoneBook()
         {
             var owned = app.EnsureWatch("GSPHONEBOOK04");
+            if (app.ServerPhoneBook(owned).Count == 0)
+            {
+                AddOnServer(owned, "Aunt", "+4915188888888");
+            }
             var contacts = app.ServerPhoneBook(owned).Count;
-            var watch = app.ShareWithSecondParent(owned);
-            var book = app.Tap<PhoneBookViewModel>(app.OpenDashboard(watch).PhoneBookCommand);
+            var book = OpenBook(app.ShareWithSecondParent(owned));
+            Assert.True(app.WaitFor(() => Names(book).Length == contacts));
             var screens = app.Phone.Screens.Count;
 
-            app.Run(() => book.AddPhoneCommand.Execute());
-            app.Run(() => book.EditPhoneCommand.Execute(new PhoneContact { Id = 1, Name = "Someone", Phone = "+4915112345678" }));
+            app.Click(book, Resource.Id.addPhoneContact);
+            app.ClickRow(book, Resource.Id.phoneBookRecyclerView, 0);
 
-            Assert.False(book.IsMainParent);
             Assert.Equal(screens, app.Phone.Screens.Count);
-            Assert.Equal(contacts, app.ServerPhoneBook(watch).Count);
+            Assert.Equal(contacts, app.ServerPhoneBook(owned).Count);
         }
     }
 }
