@@ -89,7 +89,7 @@ namespace SmartWatch.Droid.Fragments
         /// </summary>
         private async void ScrollChatMessege()
         {
-            await ViewModel.Initialize();
+            await ViewModel.InitializeTask;
             if (ViewModel?.Messages?.Count > 0)
             {
                 // A layout manager is only created when there are messages; with none, the button

@@ -68,8 +68,7 @@ namespace SmartWatch.Tests.GpsAccount
             app.Phone.Back();
             Assert.True(app.WaitClosed(chat));
             var again = OpenChat("Chatty");
-            Assert.True(app.WaitFor(() => Shown(again).Contains("Coming!")),
-                $"the watch's answer was not shown: [{string.Join("|", Shown(again))}] of [{string.Join("|", again.Messages.Select(m => (m.Message as TextMessageModel)?.Message))}]");
+            Assert.True(app.WaitFor(() => Shown(again).Contains("Coming!")), $"the watch's answer was not shown: [{string.Join("|", Shown(again))}]");
         }
 
         [Fact]
