@@ -13,6 +13,7 @@ using SmartWatch.Droid.Activities;
 using SmartWatch.Localization;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Tests.BluetoothHealth;
 using SmartWatch.Tests.Support;
 
 namespace SmartWatch.Tests.BluetoothSettings2
@@ -31,11 +32,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             }
             app.Bracelet.IsOn = true;
 
-            var watchManager = app.Resolve<IWatchManager>();
-            if (watchManager.SavedDevice == null)
-            {
-                Pair(app);
-            }
+            WatchSteps.EnsurePaired(app);
 
             var page = Tab<SetupBleDeviceViewModel>(app, Resource.Id.setupTab);
             if (!app.Resolve<IWatchManager>().IsConnected)
@@ -166,19 +163,6 @@ namespace SmartWatch.Tests.BluetoothSettings2
                 }
             }
             return null;
-        }
-
-        private static void Pair(AppFixture app)
-        {
-            var empty = Tab<SetupBleEmptyViewModel>(app, Resource.Id.setupTab);
-            var info = app.Click<PairInfoViewModel>(empty, Resource.Id.pairButton);
-            var search = app.Click<SearchDeviceViewModel>(info, Resource.Id.pairStartButton);
-            var row = -1;
-            app.WaitFor(() => (row = Enumerable.Range(0, app.Rows(search, Resource.Id.recyclerView))
-                .FirstOrDefault(i => ((TextView)app.Row(search, Resource.Id.recyclerView, i, Resource.Id.searchDeviceMac)).Text.EndsWith(app.Bracelet.Address), -1)) >= 0);
-            var found = app.ClickRow<FoundBtDeviceViewModel>(search, Resource.Id.recyclerView, row);
-            app.WaitFor(() => app.Resolve<IWatchManager>().IsConnected);
-            app.Click<MainViewModel>(found, Resource.Id.finishStepButton);
         }
     }
 }
