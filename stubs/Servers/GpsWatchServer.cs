@@ -771,7 +771,7 @@ namespace SmartWatch.Servers
                 ["regional"] = new JsonObject { ["language"] = "en", ["timezone"] = 0, ["summer_time"] = false },
                 ["heartrate"] = new JsonObject { ["enabled"] = false, ["alert_max_enabled"] = false, ["alert_max"] = 0, ["alert_min_enabled"] = false, ["alert_min"] = 0, ["interval"] = 0 },
                 ["falldown"] = new JsonObject { ["enabled"] = false, ["dial"] = false, ["sensitivity"] = 0 },
-                ["bodytemp"] = new JsonObject { ["periodic_enabled"] = false, ["periodic_interval"] = 0, ["daily_enabled"] = false, ["daily_schedule"] = new JsonArray() },
+                ["bodytemp"] = new JsonObject { ["periodic_enabled"] = false, ["periodic_interval"] = 1, ["daily_enabled"] = false, ["daily_schedule"] = new JsonArray() },
                 ["reminders"] = new JsonArray(), ["silence_time"] = new JsonArray(), ["walk_time"] = new JsonArray(), ["onoffschedule"] = null
             };
         }

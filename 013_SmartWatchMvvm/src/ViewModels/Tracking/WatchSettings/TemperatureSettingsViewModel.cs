@@ -208,8 +208,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             var bodyTempSettings = _gpsWatch.Settings.TemperatureSettings;
 
             _periodicMeasuringEnabled = bodyTempSettings.IsPeriodicEnabled;
-            // A watch that never measured periodically stores 0, which is no interval.
-            _periodicMeasurementFrequency = Math.Max(bodyTempSettings.PeriodicInterval, 1);
+            _periodicMeasurementFrequency = bodyTempSettings.PeriodicInterval;
 
             _regularMeasuringEnabled = bodyTempSettings.IsDailyEnabled;
 
