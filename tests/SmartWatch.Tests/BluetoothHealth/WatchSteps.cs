@@ -54,6 +54,12 @@ namespace SmartWatch.Tests.BluetoothHealth
             if (watch.SavedDevice?.MacAddress != app.Bracelet.Address)
             {
                 EnsureUnpaired(app);
+                // The Setup tab offers Bluetooth pairing only while no GPS-watch account is logged in.
+                var gps = app.Resolve<IGPSWatchesManager>();
+                if (gps.Session != null)
+                {
+                    gps.Logout().GetAwaiter().GetResult();
+                }
                 var before = app.Phone.Screens.Count;
                 app.Open<MainViewModel>();
                 app.Run(() => app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
