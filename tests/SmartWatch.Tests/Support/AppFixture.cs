@@ -28,11 +28,6 @@ namespace SmartWatch.Tests.Support
 
         public AppFixture()
         {
-            // The bracelet stand-in's day (last night's sleep, trainings earlier today, hourly steps) is
-            // the phone's: whenever the tests run, the phone's clock is in a zone where it is early afternoon.
-            var hoursEast = 13 - DateTime.UtcNow.Hour;
-            Environment.SetEnvironmentVariable("TZ", hoursEast >= 0 ? $"Etc/GMT-{hoursEast}" : $"Etc/GMT+{-hoursEast}");
-            TimeZoneInfo.ClearCachedData();
             Servers = LocalServers.Start(0);
             Environment.SetEnvironmentVariable(LocalServers.Setting, Servers.BaseAddress);
             Phone.Emulator = false;
