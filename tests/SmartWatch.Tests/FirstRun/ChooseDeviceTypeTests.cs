@@ -1,8 +1,5 @@
-using System;
 using System.Linq;
-using System.Threading.Tasks;
 using Android.Widget;
-using AndroidX.RecyclerView.Widget;
 using SmartWatch.Droid;
 using SmartWatch.Core.Common.Enums;
 using SmartWatch.Core.Watch.Abstractions;
@@ -32,33 +29,24 @@ namespace SmartWatch.Tests.FirstRun
         [InlineData("sb01", "SB01", false)]
         public void AModelPickedFromTheListLeadsToTheLoginForAGpsWatchElseToPairing(string search, string model, bool login)
         {
-            var chooseDeviceType = app.AcceptPrivacyAndTerms();
-            var selectDevice = app.Run<SelectDeviceViewModel>(chooseDeviceType.DoNotKnowCommand);
+            var selectDevice = app.Click<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms(), Resource.Id.doNotKnowButton);
 
-            app.Phone.OnMainThread(() => app.ViewOf(selectDevice).FindViewById<EditText>(Resource.Id.searchEditText).Text = search);
-            Assert.Contains(selectDevice.Devices, d => d.Name == model);
+            app.Type(selectDevice, Resource.Id.searchEditText, search);
+            var row = RowOf(selectDevice, model);
 
-            var item = app.Phone.OnMainThread(() =>
-            {
-                var list = app.ViewOf(selectDevice).FindViewById<RecyclerView>(Resource.Id.FilteredRecyclerView);
-                return Enumerable.Range(0, list.ChildCount).Select(list.GetChildAt).First(v => ((TextView)v).Text == model);
-            });
-            Func<Task> pick = () =>
-            {
-                item.PerformClick();
-                return Task.CompletedTask;
-            };
-            Assert.NotNull(login ? (object)app.Show<GuidLoginViewModel>(pick) : app.Show<GuidPairInfoViewModel>(pick));
+            Assert.NotNull(login
+                ? (object)app.ClickRow<GuidLoginViewModel>(selectDevice, Resource.Id.FilteredRecyclerView, row)
+                : app.ClickRow<GuidPairInfoViewModel>(selectDevice, Resource.Id.FilteredRecyclerView, row));
         }
 
         [Fact]
         public void TheTwoKindsLeadToPairingAndToLogin()
         {
             var chooseDeviceType = app.AcceptPrivacyAndTerms();
-            Assert.NotNull(app.Run<GuidPairInfoViewModel>(chooseDeviceType.BluetoothDeviceCommand));
+            Assert.NotNull(app.Click<GuidPairInfoViewModel>(chooseDeviceType, Resource.Id.bluetoothDeviceButton));
 
             chooseDeviceType = app.AcceptPrivacyAndTerms();
-            Assert.NotNull(app.Run<GuidLoginViewModel>(chooseDeviceType.GsmDevicesCommand));
+            Assert.NotNull(app.Click<GuidLoginViewModel>(chooseDeviceType, Resource.Id.gsmDeviceButton));
         }
 
         [Theory]
@@ -91,15 +79,20 @@ namespace SmartWatch.Tests.FirstRun
         [InlineData("POLLY")]
         public void TheSearchIgnoresCaseAndFindsAModelByItsNameOrFriendlyName(string search)
         {
-            var selectDevice = app.Run<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms().DoNotKnowCommand);
-            var all = selectDevice.Devices.Count();
+            var selectDevice = app.Click<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms(), Resource.Id.doNotKnowButton);
+            var all = app.Rows(selectDevice, Resource.Id.FilteredRecyclerView);
 
-            app.Phone.OnMainThread(() => selectDevice.SearchText = search);
-            Assert.Contains(selectDevice.Devices, d => d.Name == "KW51");
-            Assert.True(selectDevice.Devices.Count() < all);
+            app.Type(selectDevice, Resource.Id.searchEditText, search);
+            Assert.True(RowOf(selectDevice, "KW51") >= 0);
+            Assert.True(app.Rows(selectDevice, Resource.Id.FilteredRecyclerView) < all);
 
-            app.Phone.OnMainThread(() => selectDevice.SearchText = string.Empty);
-            Assert.Equal(all, selectDevice.Devices.Count());
+            app.Type(selectDevice, Resource.Id.searchEditText, string.Empty);
+            Assert.Equal(all, app.Rows(selectDevice, Resource.Id.FilteredRecyclerView));
         }
+
+        private int RowOf(SelectDeviceViewModel selectDevice, string model) =>
+            Enumerable.Range(0, app.Rows(selectDevice, Resource.Id.FilteredRecyclerView))
+                .Select(i => (TextView)app.Row(selectDevice, Resource.Id.FilteredRecyclerView, i))
+                .ToList().FindIndex(row => app.Phone.OnMainThread(() => row.Text) == model);
     }
 }

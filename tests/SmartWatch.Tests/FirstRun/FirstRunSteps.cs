@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Threading.Tasks;
-using System.Windows.Input;
-using Android.Views;
 using Android.Widget;
 using MvvmCross.ViewModels;
 using SmartWatch.Droid;
@@ -11,32 +9,14 @@ using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
-using Fragment = AndroidX.Fragment.App.Fragment;
 
 namespace SmartWatch.Tests.FirstRun
 {
     /// <summary>
-    /// Steps of the first-run and app-wide jobs, taken through the app's own screens and commands.
+    /// Steps of the first-run and app-wide jobs, taken by taps on the app's own screens.
     /// </summary>
     internal static class FirstRunSteps
     {
-        /// <summary>
-        /// Runs a command on the main thread and returns the screen it opens.
-        /// </summary>
-        public static TViewModel Run<TViewModel>(this AppFixture app, ICommand command, object parameter = null)
-            where TViewModel : class, IMvxViewModel =>
-            app.Show<TViewModel>(() =>
-            {
-                command.Execute(parameter);
-                return Task.CompletedTask;
-            });
-
-        public static void Run(this AppFixture app, ICommand command, object parameter = null)
-        {
-            app.Phone.OnMainThread(() => command.Execute(parameter));
-            app.Settle();
-        }
-
         /// <summary>
         /// A start of the app as on its first run: the start screen routes to privacy and terms.
         /// </summary>
@@ -54,11 +34,7 @@ namespace SmartWatch.Tests.FirstRun
             var terms = app.StartFirstRun();
             app.Click(terms, Resource.Id.gdprCheckBox);
             app.Click(terms, Resource.Id.termsCheckBox);
-            return app.Show<ChooseDeviceTypeViewModel>(() =>
-            {
-                app.ViewOf(terms).FindViewById<Button>(Resource.Id.nextButton).PerformClick();
-                return Task.CompletedTask;
-            });
+            return app.Click<ChooseDeviceTypeViewModel>(terms, Resource.Id.nextButton);
         }
 
         public static MainViewModel OpenMain(this AppFixture app) => app.Open<MainViewModel>();

@@ -58,16 +58,16 @@ namespace SmartWatch.Tests.FirstRun
         {
             var other = app.OpenOther();
 
-            Assert.NotNull(app.Run<GdprBottomSheetViewModel>(other.PolicyCommand));
+            Assert.NotNull(app.Click<GdprBottomSheetViewModel>(other, Resource.Id.policyTextView));
             app.Phone.Back();
-            Assert.NotNull(app.Run<TermsBottomSheetViewModel>(other.TermsCommand));
+            Assert.NotNull(app.Click<TermsBottomSheetViewModel>(other, Resource.Id.termsTextView));
             app.Phone.Back();
         }
 
         [Fact]
         public void ContactUsComposesAMailToSupport()
         {
-            app.Run<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms().DoNotKnowCommand);
+            app.Click<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms(), Resource.Id.doNotKnowButton);
             var sheet = app.Show<NeedHelpBottomSheetViewModel>(() =>
             {
                 app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.helpButton).PerformClick();
@@ -84,11 +84,11 @@ namespace SmartWatch.Tests.FirstRun
         [Fact]
         public void TheSetupGuideShowsThePartsFromTheServer()
         {
-            var guide = app.Run<StepByStepSetupGuideViewModel>(app.OpenOther().OpenAppGuideCommand);
+            var guide = app.Click<StepByStepSetupGuideViewModel>(app.OpenOther(), Resource.Id.appGuideTextView);
 
             Assert.True(app.WaitFor(() => !guide.IsLoading));
             Assert.NotNull(guide.CurrentPart);
-            app.Run(guide.FinishCommand);
+            app.Click(guide, Resource.Id.guideFinishButton);
             Assert.True(app.Resolve<IDataManager>().GetGuidCompleted());
         }
 

@@ -1,5 +1,6 @@
 using System.Linq;
 using SmartWatch.Core.Watch.Common.Enums;
+using SmartWatch.Droid;
 using SmartWatch.Localization.Abstractions;
 using SmartWatch.Localization.Common;
 using SmartWatch.Mvvm.Abstractions;
@@ -28,10 +29,10 @@ namespace SmartWatch.Tests.FirstRun
         public void ADistanceUnitPickedIsStoredAndSentToTheWatch()
         {
             app.EnsurePaired();
-            var regional = app.Run<RegionalSettingsViewModel>(app.OpenOther().RegionSettingsCommand);
+            var regional = app.Click<RegionalSettingsViewModel>(app.OpenOther(), Resource.Id.regionalSettingsTextView);
             var target = app.Resolve<IDataManager>().LoadUnitModel().Distance == MetricSystemType.Metric ? MetricSystemType.Imperial : MetricSystemType.Metric;
 
-            var units = app.Run<DistanceUnitViewModel>(regional.UnitsCommand);
+            var units = app.Click<DistanceUnitViewModel>(regional, Resource.Id.unitsTextView);
             app.Pick(units, units.Items.ToList().FindIndex(i => i.Item.Param == target));
 
             Assert.Equal(target, app.Resolve<IDataManager>().LoadUnitModel().Distance);
@@ -42,11 +43,11 @@ namespace SmartWatch.Tests.FirstRun
         public void CancellingAPickerChangesNothing()
         {
             app.EnsurePaired();
-            var regional = app.Run<RegionalSettingsViewModel>(app.OpenOther().RegionSettingsCommand);
+            var regional = app.Click<RegionalSettingsViewModel>(app.OpenOther(), Resource.Id.regionalSettingsTextView);
             var before = app.Resolve<IDataManager>().LoadUnitModel().Temperature;
             var other = before == TemperatureType.Celsius ? TemperatureType.Fahrenheit : TemperatureType.Celsius;
 
-            var temperature = app.Run<TemperatureUnitViewModel>(regional.TemperatureCommand);
+            var temperature = app.Click<TemperatureUnitViewModel>(regional, Resource.Id.temperatureTextView);
             app.Pick(temperature, temperature.Items.ToList().FindIndex(i => i.Item.Param == other), ok: false);
 
             Assert.Equal(before, app.Resolve<IDataManager>().LoadUnitModel().Temperature);
@@ -56,10 +57,10 @@ namespace SmartWatch.Tests.FirstRun
         [Fact]
         public void ADateFormatPickedIsStoredLocally()
         {
-            var regional = app.Run<RegionalSettingsViewModel>(app.OpenOther().RegionSettingsCommand);
+            var regional = app.Click<RegionalSettingsViewModel>(app.OpenOther(), Resource.Id.regionalSettingsTextView);
             var target = app.Resolve<IDataManager>().LoadDateTimeFormatModel()?.DateFormat == DateFormat.America ? DateFormat.Europe : DateFormat.America;
 
-            var dateFormat = app.Run<DateFormatViewModel>(regional.DateFormatCommand);
+            var dateFormat = app.Click<DateFormatViewModel>(regional, Resource.Id.dateFormatTextView);
             app.Pick(dateFormat, dateFormat.Items.ToList().FindIndex(i => i.Item.Param == target));
 
             Assert.Equal(target, app.Resolve<IDataManager>().LoadDateTimeFormatModel().DateFormat);
@@ -69,15 +70,15 @@ namespace SmartWatch.Tests.FirstRun
         public void ALanguagePickedInTheSheetBecomesTheAppLanguage()
         {
             var localization = app.Resolve<ILocalizationManager>();
-            var regional = app.Run<RegionalSettingsViewModel>(app.OpenOther().RegionSettingsCommand);
+            var regional = app.Click<RegionalSettingsViewModel>(app.OpenOther(), Resource.Id.regionalSettingsTextView);
             try
             {
-                var sheet = app.Run<SetLanguageBottomSheetViewModel>(regional.LanguageCommand);
+                var sheet = app.Click<SetLanguageBottomSheetViewModel>(regional, Resource.Id.languageTextView);
                 var german = sheet.Languages.ToList().FindIndex(l => l.Item == LanguageType.German);
-                app.Phone.OnMainThread(() => ((AndroidX.RecyclerView.Widget.RecyclerView)app.ViewOf(sheet).FindViewById(SmartWatch.Droid.Resource.Id.languagesRecyclerView)).GetChildAt(german).PerformClick());
+                app.ClickRow(sheet, Resource.Id.languagesRecyclerView, german);
                 Assert.True(sheet.Languages.Single(l => l.Checked).Item == LanguageType.German);
 
-                app.Phone.OnMainThread(() => { _ = app.Phone.Navigation.Close(sheet); });
+                app.Phone.Back();
                 app.Settle();
 
                 Assert.Equal(LanguageType.German, localization.CurrentLanguage);
