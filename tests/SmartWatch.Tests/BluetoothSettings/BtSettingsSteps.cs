@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Threading.Tasks;
-using System.Windows.Input;
 using Android.Bluetooth;
 using SmartWatch.Core.Bluetooth.Abstractions;
 using SmartWatch.Core.Bluetooth.Abstractions.Models;
@@ -173,42 +171,6 @@ namespace SmartWatch.Tests.BluetoothSettings
             app.Open<MainViewModel>();
             Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity));
             return (MainActivity)app.Phone.CurrentActivity;
-        }
-
-        /// <summary>
-        /// Taps a control bound to the command (runs it on the main thread) and returns the screen it opens.
-        /// </summary>
-        public static TViewModel Tap<TViewModel>(AppFixture app, ICommand command, object parameter = null) where TViewModel : class, IMvxViewModel =>
-            Show<TViewModel>(app, () => command.Execute(parameter));
-
-        public static void Tap(AppFixture app, ICommand command, object parameter = null)
-        {
-            app.Phone.OnMainThread(() => command.Execute(parameter));
-            app.Settle();
-        }
-
-        /// <summary>
-        /// Runs the action on the main thread and returns the screen it opens, once its view shows it.
-        /// </summary>
-        public static TViewModel Show<TViewModel>(AppFixture app, Action action) where TViewModel : class, IMvxViewModel
-        {
-            var viewModel = app.Show<TViewModel>(() =>
-            {
-                action();
-                return Task.CompletedTask;
-            });
-            Assert.NotNull(app.Phone.Screens.Last(s => s.ViewModel == viewModel).View);
-            return viewModel;
-        }
-
-        /// <summary>
-        /// Clicks a view of the screen showing the view model (a switch toggles, as the user's tap does).
-        /// </summary>
-        public static void Click(AppFixture app, IMvxViewModel viewModel, int viewId)
-        {
-            var fragment = (AndroidX.Fragment.App.Fragment)app.Phone.Screens.Last(s => s.ViewModel == viewModel).View;
-            app.Phone.OnMainThread(() => fragment.View.FindViewById<Android.Views.View>(viewId).PerformClick());
-            app.Settle();
         }
 
         public static int Minutes(int hours, int minutes = 0) => hours * 60 + minutes;

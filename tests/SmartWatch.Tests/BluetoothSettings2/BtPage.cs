@@ -64,12 +64,6 @@ namespace SmartWatch.Tests.BluetoothSettings2
                 return Task.CompletedTask;
             });
 
-        public static void Run(AppFixture app, IMvxCommand command, object parameter = null)
-        {
-            app.Phone.OnMainThread(() => command.Execute(parameter));
-            app.Settle();
-        }
-
         public static int ToastCount => ActivityThread.Toasts.Count;
 
         /// <summary>

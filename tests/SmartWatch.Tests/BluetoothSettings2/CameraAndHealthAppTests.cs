@@ -9,8 +9,7 @@ using Android.Widget;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions.HealthApp;
 using SmartWatch.Mvvm.Abstractions.HealthApp.Permissions;
-using SmartWatch.Mvvm.ViewModels;
-using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Tests.BluetoothHealth;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Setup.Bluetooth.HealthAppPermissions;
 using SmartWatch.Tests.Support;
@@ -58,8 +57,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             Assert.Equal(HealthAppConnectionStatus.On, GoogleFit.ConnectionStatus);
             Assert.False(app.Find<Button>(permissions, Resource.Id.grantButton).Enabled);
 
-            var home = app.Show<HomeStepsViewModel>(() => app.Phone.Navigation.Navigate<MainViewModel>());
-            BtPage.Run(app, home.SyncCommand);
+            app.Click(app.OpenHome(), Resource.Id.syncButton);
             Assert.True(app.WaitFor(() => StandInGoogleFit.Points("com.google.step_count.delta").Count > 0 && StandInGoogleFit.Points("com.google.heart_rate.bpm").Count > 0),
                 "the sync pushed nothing to Google Fit");
             Assert.True(StandInGoogleFit.Points("com.google.step_count.delta").Sum(point => (int)point["steps"]) > 0);
@@ -136,7 +134,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             return permissions;
         }
 
-        private static int GalleryCount()
+        internal static int GalleryCount()
         {
             var cursor = Application.Context.ContentResolver.Query(MediaStore.Images.Media.ExternalContentUri, null, null, null, null);
             var count = 0;

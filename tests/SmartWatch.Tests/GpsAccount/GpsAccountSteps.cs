@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
-using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Models.Abstractions;
@@ -13,7 +12,6 @@ using SmartWatch.Droid.Activities;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.Common;
 using SmartWatch.Mvvm.ViewModels;
-using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
 using Xamarin.Essentials;
 using Xunit;
@@ -121,19 +119,6 @@ namespace SmartWatch.Tests.GpsAccount
         }
 
         /// <summary>
-        /// The dashboard of the watch, opened from the watch list of the settings tab.
-        /// </summary>
-        public static WatchSetupViewModel OpenDashboard(this AppFixture app, IGpsWatch watch)
-        {
-            var list = app.OpenGsmSection<SmartWatch.Mvvm.ViewModels.Setup.SetupGsmDevicesViewModel>();
-            var dashboard = app.Tap<WatchSetupViewModel>(list.OpenWatchSetupCommand, list.Watches.First(w => w.Id == watch.Id));
-            Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance),
-                $"the dashboard did not show its menu ({dashboard.CurrentAppearance})");
-            app.Settle();
-            return dashboard;
-        }
-
-        /// <summary>
         /// Whether a live activity, or a fragment added to one, shows the view model.
         /// </summary>
         public static bool IsShown(this AppFixture app, IMvxViewModel viewModel) =>
@@ -146,17 +131,6 @@ namespace SmartWatch.Tests.GpsAccount
         /// Waits until no view shows the view model any more.
         /// </summary>
         public static bool WaitClosed(this AppFixture app, IMvxViewModel viewModel) => app.WaitFor(() => !app.IsShown(viewModel));
-
-        /// <summary>
-        /// Runs a command the user taps and returns the screen it opens.
-        /// </summary>
-        public static TViewModel Tap<TViewModel>(this AppFixture app, IMvxCommand command, object parameter = null)
-            where TViewModel : class, IMvxViewModel =>
-            app.Show<TViewModel>(() =>
-            {
-                command.Execute(parameter);
-                return Task.CompletedTask;
-            });
 
         public static void Run(this AppFixture app, Action action)
         {

@@ -10,7 +10,7 @@ using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Models.Tables.ECG;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.Abstractions;
-using SmartWatch.Mvvm.Common.Enums;
+using SmartWatch.Mvvm.Converters;
 using SmartWatch.Mvvm.ViewModels.Calendar;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 using SmartWatch.Mvvm.ViewModels.Home;
@@ -66,11 +66,11 @@ namespace SmartWatch.Tests.Start
         {
             var preview = TrainingSteps.OpenSharingPreview(app, TrainingSteps.RecordAndSyncTraining(app));
             var card = app.Find<Android.Views.View>(preview, Resource.Id.bsSharingPreviewLayout);
-            var gallery = GalleryCount();
+            var gallery = CameraAndHealthAppTests.GalleryCount();
 
             app.Click(preview, Resource.Id.bsSaveButton);
 
-            Assert.True(app.WaitFor(() => GalleryCount() == gallery + 1));
+            Assert.True(app.WaitFor(() => CameraAndHealthAppTests.GalleryCount() == gallery + 1));
             var stream = new System.IO.MemoryStream();
             Application.Context.ContentResolver.OpenInputStream(NewestPicture()).CopyTo(stream);
             var saved = Android.Graphics.BitmapFactory.DecodeByteArray(stream.ToArray(), 0, (int)stream.Length);
@@ -81,6 +81,10 @@ namespace SmartWatch.Tests.Start
             Assert.Equal($"content://{Application.Context.PackageName}.fileprovider/cache/share_image.png", ((Intent)shared.GetParcelableExtra(Intent.ExtraIntent)).GetParcelableExtra(Intent.ExtraStream).ToString());
         }
 
+        /// <summary>
+        /// The cycle settings row shows only for watches with the woman calendar, not for the SB75 stand-in: see
+        /// PersonalParametersTests.CycleSettingsAreSavedAndSentToTheWatchManager.
+        /// </summary>
         [Fact]
         public void APeriodStartDayInTheFutureCannotBePicked()
         {
@@ -109,16 +113,13 @@ namespace SmartWatch.Tests.Start
             var date = DateTime.Now.AddDays(-2);
             app.Resolve<IRepository>().PutECGMeasurementAsync(new EcgDataTable { Date = date, EndDate = date.AddSeconds(30), HR = 70, HRV = 40, EcgData = Enumerable.Range(0, 3000).Select(i => (float)Math.Sin(i / 10.0)).ToArray() }).Wait();
             var home = WatchSteps.OpenHome(app);
-            var heart = app.Show<HomeHeartRateViewModel>(() => home.HeartRateCommand.ExecuteAsync());
-            var main = app.Show<EcgMainViewModel>(() => heart.OpenEcgMeasurementsCommand.ExecuteAsync());
-            var measurement = app.Show<EcgMeasurementViewModel>(() =>
-            {
-                main.ItemSelectedCommand.Execute(app.Resolve<IRepository>().GetECGMeasurementAsync().Result.Single(e => e.Date == date));
-                return System.Threading.Tasks.Task.CompletedTask;
-            });
+            var heart = app.Click<HomeHeartRateViewModel>(home, Resource.Id.heartRateTabView);
+            var main = app.Click<EcgMainViewModel>(heart, Resource.Id.openEcgButton);
+            var row = app.RowWithText(main, Resource.Id.recyclerView, Resource.Id.ecgDateTextView, DateWithTimeFormatValueConverter.ConvertToString(date));
+            var measurement = app.ClickRow<EcgMeasurementViewModel>(main, Resource.Id.recyclerView, row);
 
-            var viewed = StartedFor(() => WatchSteps.Run(app, () => measurement.ViewPdfCommand.Execute()));
-            var shared = StartedFor(() => WatchSteps.Run(app, () => measurement.ShareCommand.Execute()));
+            var shared = StartedFor(() => app.Click(measurement, Resource.Id.sharePdfButton));
+            var viewed = StartedFor(() => app.Click(measurement, Resource.Id.viewPdfButton));
 
             Assert.Equal((Intent.ActionView, "application/pdf"), (viewed.Action, viewed.Type));
             Assert.Matches($"^content://{Application.Context.PackageName}.fileprovider/files/.+\\.pdf$", viewed.Data.ToString());
@@ -132,12 +133,12 @@ namespace SmartWatch.Tests.Start
             try
             {
                 var watch = GpsWatchSteps.EnsureWatch(app, "PHONESIMNUMBER1");
-                var sos = GpsWatchSteps.Tap<SosPhonesViewModel>(app, GpsWatchSteps.OpenDashboard(app, watch).SOSCommand);
-                var edit = GpsWatchSteps.Tap<SosPhoneEditViewModel>(app, sos.SetPhoneCommand, PhoneNumberType.First);
+                var sos = GpsWatchSteps.ClickCell<SosPhonesViewModel>(app, GpsWatchSteps.OpenDashboard(app, watch), "SOSCell");
+                var edit = app.Click<SosPhoneEditViewModel>(sos, Resource.Id.sosPhone1Text);
 
-                GpsWatchSteps.Run(app, () => edit.UseCurrentSimCommand.Execute());
+                app.Click(edit, Resource.Id.sosEditUseCurrentSimButton);
 
-                Assert.True(app.WaitFor(() => edit.PhoneNumber == "+4915100000042"));
+                Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.sosEditPhoneText) == "+4915100000042"));
                 Assert.Equal("+4915100000042", GpsWatchSteps.ServerSettings(app, watch).SosPhones.Phone1);
             }
             finally
@@ -164,17 +165,6 @@ namespace SmartWatch.Tests.Start
                 ActivityThread.StartActivityRequested -= onStart;
             }
             return started.Single();
-        }
-
-        private static int GalleryCount()
-        {
-            var cursor = Application.Context.ContentResolver.Query(MediaStore.Images.Media.ExternalContentUri, null, null, null, null);
-            var count = 0;
-            while (cursor.MoveToNext())
-            {
-                count++;
-            }
-            return count;
         }
 
         private static Android.Net.Uri NewestPicture()
