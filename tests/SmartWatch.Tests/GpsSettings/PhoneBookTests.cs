@@ -1,4 +1,5 @@
 using System.Linq;
+using Android.Views;
 using Android.Widget;
 using SmartWatch.Core.Gps.Abstractions;
 using SmartWatch.Core.Gps.Models.Abstractions;
@@ -47,6 +48,12 @@ namespace SmartWatch.Tests.GpsSettings
         private void AddOnServer(IGpsWatch watch, string name, string phone) =>
             app.Resolve<IGpsService>().AddPhoneContactAsync(app.Resolve<IGPSWatchesManager>().Session, watch.Id, new PhoneContact { Name = name, Phone = phone }).GetAwaiter().GetResult();
 
+        /// <summary>
+        /// Puts a finger on the row (Down) or lifts it (Up).
+        /// </summary>
+        private void Touch(View row, MotionEventActions action) =>
+            app.Phone.OnMainThread(() => row.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 0, 0, 0)));
+
         private void TypeContact(PhoneBookAddViewModel add, string name, string phone)
         {
             app.Type(add, Resource.Id.phoneBookNameEditText, name);
@@ -87,6 +94,25 @@ namespace SmartWatch.Tests.GpsSettings
 
             Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.phoneBookEditNameTextView) == "Uncle Bob"), "the editor kept the old name");
             Assert.Contains(app.ServerPhoneBook(watch), c => c.Id == contact.Id && c.Name == "Uncle Bob" && c.Phone == contact.Phone);
+        }
+
+        [Fact]
+        public void ContactHeldInTheListIsDeletedFromTheWatch()
+        {
+            var watch = app.EnsureWatch("GSPHONEBOOK06");
+            AddOnServer(watch, "Neighbour", "+4915177777777");
+            var book = OpenBook(watch);
+            var row = app.Row(book, Resource.Id.phoneBookRecyclerView,
+                app.RowWithText(book, Resource.Id.phoneBookRecyclerView, Resource.Id.phoneBookContactNameTextView, "Neighbour"));
+
+            Touch(row, MotionEventActions.Down);
+            var question = app.WaitForMessage("DeletePhoneBookString");
+            Touch(row, MotionEventActions.Up);
+            app.Answer(question, true);
+
+            Assert.True(app.WaitFor(() => !Names(book).Contains("Neighbour")), "the contact was still listed");
+            Assert.DoesNotContain(app.ServerPhoneBook(watch), c => c.Name == "Neighbour");
+            Assert.Same(book, app.Phone.CurrentScreen.ViewModel);
         }
 
         [Theory]

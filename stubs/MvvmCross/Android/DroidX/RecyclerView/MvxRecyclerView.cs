@@ -1,10 +1,13 @@
 // Replaces MvvmCross.DroidX.RecyclerView (MvvmCross is not served): a RecyclerView whose adapter shows a
 // bound ItemsSource (followed through INotifyCollectionChanged), each item inflated from the layout its
-// template selector (or MvxItemTemplate) names and bound to the item; a click runs ItemClick with the item.
+// template selector (or MvxItemTemplate) names and bound to the item; a click runs ItemClick with the item, a
+// finger held on a row for the long-press time (Android's 500 ms; the Android stand-in's View has no long
+// click) runs ItemLongClick with the item, and the lift after it is no click.
 using System;
 using System.Collections;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Android.Content;
 using Android.Runtime;
@@ -72,6 +75,7 @@ namespace MvvmCross.DroidX.RecyclerView
                 {
                     value.ItemTemplateSelector = existing.ItemTemplateSelector;
                     value.ItemClick = existing.ItemClick;
+                    value.ItemLongClick = existing.ItemLongClick;
                     value.ItemsSource = existing.ItemsSource;
                     existing.ItemsSource = null;
                 }
@@ -103,6 +107,12 @@ namespace MvvmCross.DroidX.RecyclerView
             get => Adapter?.ItemClick;
             set => Adapter.ItemClick = value;
         }
+
+        public ICommand ItemLongClick
+        {
+            get => Adapter?.ItemLongClick;
+            set => Adapter.ItemLongClick = value;
+        }
     }
 
     public class MvxRecyclerAdapter : AndroidX.RecyclerView.Widget.RecyclerView.Adapter
@@ -124,6 +134,8 @@ namespace MvvmCross.DroidX.RecyclerView
         protected IMvxAndroidBindingContext BindingContext { get; }
 
         public ICommand ItemClick { get; set; }
+
+        public ICommand ItemLongClick { get; set; }
 
         public IMvxTemplateSelector ItemTemplateSelector
         {
@@ -170,6 +182,30 @@ namespace MvvmCross.DroidX.RecyclerView
             var itemView = itemBindingContext.BindingInflate(ItemTemplateSelector.GetItemLayoutId(viewType), parent, false);
             var holder = new MvxRecyclerViewHolder(itemView, itemBindingContext);
             itemView.Click += (sender, e) => OnItemViewClick(ItemClick, holder.DataContext);
+            object press = null;
+            var longPressed = false;
+            itemView.Touch += (sender, e) =>
+            {
+                if (e.Event.Action == MotionEventActions.Down)
+                {
+                    var thisPress = press = new object();
+                    longPressed = false;
+                    Task.Delay(500).ContinueWith(_ => Mvx.IoCProvider.Resolve<IMvxMainThreadAsyncDispatcher>().ExecuteOnMainThreadAsync(() =>
+                    {
+                        if (press == thisPress)
+                        {
+                            longPressed = true;
+                            OnItemViewClick(ItemLongClick, holder.DataContext);
+                        }
+                    }));
+                }
+                else if (e.Event.Action != MotionEventActions.Move)
+                {
+                    press = null;
+                }
+
+                e.Handled = longPressed && e.Event.Action != MotionEventActions.Down;
+            };
             return holder;
         }
 
