@@ -197,17 +197,6 @@ namespace SmartWatch.Tests.GpsSettings
             app.Phone.OnMainThread(() => app.Phone.CurrentFragments.OfType<MvvmCross.Views.IMvxView>().LastOrDefault(v => ((AndroidX.Fragment.App.Fragment)v).IsVisible)?.ViewModel == viewModel);
 
         /// <summary>
-        /// Runs a command the user taps and returns the screen it opens.
-        /// </summary>
-        public static TViewModel Tap<TViewModel>(this AppFixture app, IMvxCommand command, object parameter = null)
-            where TViewModel : class, MvvmCross.ViewModels.IMvxViewModel =>
-            app.Show<TViewModel>(() =>
-            {
-                command.Execute(parameter);
-                return Task.CompletedTask;
-            });
-
-        /// <summary>
         /// Whether a view of the current activity shows this view model.
         /// </summary>
         public static bool IsShown(this AppFixture app, object viewModel) =>
