@@ -81,6 +81,10 @@ namespace SmartWatch.Droid.Activities
             }
 
             base.OnBackPressed();
+            if (!IsFinishing && SupportFragmentManager.Fragments.Count == 0)
+            {
+                Finish();
+            }
         }
     }
 

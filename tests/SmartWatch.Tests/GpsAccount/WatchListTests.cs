@@ -41,7 +41,6 @@ namespace SmartWatch.Tests.GpsAccount
 
             app.Phone.Back();
             Assert.True(app.WaitClosed(dashboard), "Back did not leave the dashboard");
-            app.Phone.Back();
             Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity), $"the main screen was not shown again ({app.Phone.CurrentActivity})");
             Assert.True(app.IsShown(list));
             Assert.Equal(dashboard.WatchName, app.Phone.OnMainThread(() => ((TextView)app.Row(list, Resource.Id.gpsAccountWatchesRecyclerView, row)).Text));
