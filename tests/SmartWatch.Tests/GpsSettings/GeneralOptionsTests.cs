@@ -2,6 +2,7 @@ using System.Linq;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Models;
 using SmartWatch.Droid;
+using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
@@ -120,12 +121,19 @@ namespace SmartWatch.Tests.GpsSettings
         public void BatterySaverSwitchOffIsScheduledOnTheWatch()
         {
             var watch = app.EnsureWatch("GSGENERAL0007");
-            var saver = app.ClickCell<BatterySaverSettingsViewModel>(app.OpenDashboard(watch), "BatterySaverString");
+            // The watch has both schedules, switched off, as a watch does once it has had them set.
+            Assert.True(app.Resolve<IGPSWatchesManager>().SetOnOffScheduleAsync(watch, new OnOffSchedule { Type = ScheduleType.Shutdown }, new OnOffSchedule { Type = ScheduleType.Boot }).GetAwaiter().GetResult());
+            var dashboard = app.OpenDashboard(watch);
+            var saver = app.ClickCell<BatterySaverSettingsViewModel>(dashboard, "BatterySaverString");
+            var toasts = GpsWatchSteps.ToastCount;
 
             app.Click(saver, Resource.Id.batterySaverOffSwitch);
 
+            Assert.True(app.WaitForToast(toasts, "CommandSuccessString"));
             Assert.True(app.WaitFor(() => app.ServerSettings(watch).OnOffSchedules?.Any(s => s.Type == ScheduleType.Shutdown && s.IsEnabled) == true));
             Assert.True(app.IsChecked(saver, Resource.Id.batterySaverOffSwitch));
+            app.BackTo(dashboard);
+            Assert.Equal(GpsWatchSteps.Text("OnString"), app.CellValue(dashboard, "BatterySaverString"));
         }
     }
 }

@@ -15,9 +15,11 @@ namespace SmartWatch.Droid.Fragments.GpsAccount
     /// <summary>
     /// GPS-watch dashboard: the watch's name and state above its menu; a tap on a row runs the
     /// row's action. The rows read their values when shown, so they are shown again whenever the
-    /// view model reports its menu changed.
+    /// view model reports its menu changed. It is shown in the account screens' activity, so the
+    /// screens it opens come in an activity over it and it appears again (with the watch's settings
+    /// reloaded) when they close.
     /// </summary>
-    [MvxFragmentPresentation(typeof(BarViewModel), Resource.Id.content_frame, true)]
+    [MvxFragmentPresentation(typeof(NavigationViewModel), Resource.Id.content_frame, true)]
     [Register(nameof(WatchSetupFragment))]
     class WatchSetupFragment : BaseFragment<WatchSetupViewModel>
     {
