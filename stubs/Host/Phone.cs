@@ -244,11 +244,12 @@ namespace SmartWatch.Host
 
         /// <summary>
         /// Waits until the phone has been quiet (no activity started or finished, no screen opened,
-        /// the main looper idle) for the given time.
+        /// no request of the app waiting for its answer, the main looper idle) for the given time.
         /// </summary>
         public bool WaitSettled(TimeSpan quiet, TimeSpan timeout)
         {
-            return WaitFor(() => Environment.TickCount64 - Interlocked.Read(ref lastChange) >= quiet.TotalMilliseconds && screenLookups.IsCompleted, timeout);
+            return WaitFor(() => Xamarin.Android.Net.AndroidClientHandler.Idle(out var answered)
+                && Environment.TickCount64 - Math.Max(Interlocked.Read(ref lastChange), answered) >= quiet.TotalMilliseconds && screenLookups.IsCompleted, timeout);
         }
 
         public T OnMainThread<T>(Func<T> func)

@@ -772,7 +772,10 @@ namespace SmartWatch.Servers
                 ["heartrate"] = new JsonObject { ["enabled"] = false, ["alert_max_enabled"] = false, ["alert_max"] = 0, ["alert_min_enabled"] = false, ["alert_min"] = 0, ["interval"] = 0 },
                 ["falldown"] = new JsonObject { ["enabled"] = false, ["dial"] = false, ["sensitivity"] = 0 },
                 ["bodytemp"] = new JsonObject { ["periodic_enabled"] = false, ["periodic_interval"] = 1, ["daily_enabled"] = false, ["daily_schedule"] = new JsonArray() },
-                ["reminders"] = new JsonArray(), ["silence_time"] = new JsonArray(), ["walk_time"] = new JsonArray(), ["onoffschedule"] = null
+                ["reminders"] = new JsonArray(), ["silence_time"] = new JsonArray(), ["walk_time"] = new JsonArray(),
+                ["onoffschedule"] = new JsonArray(
+                    new JsonObject { ["enabled"] = false, ["time"] = "00:00:00", ["type"] = "BOOT", ["dow"] = null },
+                    new JsonObject { ["enabled"] = false, ["time"] = "00:00:00", ["type"] = "SHUTDOWN", ["dow"] = null })
             };
         }
 

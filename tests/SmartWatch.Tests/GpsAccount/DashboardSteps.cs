@@ -31,11 +31,7 @@ namespace SmartWatch.Tests.GpsAccount
         public static WatchSetupViewModel OpenWatch(this AppFixture app, IGpsWatch watch)
         {
             var list = app.OpenGsmSection<SetupGsmDevicesViewModel>();
-            var dashboard = app.ClickRow<WatchSetupViewModel>(list, Resource.Id.gpsAccountWatchesRecyclerView, list.RowOf(watch));
-            Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance),
-                $"the dashboard did not show its menu ({dashboard.CurrentAppearance})");
-            app.Settle();
-            return dashboard;
+            return GpsSettings.GpsWatchSteps.WaitLoaded(app, app.ClickRow<WatchSetupViewModel>(list, Resource.Id.gpsAccountWatchesRecyclerView, list.RowOf(watch)));
         }
 
         private static int CellRow(WatchSetupViewModel dashboard, WatchSetupCellType type)

@@ -2,7 +2,6 @@ using System.Linq;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Models;
 using SmartWatch.Droid;
-using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
@@ -121,8 +120,6 @@ namespace SmartWatch.Tests.GpsSettings
         public void BatterySaverSwitchOffIsScheduledOnTheWatch()
         {
             var watch = app.EnsureWatch("GSGENERAL0007");
-            // The watch has both schedules, switched off, as a watch does once it has had them set.
-            Assert.True(app.Resolve<IGPSWatchesManager>().SetOnOffScheduleAsync(watch, new OnOffSchedule { Type = ScheduleType.Shutdown }, new OnOffSchedule { Type = ScheduleType.Boot }).GetAwaiter().GetResult());
             var dashboard = app.OpenDashboard(watch);
             var saver = app.ClickCell<BatterySaverSettingsViewModel>(dashboard, "BatterySaverString");
             var toasts = GpsWatchSteps.ToastCount;

@@ -97,9 +97,19 @@ namespace SmartWatch.Tests.GpsSettings
                 row.PerformClick();
                 return Task.CompletedTask;
             });
+            return app.WaitLoaded(dashboard);
+        }
+
+        /// <summary>
+        /// Waits until the dashboard shows its menu. One with the watch's stored settings shows it at once
+        /// and syncs them in the background, showing its loading state meanwhile: the user waits for that.
+        /// </summary>
+        public static WatchSetupViewModel WaitLoaded(this AppFixture app, WatchSetupViewModel dashboard)
+        {
             Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance),
                 $"the dashboard did not show its menu ({dashboard.CurrentAppearance})");
-            app.Settle();
+            app.Phone.WaitSettled(TimeSpan.FromSeconds(1), AppFixture.Timeout);
+            Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance));
             return dashboard;
         }
 

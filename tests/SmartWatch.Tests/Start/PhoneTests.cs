@@ -110,7 +110,8 @@ namespace SmartWatch.Tests.Start
         public void TheEcgPdfIsHandedToTheViewerAndToSharingAsTheAppsFile()
         {
             WatchSteps.EnsurePaired(app);
-            var date = DateTime.Now.AddDays(-2);
+            // The list starts at the newest recording, so this one is made the newest.
+            var date = DateTime.Now.AddMinutes(-1);
             app.Resolve<IRepository>().PutECGMeasurementAsync(new EcgDataTable { Date = date, EndDate = date.AddSeconds(30), HR = 70, HRV = 40, EcgData = Enumerable.Range(0, 3000).Select(i => (float)Math.Sin(i / 10.0)).ToArray() }).Wait();
             var home = WatchSteps.OpenHome(app);
             var heart = app.Click<HomeHeartRateViewModel>(home, Resource.Id.heartRateTabView);
