@@ -209,7 +209,7 @@ namespace Com.Zjw.Zhbraceletsdk
                     NightMode = new PeriodBean { Start = 1320, End = 420 },
                     RaiseToWake = true,
                     ScreenOffTime = 5,
-                    DialTextColor = 0xFFFFFF
+                    DialTextColor = 0xFFFF
                 };
                 User = new UserInfoBean { Sex = 0, Age = 30, Height = 170, Weight = 60, TargetStep = 8000 };
                 Menstrual = null;

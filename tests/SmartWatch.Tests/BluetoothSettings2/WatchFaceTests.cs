@@ -55,12 +55,14 @@ namespace SmartWatch.Tests.BluetoothSettings2
             Choose<SelectWatchPositionViewModel>(edit, Resource.Id.timePositionButton, PositionType.Right.ToString());
             Assert.True(app.WaitFor(() => app.Bracelet.Settings.DialTimePosition == (int)PositionType.Right));
             Choose<SelectTextColorViewModel>(edit, Resource.Id.textColorButton, FaceWatchColorType.Green.ToString());
-            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DialTextColor == 0x00FF00), $"the watch got colour {app.Bracelet.Settings.DialTextColor:X}");
+            Assert.True(app.WaitFor(() => app.Bracelet.Settings.DialTextColor == 0x07E0), $"the watch got colour {app.Bracelet.Settings.DialTextColor:X}");
+            var green = app.TextOf(edit, Resource.Id.textColorTextView);
             app.Phone.Back();
             app.Settle();
 
             edit = BtPage.Show<EditCustomStyleViewModel>(app, style.EditCommand);
             Assert.Equal(PositionType.Right.ToString(), app.TextOf(edit, Resource.Id.timePositionTextView));
+            Assert.Equal(green, app.TextOf(edit, Resource.Id.textColorTextView));
         }
 
         /// <summary>

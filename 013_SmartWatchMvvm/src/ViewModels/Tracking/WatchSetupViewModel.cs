@@ -886,8 +886,9 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             base.ViewAppearing();
 
             Log.LogDebug("[WatchSetupViewModel][ViewAppearing] start...");
-            // The settings screens save their own copy of the settings, so the stored one is shown.
-            Watch.SetInverseRelationship(Task.Run(() => this.gpsWatchesManager.FetchSettingsFor(Watch)).Result ?? Watch.Settings);
+            // The settings screens change their own copy of the settings on the server, so they are synced
+            // again (the stored copy does not hold them all).
+            Task.Run(PerformSettingsSync);
             PopulateBinding(Watch);
             // This handler is removed in ViewDisappearing, so each appear/disappear cycle
             // subscribes once.

@@ -426,7 +426,8 @@ namespace Com.Zjw.Zhbraceletsdk.Service
             b.Settings.DialTimePosition = timePosition;
             b.Settings.DialAbove = above;
             b.Settings.DialBelow = below;
-            b.Settings.DialTextColor = textColor;
+            // The band's screen has 16-bit colour: it keeps the RGB888 colour it is given as RGB565.
+            b.Settings.DialTextColor = ((textColor >> 8) & 0xF800) | ((textColor >> 5) & 0x07E0) | ((textColor >> 3) & 0x001F);
         });
 
         /// <summary>
