@@ -2,9 +2,11 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Graphics.Drawables;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
+using Google.Android.Material.TextField;
 using MvvmCross.ViewModels;
 using Fragment = AndroidX.Fragment.App.Fragment;
 
@@ -59,7 +61,16 @@ namespace SmartWatch.Tests.Support
         /// </summary>
         public static void Type(this AppFixture app, IMvxViewModel viewModel, int id, string text)
         {
-            app.Phone.OnMainThread(() => app.Find<EditText>(viewModel, id).Text = text);
+            app.Phone.OnMainThread(() =>
+            {
+                var field = app.Find<EditText>(viewModel, id);
+                CheckUsable(field);
+                if (string.IsNullOrEmpty(field.Hint) && string.IsNullOrEmpty(Ancestor<TextInputLayout>(field)?.Hint))
+                {
+                    throw new InvalidOperationException($"the field {field.Id} shows no hint");
+                }
+                field.Text = text;
+            });
             app.Settle();
         }
 
@@ -110,9 +121,26 @@ namespace SmartWatch.Tests.Support
         }
 
         /// <summary>
-        /// A tap reaches a view only when it is shown and enabled.
+        /// A tap reaches a view only when it is shown and enabled; the user taps a button only when
+        /// it shows what it is (its text, or its icon). Call it on the main thread.
         /// </summary>
-        private static void Tap(View view)
+        public static void Tap(View view)
+        {
+            CheckUsable(view);
+            var shows = view switch
+            {
+                Button button => !string.IsNullOrEmpty(button.Text) || (button.Background != null && !(button.Background is ColorDrawable)),
+                ImageView image => image.Drawable != null || (image.Background != null && !(image.Background is ColorDrawable)),
+                _ => true,
+            };
+            if (!shows)
+            {
+                throw new InvalidOperationException($"the button {view.Id} shows neither text nor icon");
+            }
+            view.PerformClick();
+        }
+
+        private static void CheckUsable(View view)
         {
             for (var v = view; v != null; v = v.Parent as View)
             {
@@ -125,7 +153,18 @@ namespace SmartWatch.Tests.Support
             {
                 throw new InvalidOperationException($"view {view.Id} is not enabled");
             }
-            view.PerformClick();
+        }
+
+        private static T Ancestor<T>(View view) where T : View
+        {
+            for (var v = view.Parent as View; v != null; v = v.Parent as View)
+            {
+                if (v is T found)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using MvvmCross.Binding.Bindings.SourceSteps;
 using MvvmCross.Binding.Bindings.Target;
 using MvvmCross.Binding.Bindings.Target.Construction;
@@ -177,6 +178,18 @@ namespace MvvmCross.Binding.Bindings.SourceSteps
             var current = dataContext;
             foreach (var part in parts)
             {
+                if (part.StartsWith("[") && part.EndsWith("]"))
+                {
+                    var indexer = current == null ? null : FindIndexer(current.GetType());
+                    if (indexer == null)
+                    {
+                        return MvxBindingConstant.UnsetValue;
+                    }
+
+                    current = indexer.GetValue(current, new object[] { part.Substring(1, part.Length - 2).Trim().Trim('\'', '"') });
+                    continue;
+                }
+
                 var property = current == null ? null : MvxValueTypes.FindProperty(current.GetType(), part);
                 if (property == null)
                 {
@@ -187,6 +200,24 @@ namespace MvvmCross.Binding.Bindings.SourceSteps
             }
 
             return current;
+        }
+
+        /// <summary>
+        /// The string indexer a path step "[key]" reads, such as the view models' localized texts.
+        /// </summary>
+        private static PropertyInfo FindIndexer(Type type)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                var indexer = type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(p => p.GetIndexParameters() is { Length: 1 } index && index[0].ParameterType == typeof(string));
+                if (indexer != null)
+                {
+                    return indexer;
+                }
+            }
+
+            return null;
         }
 
         public void SetValue(object value)
