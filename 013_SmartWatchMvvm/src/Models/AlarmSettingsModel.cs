@@ -5,6 +5,7 @@ using SmartWatch.Core.Gps.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using SmartWatch.Mvvm.Common;
 
 namespace SmartWatch.Mvvm.Models
 {
@@ -13,6 +14,8 @@ namespace SmartWatch.Mvvm.Models
     /// </summary>
     public class AlarmSettingsModel : MvxNotifyPropertyChanged
     {
+        public string this[string key] => new CustomMvxLanguageBinder().GetText(key);
+
         private bool isUserInteractionEnable;
         private bool isEnable;
         private TimeSpan alarmTime;

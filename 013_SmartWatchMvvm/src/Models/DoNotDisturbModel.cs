@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MvvmCross.ViewModels;
+using SmartWatch.Mvvm.Common;
 
 namespace SmartWatch.Mvvm.Models
 {
@@ -9,6 +10,8 @@ namespace SmartWatch.Mvvm.Models
     /// </summary>
     public class DoNotDisturbModel : MvxNotifyPropertyChanged
     {
+        public string this[string key] => new CustomMvxLanguageBinder().GetText(key);
+
         /// <summary>
         /// A new GUID for each new instance. Copy keeps the old one, so a copy still matches its
         /// source entry.

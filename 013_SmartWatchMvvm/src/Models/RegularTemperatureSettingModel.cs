@@ -2,6 +2,7 @@ using System;
 using MvvmCross.ViewModels;
 using Newtonsoft.Json;
 using SmartWatch.Mvvm.Models.Converters;
+using SmartWatch.Mvvm.Common;
 
 namespace SmartWatch.Mvvm.Models
 {
@@ -10,6 +11,8 @@ namespace SmartWatch.Mvvm.Models
     /// </summary>
     public class RegularTemperatureSettingModel : MvxNotifyPropertyChanged
     {
+        public string this[string key] => new CustomMvxLanguageBinder().GetText(key);
+
         #region Fields
 
         /// <summary>

@@ -58,6 +58,7 @@ namespace Android.App
                     {
                         AudioService => new Android.Media.AudioManager(),
                         BluetoothService => new BluetoothManager(),
+                        ClipboardService => new ClipboardManager(),
                         InputMethodService => new InputMethodManager(),
                         LocationService => new LocationManager(),
                         NotificationService => new NotificationManager(),

@@ -11,6 +11,7 @@ namespace Android.Content
     {
         public const string AudioService = "audio";
         public const string BluetoothService = "bluetooth";
+        public const string ClipboardService = "clipboard";
         public const string InputMethodService = "input_method";
         public const string LayoutInflaterService = "layout_inflater";
         public const string LocationService = "location";

@@ -38,6 +38,8 @@ namespace SmartWatch.Tests.GpsAccount
             Assert.Matches(@"^\d{6}$", code);
             Assert.Matches(@"^0[45]:\d\d$", app.TextOf(share, Resource.Id.gpsAccountShareExpirationTextView));
             Assert.Equal("Shared kid", app.TextOf(share, Resource.Id.gpsAccountShareWatchNameTextView));
+            app.Click(share, Resource.Id.gpsAccountCopyButton);
+            Assert.Equal(code, GpsSettings.GpsWatchSteps.Clipboard(app));
             app.Click(share, Resource.Id.gpsAccountCancelButton);
             Assert.True(app.WaitClosed(share));
 

@@ -56,10 +56,11 @@ namespace SmartWatch.Tests.GpsSettings
             app.Click(timeAndLanguage, Resource.Id.watchSummerTimeSwitch);
             Assert.True(app.WaitFor(() => app.ServerSettings(watch).RegionalSettings is { SummerTime: true, TimeZone: -5 }));
             var language = app.Click<SelectGpsWatchLanguageViewModel>(timeAndLanguage, Resource.Id.watchLanguageButton);
-            app.ClickRow(language, Resource.Id.watchLanguageList, app.RowWithText(language, Resource.Id.watchLanguageList, Resource.Id.watchLanguageItemText, nameof(LanguageType.Deutsch)));
+            app.ClickRow(language, Resource.Id.watchLanguageList, app.RowWithText(language, Resource.Id.watchLanguageList, Resource.Id.watchLanguageItemText, "German"));
             app.Click(language, Resource.Id.watchLanguageOkButton);
 
             Assert.True(app.WaitFor(() => app.ServerSettings(watch).RegionalSettings is { Language: LanguageType.Deutsch, SummerTime: true, TimeZone: -5 }));
+            Assert.True(app.WaitFor(() => app.TextOf(timeAndLanguage, Resource.Id.watchLanguageButton) == "German"));
         }
 
         [Fact]

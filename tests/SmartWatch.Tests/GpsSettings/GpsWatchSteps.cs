@@ -85,7 +85,7 @@ namespace SmartWatch.Tests.GpsSettings
         {
             app.Open<MainViewModel>();
             var before = app.Phone.Screens.Count;
-            app.Phone.OnMainThread(() => app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
+            app.Phone.OnMainThread(() => Views.Tap(app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab)));
             SetupGsmDevicesViewModel list = null;
             Assert.True(app.WaitFor(() => (list = app.Phone.Screens.Skip(before).Select(s => s.ViewModel).OfType<SetupGsmDevicesViewModel>().LastOrDefault()) != null
                 && list.Watches.Any(w => w.Id == watch.Id)), "the settings tab did not list the watch");
@@ -94,7 +94,7 @@ namespace SmartWatch.Tests.GpsSettings
             var row = app.Phone.OnMainThread(() => ListIn(app.ViewOf(list)).GetChildAt(position));
             var dashboard = app.Show<WatchSetupViewModel>(() =>
             {
-                row.PerformClick();
+                Views.Tap(row);
                 return Task.CompletedTask;
             });
             return app.WaitLoaded(dashboard);
@@ -220,6 +220,12 @@ namespace SmartWatch.Tests.GpsSettings
 
         public static string Text(string key) => CustomMvxLanguageBinder.Instance.GetText(key);
 
+        /// <summary>
+        /// The text on the phone's clipboard, as any app reads it.
+        /// </summary>
+        public static string Clipboard(this AppFixture app) =>
+            app.Phone.OnMainThread(() => ((Android.Content.ClipboardManager)Application.Context.GetSystemService(Android.Content.Context.ClipboardService)).PrimaryClip?.GetItemAt(0).Text);
+
         public static int ToastCount => ActivityThread.Toasts.Count;
 
         public static bool WaitForToast(this AppFixture app, int after, string key) =>
@@ -242,7 +248,7 @@ namespace SmartWatch.Tests.GpsSettings
         public static void Confirm(this AppFixture app)
         {
             var dialog = app.WaitForDialog();
-            app.Run(() => dialog.GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick());
+            app.Run(() => Views.Tap(dialog.GetButton((int)Android.Content.DialogButtonType.Positive)));
         }
 
         /// <summary>
@@ -254,7 +260,7 @@ namespace SmartWatch.Tests.GpsSettings
             var dialog = app.WaitForDialog();
             return app.Show<TViewModel>(() =>
             {
-                dialog.GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick();
+                Views.Tap(dialog.GetButton((int)Android.Content.DialogButtonType.Positive));
                 return Task.CompletedTask;
             });
         }
@@ -265,7 +271,7 @@ namespace SmartWatch.Tests.GpsSettings
         public static void Dismiss(this AppFixture app)
         {
             var dialog = app.WaitForDialog();
-            app.Run(() => dialog.GetButton((int)Android.Content.DialogButtonType.Negative).PerformClick());
+            app.Run(() => Views.Tap(dialog.GetButton((int)Android.Content.DialogButtonType.Negative)));
         }
 
         /// <summary>

@@ -39,6 +39,10 @@ namespace SmartWatch.Tests.GpsSettings
             Assert.Matches("^[0-9]{6}$", shown);
             Assert.NotEqual(old, shown);
             Assert.True(app.WaitFor(() => app.ServerSettings(app.EnsureWatch("GSSMSPASSWORD1")).ControlPassword == shown));
+
+            app.Click(password, Resource.Id.smsPasswordCopyButton);
+
+            Assert.Equal(shown, app.Clipboard());
         }
 
         [Theory]

@@ -49,8 +49,8 @@ namespace SmartWatch.Tests.GpsSettings
 
             app.Run(() =>
             {
-                app.Row(settings, Resource.Id.temperatureDailyTimesList, 0, Resource.Id.temperatureDailyTimeSwitch).PerformClick();
-                app.Find<View>(settings, Resource.Id.temperaturePeriodicSwitch).PerformClick();
+                Views.Tap(app.Row(settings, Resource.Id.temperatureDailyTimesList, 0, Resource.Id.temperatureDailyTimeSwitch));
+                Views.Tap(app.Find<View>(settings, Resource.Id.temperaturePeriodicSwitch));
             });
 
             Assert.True(app.WaitForToast(toasts, "LoadingString"));

@@ -1,3 +1,4 @@
+using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -21,7 +22,10 @@ namespace SmartWatch.Droid.Fragments.GpsAccount
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             var view = base.OnCreateView(inflater, container, savedInstanceState);
-            view.FindViewById<Button>(Resource.Id.gpsAccountCopyButton).Text = TextSource.GetText("CopyToClipboardString");
+            var copyButton = view.FindViewById<Button>(Resource.Id.gpsAccountCopyButton);
+            copyButton.Text = TextSource.GetText("CopyToClipboardString");
+            copyButton.Click += (sender, args) => ((ClipboardManager)Activity.GetSystemService(Context.ClipboardService)).PrimaryClip =
+                ClipData.NewPlainText(TextSource.GetText("ShareWatchCell"), ViewModel.GeneratedCode);
             view.FindViewById<Button>(Resource.Id.gpsAccountCancelButton).Text = TextSource.GetText("CancelString");
             return view;
         }

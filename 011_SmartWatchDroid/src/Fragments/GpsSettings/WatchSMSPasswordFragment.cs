@@ -1,4 +1,8 @@
+using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings;
@@ -14,5 +18,14 @@ namespace SmartWatch.Droid.Fragments.GpsSettings
     {
         protected override int FragmentId => Resource.Layout.gps_settings_watchsmspassword;
         protected override string ActionBarTitle => TextSource.GetText("SMSPasswordCell");
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            var view = base.OnCreateView(inflater, container, savedInstanceState);
+            view.FindViewById<Button>(Resource.Id.smsPasswordCopyButton).Click += (sender, args) =>
+                ((ClipboardManager)Activity.GetSystemService(Context.ClipboardService)).PrimaryClip =
+                    ClipData.NewPlainText(TextSource.GetText("SMSPasswordCell"), ViewModel.ControlPassword);
+            return view;
+        }
     }
 }
