@@ -2,6 +2,7 @@ using MvvmCross.ViewModels;
 using SmartWatch.Core.Gps.Common;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Core.Gps.Models;
+using SmartWatch.Mvvm.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,6 +75,11 @@ namespace SmartWatch.Mvvm.Models
                 this.SetProperty(ref days, value);
             }
         }
+
+        /// <summary>
+        /// Lets the alarm's row bind localized text by key.
+        /// </summary>
+        public string this[string key] => CustomMvxLanguageBinder.Instance.GetText(key);
 
         /// <summary>
         /// Days is shared by reference, so changing the dictionary of a copy also changes the
