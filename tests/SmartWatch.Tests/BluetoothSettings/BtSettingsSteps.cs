@@ -65,7 +65,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             Assert.True(app.WaitFor(() => (dialog = Android.App.ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().LastOrDefault()) != null),
                 "no dialog showed");
             var message = dialog.Message;
-            app.Phone.OnMainThread(() => dialog.GetButton((int)(positive ? Android.Content.DialogButtonType.Positive : Android.Content.DialogButtonType.Negative)).PerformClick());
+            app.Phone.OnMainThread(() => Views.Tap(dialog.GetButton((int)(positive ? Android.Content.DialogButtonType.Positive : Android.Content.DialogButtonType.Negative))));
             app.Settle();
             return message;
         }

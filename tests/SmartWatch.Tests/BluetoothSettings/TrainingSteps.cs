@@ -69,7 +69,7 @@ namespace SmartWatch.Tests.BluetoothSettings
             app.Phone.OnMainThread(() =>
             {
                 picker.DatePicker.UpdateDate(date.Year, date.Month - 1, date.Day);
-                picker.GetButton((int)DialogButtonType.Positive).PerformClick();
+                Views.Tap(picker.GetButton((int)DialogButtonType.Positive));
             });
             app.Settle();
         }
