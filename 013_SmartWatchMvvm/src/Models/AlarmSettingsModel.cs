@@ -6,7 +6,6 @@ using SmartWatch.Mvvm.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SmartWatch.Mvvm.Common;
 
 namespace SmartWatch.Mvvm.Models
 {
@@ -15,8 +14,6 @@ namespace SmartWatch.Mvvm.Models
     /// </summary>
     public class AlarmSettingsModel : MvxNotifyPropertyChanged
     {
-        public string this[string key] => new CustomMvxLanguageBinder().GetText(key);
-
         private bool isUserInteractionEnable;
         private bool isEnable;
         private TimeSpan alarmTime;
