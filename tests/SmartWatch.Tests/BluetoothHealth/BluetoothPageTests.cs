@@ -44,7 +44,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             app.Click(page, Resource.Id.unpairButton);
             app.Show<SetupBleEmptyViewModel>(() =>
             {
-                app.WaitForDialog("DoYouWantToUnpairDeviceString").GetButton((int)DialogButtonType.Positive).PerformClick();
+                Views.Tap(app.WaitForDialog("DoYouWantToUnpairDeviceString").GetButton((int)DialogButtonType.Positive));
                 return System.Threading.Tasks.Task.CompletedTask;
             });
             Assert.Null(watch.SavedDevice);
@@ -96,7 +96,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             app.Open<SmartWatch.Mvvm.ViewModels.MainViewModel>();
             return app.Show<SetupBleDeviceViewModel>(() =>
             {
-                app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick();
+                Views.Tap(app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab));
                 return System.Threading.Tasks.Task.CompletedTask;
             });
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Android.Content;
+using Android.Widget;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Droid;
 using SmartWatch.Core.Gps.Common.Enums;
@@ -54,9 +55,16 @@ namespace SmartWatch.Tests.BluetoothHealth
             var ecg = Stored(recorded);
             Assert.Equal(EcgProcessingState.Processed, ecg.State);
             Assert.NotNull(ecg.HealthState);
+            app.Click(coach, Resource.Id.hrvTooltipButton);
+            var tooltip = app.WaitForDialog("BhHrvTooltipString");
+            Assert.StartsWith("Heart rate variability (HRV) is", tooltip.Message);
+            app.Answer(tooltip, DialogButtonType.Positive);
             var history = app.Click<CoachHistoryViewModel>(coach, Resource.Id.viewFullHistoryButton);
             Assert.True(app.WaitFor(() => app.Rows(history, Resource.Id.coachHistoryRecyclerView) > 0));
             Assert.Equal("5", app.TextOf(history, Resource.Id.stressLevelAverageTextView));
+            var advice = Enumerable.Range(0, app.Rows(history, Resource.Id.coachHistoryRecyclerView))
+                .Select(i => app.Phone.OnMainThread(() => app.Row(history, Resource.Id.coachHistoryRecyclerView, i).FindViewById<TextView>(Resource.Id.adviceDescriptionTextView)?.Text));
+            Assert.Contains("Keep your current rhythm.", advice);
         }
 
         [Fact]
@@ -72,7 +80,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             Assert.True(app.Toasted(toasts, "AdviceToLogin"));
             var login = app.Show<LoginViewModel>(() =>
             {
-                app.WaitForDialog("AdviceToLogin").GetButton((int)DialogButtonType.Positive).PerformClick();
+                Views.Tap(app.WaitForDialog("AdviceToLogin").GetButton((int)DialogButtonType.Positive));
                 return System.Threading.Tasks.Task.CompletedTask;
             });
         }

@@ -41,7 +41,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             app.Click(heart, Resource.Id.stepsTabView);
             app.Show<HomeStepsViewModel>(() =>
             {
-                app.WaitForDialog("NavigationWarningString").GetButton((int)DialogButtonType.Positive).PerformClick();
+                Views.Tap(app.WaitForDialog("NavigationWarningString").GetButton((int)DialogButtonType.Positive));
                 return System.Threading.Tasks.Task.CompletedTask;
             });
             Assert.True(app.WaitFor(() => !app.Bracelet.MeasuringHeart));
@@ -63,7 +63,7 @@ namespace SmartWatch.Tests.BluetoothHealth
 
             var stats = app.Show<StatsStepsViewModel>(() =>
             {
-                app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.statsTab).PerformClick();
+                Views.Tap(app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.statsTab));
                 return System.Threading.Tasks.Task.CompletedTask;
             });
             var sleepStats = app.Click<StatsSleepViewModel>(stats, Resource.Id.sleepTabView);

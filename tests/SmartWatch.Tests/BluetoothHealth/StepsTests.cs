@@ -45,6 +45,10 @@ namespace SmartWatch.Tests.BluetoothHealth
 
             var stats = app.Click<StatsStepsViewModel>(home, Resource.Id.statsButton);
             Assert.True(app.WaitFor(() => int.TryParse(app.TextOf(stats, Resource.Id.totalStepsTextView), out var total) && total >= home.TotalSteps));
+            Assert.Contains("not enabled", Assert.Throws<InvalidOperationException>(() => app.Click(stats, Resource.Id.nextPeriodButton)).Message);
+            app.Click(stats, Resource.Id.previousPeriodButton);
+            app.Click(stats, Resource.Id.nextPeriodButton);
+            Assert.Throws<InvalidOperationException>(() => app.Click(stats, Resource.Id.nextPeriodButton));
         }
 
         [Theory]

@@ -62,7 +62,7 @@ namespace SmartWatch.Tests.BluetoothHealth
                 }
                 var before = app.Phone.Screens.Count;
                 app.Open<MainViewModel>();
-                app.Run(() => app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab).PerformClick());
+                app.Run(() => Views.Tap(app.Phone.CurrentActivity.FindViewById<TextView>(Resource.Id.setupTab)));
                 SetupBleEmptyViewModel empty = null;
                 if (!app.WaitFor(() => (empty = app.Phone.Screens.Skip(before).Select(s => s.ViewModel).OfType<SetupBleEmptyViewModel>().LastOrDefault()) != null))
                 {
@@ -117,7 +117,7 @@ namespace SmartWatch.Tests.BluetoothHealth
 
         public static void Answer(this AppFixture app, AlertDialog dialog, DialogButtonType button)
         {
-            app.Phone.OnMainThread(() => dialog.GetButton((int)button).PerformClick());
+            app.Phone.OnMainThread(() => Views.Tap(dialog.GetButton((int)button)));
             app.Settle();
         }
 
