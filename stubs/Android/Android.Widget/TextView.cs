@@ -215,5 +215,11 @@ namespace Android.Widget
         public RadioButton(Context context) : base(context) { }
         public RadioButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected RadioButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public override void Toggle()
+        {
+            if (!Checked)
+                base.Toggle();
+        }
     }
 }

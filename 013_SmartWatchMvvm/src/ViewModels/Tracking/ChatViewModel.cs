@@ -295,6 +295,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             // Messages.
             messages.CollectionChanged += OnMessageCollectionChanged;
 
+            await InitializeTask;
             await ReloadAsyncCommand.ExecuteAsync();
 
             // Push messages are only handled after the first reload has finished, so incoming
