@@ -58,17 +58,26 @@ namespace SmartWatch.Tests.GpsAccount
         /// </summary>
         public static void ClickBar(this AppFixture app, int id)
         {
-            app.Phone.OnMainThread(() =>
-            {
-                var view = app.Phone.CurrentActivity.FindViewById<View>(id);
-                for (var shown = view; shown != null; shown = shown.Parent as View)
-                {
-                    Assert.Equal(ViewStates.Visible, shown.Visibility);
-                }
-                view.PerformClick();
-            });
+            app.Phone.OnMainThread(() => Views.Tap(app.Phone.CurrentActivity.FindViewById<View>(id)));
             app.Settle();
         }
+
+        /// <summary>
+        /// The text the view shows, or null while it (or a view around it) is not shown.
+        /// </summary>
+        public static string ShownText(this AppFixture app, IMvxViewModel viewModel, int id) =>
+            app.Phone.OnMainThread(() =>
+            {
+                var view = app.Find<Android.Widget.TextView>(viewModel, id);
+                for (View shown = view; shown != null; shown = shown.Parent as View)
+                {
+                    if (shown.Visibility != ViewStates.Visible)
+                    {
+                        return null;
+                    }
+                }
+                return view.Text;
+            });
 
         /// <summary>
         /// Puts a finger on the view (Down) or lifts it (Up).

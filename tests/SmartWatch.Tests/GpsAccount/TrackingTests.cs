@@ -127,8 +127,15 @@ namespace SmartWatch.Tests.GpsAccount
             int Interval() => app.Manager().GetSettingsAsync(watch.Id).GetAwaiter().GetResult().UploadInterval;
             bool Checked(int id) => app.Find<RadioButton>(rate, id).Checked;
 
+            var toasts = ToastCount;
             app.Click(rate, Resource.Id.gpsAccountPreciseModeButton);
-            Assert.True(app.WaitFor(() => Interval() == (int)GeolocationWatchType.Precise), "the precise rate was not sent");
+            Assert.True(app.WaitForToast(toasts, "CommandSuccessString"), "the precise rate was not sent");
+            Assert.Equal((int)GeolocationWatchType.Precise, Interval());
+
+            toasts = ToastCount;
+            app.Click(rate, Resource.Id.gpsAccountPreciseModeButton);
+            Assert.True(Checked(Resource.Id.gpsAccountPreciseModeButton));
+            Assert.Equal(toasts, ToastCount);
 
             app.Click(rate, Resource.Id.gpsAccountTurnedOffModeButton);
             app.Answer(app.WaitForMessage("StopTrackingDeviceLocationDescriptionString"), positive: false);

@@ -36,7 +36,9 @@ namespace SmartWatch.Tests.GpsAccount
 
             Assert.True(app.WaitFor(() => dashboard.CurrentAppearance == WatchSetupViewModel.AppearanceMode.DisplayCellsAppearance));
             Assert.Equal("Lena", dashboard.WatchName);
-            Assert.True(app.WaitFor(() => dashboard.IsWatchActive), "the watch was not shown online");
+            Assert.True(app.WaitFor(() => app.ShownText(dashboard, Resource.Id.gpsAccountWatchOnlineTextView) == Text("GpsWatchOnlineString")), "the watch was not shown online");
+            Assert.Null(app.ShownText(dashboard, Resource.Id.gpsAccountWatchOfflineTextView));
+            Assert.Null(app.ShownText(dashboard, Resource.Id.gpsAccountTryAgainButton));
             Assert.True(app.Rows(dashboard, Resource.Id.gpsAccountCellsRecyclerView) > 0);
 
             app.Phone.Back();
@@ -55,12 +57,29 @@ namespace SmartWatch.Tests.GpsAccount
             {
                 var dashboard = app.OpenWatch(watch);
 
-                Assert.True(app.WaitFor(() => !dashboard.IsWatchActive), "the watch was shown online");
+                Assert.True(app.WaitFor(() => app.ShownText(dashboard, Resource.Id.gpsAccountWatchOfflineTextView) == Text("GpsWatchOfflineString")), "the watch was not shown offline");
+                Assert.Null(app.ShownText(dashboard, Resource.Id.gpsAccountWatchOnlineTextView));
             }
             finally
             {
                 app.Servers.Gps.SetOnline(CodeOf("Switched off"), true);
             }
+        }
+
+        [Fact]
+        public void OfflineTheDashboardShowsTheBannerAndTryAgain()
+        {
+            var dashboard = app.OpenWatch(app.EnsureWatch("Lena"));
+            Assert.Null(app.ShownText(dashboard, Resource.Id.gpsAccountNoConnectionView));
+
+            app.Offline(() =>
+            {
+                Assert.True(app.WaitFor(() => app.ShownText(dashboard, Resource.Id.gpsAccountNoConnectionView) == Text("NoInternetConnectionString")), "no offline banner");
+                Assert.Equal(Text("TryAgainString"), app.ShownText(dashboard, Resource.Id.gpsAccountTryAgainButton));
+            });
+
+            Assert.True(app.WaitFor(() => app.ShownText(dashboard, Resource.Id.gpsAccountTryAgainButton) == null), "Try again stayed online");
+            Assert.Null(app.ShownText(dashboard, Resource.Id.gpsAccountNoConnectionView));
         }
 
         /// <summary>
@@ -80,8 +99,7 @@ namespace SmartWatch.Tests.GpsAccount
 
             app.Offline(() =>
             {
-                Assert.True(app.WaitFor(() => app.Phone.OnMainThread(() => app.Find<TextView>(list, Resource.Id.watchListNoConnectionView).Visibility == Android.Views.ViewStates.Visible)),
-                    "no offline banner");
+                Assert.True(app.WaitFor(() => app.ShownText(list, Resource.Id.watchListNoConnectionView) == Text("NoInternetConnectionString")), "no offline banner");
                 app.Click(list, Resource.Id.watchListReloadButton);
                 Assert.Same(shown, list.Watches);
                 Assert.Equal(rows, app.Rows(list, Resource.Id.watchListRecyclerView));

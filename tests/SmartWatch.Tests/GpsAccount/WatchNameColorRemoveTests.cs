@@ -67,12 +67,14 @@ namespace SmartWatch.Tests.GpsAccount
             var watch = app.EnsureWatch("Keep my name");
             var name = app.ClickCell<WatchNameViewModel>(app.OpenWatch(watch), WatchSetupCellType.WatchName);
 
+            Assert.Null(app.ShownText(name, Resource.Id.watchNameErrorTextView));
             app.Type(name, Resource.Id.watchNameEditText, "  ");
             app.Click(name, Resource.Id.watchNameSaveButton);
-            Assert.True(name.IsNameInputError);
+            Assert.Equal(Text("NameCanNotEmptyString"), app.ShownText(name, Resource.Id.watchNameErrorTextView));
 
             var toasts = ToastCount;
             app.Type(name, Resource.Id.watchNameEditText, "Offline name");
+            Assert.Null(app.ShownText(name, Resource.Id.watchNameErrorTextView));
             app.Offline(() => app.Click(name, Resource.Id.watchNameSaveButton));
             Assert.True(app.WaitForToast(toasts, "ServerNoneString"));
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading;
 using Android.Widget;
-using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking;
@@ -47,7 +46,8 @@ namespace SmartWatch.Tests.GpsAccount
 
             Assert.True(app.WaitFor(() => !events.IsLoadingShown && Shown(events).Length >= 2), "the events were not listed");
             var shown = Shown(events).ToList();
-            Assert.True(shown.IndexOf(nameof(NotificationType.FallDown)) < shown.IndexOf(nameof(NotificationType.SosAlarm)), string.Join(",", shown));
+            Assert.Contains(Text("NotificationSOSString"), shown);
+            Assert.True(shown.IndexOf(Text("FallDownNotificationString")) < shown.IndexOf(Text("NotificationSOSString")), string.Join(",", shown));
             Assert.Equal(events.Notifications.OrderByDescending(n => n.Date).Select(n => n.Id), events.Notifications.Select(n => n.Id));
         }
 
@@ -62,6 +62,7 @@ namespace SmartWatch.Tests.GpsAccount
             app.Click(events, Resource.Id.gpsAccountResyncButton);
 
             Assert.True(app.WaitFor(() => !events.IsLoadingShown && Shown(events).Length == shown + 1), $"{Shown(events).Length} events after {shown}");
+            Assert.Contains(Text("RejectedCallFromString") + " +4930123456", Shown(events));
             Assert.Equal(events.Notifications.Count, events.Notifications.Select(n => n.Id).Distinct().Count());
         }
     }
