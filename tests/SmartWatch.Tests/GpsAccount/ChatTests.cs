@@ -64,11 +64,15 @@ namespace SmartWatch.Tests.GpsAccount
             Assert.True(app.WaitFor(() => Shown(chat).Contains("Dinner is ready") && ServerTexts("Chatty").Contains("Dinner is ready")), "the message was not sent");
             Assert.Equal(string.Empty, app.TextOf(chat, Resource.Id.newMessageEditText));
 
-            app.Servers.Gps.SendFromWatch(CodeOf("Chatty"), "Coming!");
-            app.Phone.Back();
-            Assert.True(app.WaitClosed(chat));
-            var again = OpenChat("Chatty");
-            Assert.True(app.WaitFor(() => Shown(again).Contains("Coming!")), $"the watch's answer was not shown: [{string.Join("|", Shown(again))}]");
+            // Each reopening races the stored messages' load against the server's reload.
+            foreach (var answer in new[] { "Coming!", "Washing hands", "On my way" })
+            {
+                app.Servers.Gps.SendFromWatch(CodeOf("Chatty"), answer);
+                app.Phone.Back();
+                Assert.True(app.WaitClosed(chat));
+                chat = OpenChat("Chatty");
+                Assert.True(app.WaitFor(() => Shown(chat).Contains(answer)), $"the watch's answer was not shown: [{string.Join("|", Shown(chat))}]");
+            }
         }
 
         [Fact]
