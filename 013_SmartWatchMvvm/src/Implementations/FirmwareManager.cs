@@ -245,6 +245,7 @@ namespace SmartWatch.Mvvm.Implementations
 
         private void DetachFirmwareService()
         {
+            bluetoothManager.DeviceConnected -= OnDeviceRestarted;
             var service = firmwareService;
             firmwareService = null;
             if (service == null)
@@ -280,7 +281,11 @@ namespace SmartWatch.Mvvm.Implementations
                     {
                         device.FirmwareMacAddress = string.Empty;
                     }
-                    UpdateState = UpdateStateType.Success;
+                    bluetoothManager.DeviceConnected += OnDeviceRestarted;
+                    if (bluetoothManager.ConnectedDevice != null && bluetoothManager.IsDeviceConnected(bluetoothManager.ConnectedDevice))
+                    {
+                        OnDeviceRestarted(this, bluetoothManager.ConnectedDevice);
+                    }
                     break;
                 case FirmwareState.Failed:
                 case FirmwareState.Aborted:
@@ -288,6 +293,15 @@ namespace SmartWatch.Mvvm.Implementations
                     UpdateState = UpdateStateType.UpdatingFirmwareFailed;
                     break;
             }
+        }
+
+        /// <summary>
+        /// The band restarts with the new firmware after the kit reports success; the update ends once it is connected again.
+        /// </summary>
+        private void OnDeviceRestarted(object sender, IBluetoothDevice connectedDevice)
+        {
+            bluetoothManager.DeviceConnected -= OnDeviceRestarted;
+            UpdateState = UpdateStateType.Success;
         }
 
         private void OnUpdateProgressChanged(object sender, int progress)

@@ -43,7 +43,8 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         /// <summary>
-        /// A watch that dropped and came back by itself is connected again, and the update starts at once.
+        /// A watch that dropped and came back by itself is connected again, and the update starts at once; tapped
+        /// while the app's own reconnect is still due, the update ends when the restarted watch is back.
         /// </summary>
         [Fact]
         public void UpdateStartsRightAfterTheWatchCameBackByItself()
@@ -56,8 +57,9 @@ namespace SmartWatch.Tests.BluetoothSettings2
                 Assert.True(app.WaitFor(() => !bluetoothManager.IsConnected));
                 app.Bracelet.IsOn = true;
                 Assert.True(app.WaitFor(() => bluetoothManager.IsConnected));
-                // The app's own reconnect looks at the link 2 s after the drop.
-                Thread.Sleep(2500);
+                // The app's own reconnect looks at the link 2 s after the drop: the second time, Update is tapped before
+                // that, so the reconnect finds the watch in its bootloader during the update.
+                Thread.Sleep(drop == 0 ? 2500 : 1000);
                 Assert.Equal(ConnectionStateType.Connected, bluetoothManager.ConnectionState);
             }
 
@@ -65,6 +67,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
 
             Assert.True(app.WaitFor(() => update.UpdateState == UpdateStateType.Success), $"the update is {update.UpdateState}");
             Assert.Equal(version, app.Bracelet.FirmwareVersion);
+            Assert.Equal(version, app.TextOf(update, Resource.Id.firmwareCurrentVersionTextView));
             app.Phone.Back();
         }
 
