@@ -209,7 +209,8 @@ namespace Com.Zjw.Zhbraceletsdk
                     NightMode = new PeriodBean { Start = 1320, End = 420 },
                     RaiseToWake = true,
                     ScreenOffTime = 5,
-                    DialTextColor = 0xFFFF
+                    DialTextColor = 0xFFFF,
+                    DialTypes = new List<int> { 1, 2, 3, 4, 5 }
                 };
                 User = new UserInfoBean { Sex = 0, Age = 30, Height = 170, Weight = 60, TargetStep = 8000 };
                 Menstrual = null;

@@ -91,7 +91,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             var main = (MainActivity)app.Phone.CurrentActivity;
             return app.Show<TViewModel>(() =>
             {
-                main.FindViewById<TextView>(tab).PerformClick();
+                Views.Tap(main.FindViewById<TextView>(tab));
                 return Task.CompletedTask;
             });
         }
@@ -134,7 +134,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             app.Phone.OnMainThread(() =>
             {
                 var view = FindText(app.ViewOf(viewModel), text) ?? throw new InvalidOperationException($"no view shows \"{text}\"");
-                view.PerformClick();
+                Views.Tap(view);
             });
             app.Settle();
         }

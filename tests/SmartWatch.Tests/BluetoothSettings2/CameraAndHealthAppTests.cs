@@ -7,6 +7,7 @@ using Android.Gms.Fitness;
 using Android.Provider;
 using Android.Widget;
 using SmartWatch.Droid;
+using SmartWatch.Localization;
 using SmartWatch.Mvvm.Abstractions.HealthApp;
 using SmartWatch.Mvvm.Abstractions.HealthApp.Permissions;
 using SmartWatch.Tests.BluetoothHealth;
@@ -50,6 +51,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
         {
             var permissions = OpenGoogleFit();
             Assert.All(Rows(permissions), row => Assert.True(row.Checked && row.Enabled));
+            Assert.Contains(Strings.ResourceManager.GetString("HealthApp.Permission.Activity.DisplayName"), Rows(permissions).Select(row => row.Text));
 
             app.Click(permissions, Resource.Id.grantButton);
 
@@ -88,7 +90,8 @@ namespace SmartWatch.Tests.BluetoothSettings2
             app.ClickRow(permissions, Resource.Id.healthAppPermissionsList, count - 1, Resource.Id.healthAppPermissionCheckBox);
             app.WaitFor(() => ActivityThread.Windows.Count > windows);
             var warning = ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().Last();
-            app.Phone.OnMainThread(() => warning.GetButton((int)DialogButtonType.Positive).PerformClick());
+            Assert.Equal(Strings.ResourceManager.GetString("HealthApp.Settings.Permissions.ViewModel.UnselectedWarning"), warning.Message);
+            app.Phone.OnMainThread(() => Views.Tap(warning.GetButton((int)DialogButtonType.Positive)));
             app.Settle();
 
             Assert.All(Rows(permissions), row => Assert.False(row.Checked));

@@ -99,7 +99,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
                 {
                     var dialog = BtPage.Dialog(app, message);
                     Assert.NotNull(dialog);
-                    app.Phone.OnMainThread(() => dialog.GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick());
+                    app.Phone.OnMainThread(() => Views.Tap(dialog.GetButton((int)Android.Content.DialogButtonType.Positive)));
                 }
                 else
                 {

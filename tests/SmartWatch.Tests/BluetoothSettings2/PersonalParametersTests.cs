@@ -118,7 +118,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
             app.Phone.OnMainThread(() =>
             {
                 calendar.DatePicker.UpdateDate(start.Year, start.Month - 1, start.Day);
-                calendar.GetButton((int)DialogButtonType.Positive).PerformClick();
+                Views.Tap(calendar.GetButton((int)DialogButtonType.Positive));
             });
             app.Settle();
             var notifications = app.Click<PhysiologicalNotificationSettingsViewModel>(settings, Resource.Id.bs2NotificationsButton);

@@ -6,6 +6,7 @@ using MvvmCross.Views;
 using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Common.Enums;
 using SmartWatch.Droid;
+using SmartWatch.Localization;
 using SmartWatch.Mvvm.Abstractions;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.Support;
@@ -205,15 +206,14 @@ namespace SmartWatch.Tests.BluetoothSettings2
         }
 
         /// <summary>
-        /// The catalogue row shows for a watch that reports the face types it takes (CanDownloadFromRemote); the
-        /// Zhouhai service does not report them, so the row is hidden for the stand-in and the catalogue is opened
-        /// with the style screen's command; the rest is done on its views.
+        /// The catalogue row shows as the watch reports the face types it takes.
         /// </summary>
         private LoadStylesViewModel OpenCatalogue()
         {
             var style = OpenStyles();
-            Assert.False(Shown(style, Resource.Id.openCatalogueButton));
-            var styles = BtPage.Show<LoadStylesViewModel>(app, style.LoadMoreStylesCommand);
+            Assert.True(app.WaitFor(() => Shown(style, Resource.Id.openCatalogueButton)));
+            Assert.Equal(Strings.ResourceManager.GetString("WatchFaceCatalogueString"), app.TextOf(style, Resource.Id.openCatalogueButton));
+            var styles = app.Click<LoadStylesViewModel>(style, Resource.Id.openCatalogueButton);
             Assert.True(app.WaitFor(() => app.Rows(styles, Resource.Id.watchStylesList) > 0));
             return styles;
         }

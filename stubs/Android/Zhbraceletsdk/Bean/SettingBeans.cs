@@ -69,7 +69,8 @@ namespace Com.Zjw.Zhbraceletsdk.Bean
 
     /// <summary>
     /// Everything the bracelet keeps set, as it answers GetDeviceSetting. Hand 0 left, 1 right; ScreenOffTime in seconds;
-    /// the dial fields are the custom dial's time position, blocks above and below the time and text colour.
+    /// the dial fields are the custom dial's time position, blocks above and below the time and text colour; DialTypes the face types of the
+    /// store the band takes.
     /// </summary>
     [Register("com/zjw/zhbraceletsdk/bean/DeviceSettingBean", DoNotGenerateAcw = true)]
     public partial class DeviceSettingBean : Java.Lang.Object
@@ -90,5 +91,6 @@ namespace Com.Zjw.Zhbraceletsdk.Bean
         public int DialAbove { get; set; }
         public int DialBelow { get; set; }
         public int DialTextColor { get; set; }
+        public IList<int> DialTypes { get; set; }
     }
 }

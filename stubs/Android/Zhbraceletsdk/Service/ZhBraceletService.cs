@@ -33,6 +33,7 @@ namespace Com.Zjw.Zhbraceletsdk.Service
         public const int SettingCustomDial = 10;
         public const int SettingGesture = 11;
         public const int SettingDownloadedDial = 12;
+        public const int SettingDialTypes = 13;
 
         private readonly object gate = new object();
         private readonly List<IConnectorListener> connectorListeners = new List<IConnectorListener>();

@@ -502,7 +502,7 @@ namespace SmartWatch.Droid.Implementaions.Bluetooth.Zhouhai
                 ZhBraceletService.SettingAlarm, ZhBraceletService.SettingHeartAuto, ZhBraceletService.SettingSedentary,
                 ZhBraceletService.SettingDoNotDisturb, ZhBraceletService.SettingDrinkWater, ZhBraceletService.SettingTemperatureAuto,
                 ZhBraceletService.SettingNightMode, ZhBraceletService.SettingScreenOffTime, ZhBraceletService.SettingDial,
-                ZhBraceletService.SettingCustomDial, ZhBraceletService.SettingDownloadedDial
+                ZhBraceletService.SettingCustomDial, ZhBraceletService.SettingDownloadedDial, ZhBraceletService.SettingDialTypes
             })
             {
                 OnResponseSettingChanged(type, setting);
@@ -587,6 +587,9 @@ namespace SmartWatch.Droid.Implementaions.Bluetooth.Zhouhai
                     break;
                 case ZhBraceletService.SettingDownloadedDial:
                     DownloadableWatchFaceIdUpdated?.Invoke(this, setting.DownloadedDial);
+                    break;
+                case ZhBraceletService.SettingDialTypes:
+                    WatchFaceSupportedTypesUpdated?.Invoke(this, setting.DialTypes?.ToList());
                     break;
             }
         }
