@@ -46,6 +46,7 @@ namespace SmartWatch.Host
         private IMvxNavigationService navigation;
         private long lastChange = Environment.TickCount64;
         private int notifications;
+        private bool started;
 
         public Phone(Assembly app = null, TextWriter log = null)
         {
@@ -127,7 +128,8 @@ namespace SmartWatch.Host
         /// <summary>
         /// Launches the app as the phone's launcher does: its MainLauncher activity with the MAIN action,
         /// in a process whose home, documents, local data and temporary folders are the app's files and cache folders
-        /// (as Android's runtime sets them).
+        /// (as Android's runtime sets them). Called again after Back has closed the app, it launches it again
+        /// in the same process, as the launcher icon does.
         /// </summary>
         public void Start()
         {
@@ -136,9 +138,13 @@ namespace SmartWatch.Host
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
             Directory.CreateDirectory(Path.Combine(files, ".local", "share"));
             Environment.SetEnvironmentVariable("TMPDIR", Application.Context.CacheDir.AbsolutePath);
-            ActivityThread.StartActivityRequested += (sender, intent) => Post(() => Launch(intent));
-            ActivityThread.FinishRequested += (sender, activity) => Post(() => Finish(activity));
-            ActivityThread.StartActivityForResultRequested += (sender, request) => Post(() => LaunchForResult(request));
+            if (!started)
+            {
+                started = true;
+                ActivityThread.StartActivityRequested += (sender, intent) => Post(() => Launch(intent));
+                ActivityThread.FinishRequested += (sender, activity) => Post(() => Finish(activity));
+                ActivityThread.StartActivityForResultRequested += (sender, request) => Post(() => LaunchForResult(request));
+            }
             log.WriteLine($"phone: {(Emulator ? "emulator" : "phone")}, launching {MainLauncher.Name}");
             StartActivity(new Intent(Application.Context, MainLauncher) { Action = ActionMain });
         }

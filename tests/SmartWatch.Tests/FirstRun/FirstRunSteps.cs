@@ -52,7 +52,7 @@ namespace SmartWatch.Tests.FirstRun
             }
             return app.Show<TViewModel>(() =>
             {
-                ((MainActivity)app.Phone.CurrentActivity).FindViewById<TextView>(tabId).PerformClick();
+                Views.Tap(((MainActivity)app.Phone.CurrentActivity).FindViewById<TextView>(tabId));
                 return Task.CompletedTask;
             });
         }
@@ -71,8 +71,8 @@ namespace SmartWatch.Tests.FirstRun
             app.Phone.OnMainThread(() =>
             {
                 var view = app.ViewOf(dialog);
-                view.FindViewById<RadioGroup>(Resource.Id.selectDialogItems).GetChildAt(index).PerformClick();
-                view.FindViewById<Button>(ok ? Resource.Id.selectDialogOkButton : Resource.Id.selectDialogCancelButton).PerformClick();
+                Views.Tap(view.FindViewById<RadioGroup>(Resource.Id.selectDialogItems).GetChildAt(index));
+                Views.Tap(view.FindViewById<Button>(ok ? Resource.Id.selectDialogOkButton : Resource.Id.selectDialogCancelButton));
             });
             app.Settle();
         }

@@ -70,7 +70,7 @@ namespace SmartWatch.Tests.FirstRun
             app.Click<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms(), Resource.Id.doNotKnowButton);
             var sheet = app.Show<NeedHelpBottomSheetViewModel>(() =>
             {
-                app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.helpButton).PerformClick();
+                Views.Tap(app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.helpButton));
                 return Task.CompletedTask;
             });
             var composed = Email.Composed.Count;
@@ -136,7 +136,7 @@ namespace SmartWatch.Tests.FirstRun
             app.Resolve<IDataManager>().UpdateRateAppInfo(new RateAppInfo { NextUpdateDate = DateTime.Now.AddDays(-1), LastUpdatedDate = DateTime.Now.AddDays(-31) });
             return app.Show<RateAppDialogViewModel>(() =>
             {
-                app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.setupTab).PerformClick();
+                Views.Tap(app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.setupTab));
                 return Task.CompletedTask;
             });
         }

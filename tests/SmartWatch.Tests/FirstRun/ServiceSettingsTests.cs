@@ -95,7 +95,7 @@ namespace SmartWatch.Tests.FirstRun
             var version = app.ViewOf(other).FindViewById<TextView>(Resource.Id.appVersionTextView);
             for (var i = 0; i < times; i++)
             {
-                version.PerformClick();
+                Views.Tap(version);
             }
         });
     }

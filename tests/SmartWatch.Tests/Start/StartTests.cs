@@ -1,7 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
+using SmartWatch.Tests.FirstRun;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -43,6 +47,28 @@ namespace SmartWatch.Tests.Start
         {
             Assert.IsType<ConnectionManagerViewModel>(app.StartScreen.ViewModel);
             Assert.NotNull(app.Phone.WaitForScreen<PrivacyPolicyAndTermsViewModel>(AppFixture.Timeout));
+        }
+
+        [Fact]
+        public void AfterBackHasClosedTheAppItsIconStartsItAgain()
+        {
+            app.StartFirstRun();
+            for (var i = 0; i < 20 && app.Phone.Activities.Count > 0; i++)
+            {
+                app.Phone.Back();
+                app.Settle();
+            }
+            Assert.Empty(app.Phone.Activities);
+            var screens = app.Phone.Screens.Count;
+
+            var terms = app.Show<PrivacyPolicyAndTermsViewModel>(() =>
+            {
+                app.Phone.Start();
+                return Task.CompletedTask;
+            });
+
+            Assert.Contains(app.Phone.Screens.Skip(screens), screen => screen.ViewModel is ConnectionManagerViewModel);
+            Assert.Equal(terms["NextButtonString"], app.TextOf(terms, Resource.Id.nextButton));
         }
     }
 }

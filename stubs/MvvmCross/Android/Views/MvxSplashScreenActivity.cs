@@ -1,6 +1,7 @@
 // Replaces MvvmCross's splash screen activity (MvvmCross is not served): OnCreate runs the app's setup
-// once per process (container, platform services, App.Initialize), then shows its layout; OnResume starts
-// the app through its registered app start.
+// once per process (container, platform services, App.Initialize), then shows its layout; its first OnResume
+// starts the app through its registered app start, at each launch (after Back has closed the app, the process
+// and its setup remain and a new launch starts the app again).
 using System;
 using System.Threading.Tasks;
 using Android.OS;
@@ -19,6 +20,7 @@ namespace MvvmCross.Platforms.Android.Views
 
         private readonly int resourceId;
         private Bundle bundle;
+        private bool appStartRun;
 
         protected MvxSplashScreenActivity(int resourceId = NoContent)
         {
@@ -39,12 +41,16 @@ namespace MvvmCross.Platforms.Android.Views
         protected override void OnResume()
         {
             base.OnResume();
-            StartApp();
+            if (!appStartRun)
+            {
+                appStartRun = true;
+                StartApp();
+            }
         }
 
         protected virtual async Task RunAppStartAsync(Bundle bundle)
         {
-            if (Mvx.IoCProvider.TryResolve<IMvxAppStart>(out var startup) && !startup.IsStarted)
+            if (Mvx.IoCProvider.TryResolve<IMvxAppStart>(out var startup))
             {
                 await startup.StartAsync();
             }
