@@ -125,6 +125,12 @@ namespace SmartWatch.Tests.FirstRun
             Assert.Equal(rate, info.RateValue);
             Assert.Equal(never, info.IsNeverShow);
             Assert.Equal(nextInDays, info.NextUpdateDate.HasValue ? (int?)Math.Round((info.NextUpdateDate.Value - DateTime.Now).TotalDays) : null);
+            if (rate >= 4)
+            {
+                var thanks = ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().Last(d => d.IsShowing);
+                app.Phone.OnMainThread(() => Views.Tap(thanks.GetButton((int)DialogButtonType.Positive)));
+                app.Settle();
+            }
         }
 
         /// <summary>

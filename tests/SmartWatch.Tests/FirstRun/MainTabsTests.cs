@@ -4,6 +4,7 @@ using SmartWatch.Droid;
 using SmartWatch.Host;
 using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.Setup;
+using SmartWatch.Tests.BluetoothHealth;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -22,9 +23,13 @@ namespace SmartWatch.Tests.FirstRun
             this.app = app;
         }
 
+        /// <summary>
+        /// Home and Stats show only with a Bluetooth watch.
+        /// </summary>
         [Fact]
         public void EachTabOfTheMainScreenOpensInItsView()
         {
+            WatchSteps.EnsurePaired(app);
             app.OpenMain();
 
             var before = app.Phone.Screens.Count;

@@ -3,6 +3,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 using SmartWatch.Tests.FirstRun;
@@ -53,10 +56,21 @@ namespace SmartWatch.Tests.Start
         public void AfterBackHasClosedTheAppItsIconStartsItAgain()
         {
             app.StartFirstRun();
-            for (var i = 0; i < 20 && app.Phone.Activities.Count > 0; i++)
+            for (var i = 0; i < 500 && app.Phone.Activities.Count > 0; i++)
             {
-                app.Phone.Back();
-                app.Settle();
+                app.Phone.OnMainThread(() =>
+                {
+                    var asks = ActivityThread.Windows.OfType<AlertDialog>().LastOrDefault(d => d.IsShowing && !d.Cancelable);
+                    if (asks == null)
+                    {
+                        app.Phone.Back();
+                    }
+                    else
+                    {
+                        Views.Tap(asks.GetButton((int)DialogButtonType.Positive));
+                    }
+                });
+                app.Phone.WaitSettled(TimeSpan.FromMilliseconds(50), AppFixture.Timeout);
             }
             Assert.Empty(app.Phone.Activities);
             var screens = app.Phone.Screens.Count;
