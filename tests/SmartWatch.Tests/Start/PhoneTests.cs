@@ -98,7 +98,7 @@ namespace SmartWatch.Tests.Start
             app.Phone.OnMainThread(() =>
             {
                 picker.DatePicker.UpdateDate(tomorrow.Year, tomorrow.Month - 1, tomorrow.Day);
-                picker.GetButton((int)DialogButtonType.Positive).PerformClick();
+                Views.Tap(picker.GetButton((int)DialogButtonType.Positive));
             });
             app.Settle();
 
