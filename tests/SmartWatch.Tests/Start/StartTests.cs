@@ -52,6 +52,10 @@ namespace SmartWatch.Tests.Start
             Assert.NotNull(app.Phone.WaitForScreen<PrivacyPolicyAndTermsViewModel>(AppFixture.Timeout));
         }
 
+        /// <summary>
+        /// Back goes through every screen the earlier tests left open; where the app asks before going back
+        /// (a pairing in progress) the user says yes.
+        /// </summary>
         [Fact]
         public void AfterBackHasClosedTheAppItsIconStartsItAgain()
         {
