@@ -70,7 +70,7 @@ namespace SmartWatch.Tests.FirstRun
             app.Click<SelectDeviceViewModel>(app.AcceptPrivacyAndTerms(), Resource.Id.doNotKnowButton);
             var sheet = app.Show<NeedHelpBottomSheetViewModel>(() =>
             {
-                app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.helpButton).PerformClick();
+                Views.Tap(app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.helpButton));
                 return Task.CompletedTask;
             });
             var composed = Email.Composed.Count;
@@ -125,6 +125,12 @@ namespace SmartWatch.Tests.FirstRun
             Assert.Equal(rate, info.RateValue);
             Assert.Equal(never, info.IsNeverShow);
             Assert.Equal(nextInDays, info.NextUpdateDate.HasValue ? (int?)Math.Round((info.NextUpdateDate.Value - DateTime.Now).TotalDays) : null);
+            if (rate >= 4)
+            {
+                var thanks = ActivityThread.Windows.OfType<AndroidX.AppCompat.App.AlertDialog>().Last(d => d.IsShowing);
+                app.Phone.OnMainThread(() => Views.Tap(thanks.GetButton((int)DialogButtonType.Positive)));
+                app.Settle();
+            }
         }
 
         /// <summary>
@@ -136,7 +142,7 @@ namespace SmartWatch.Tests.FirstRun
             app.Resolve<IDataManager>().UpdateRateAppInfo(new RateAppInfo { NextUpdateDate = DateTime.Now.AddDays(-1), LastUpdatedDate = DateTime.Now.AddDays(-31) });
             return app.Show<RateAppDialogViewModel>(() =>
             {
-                app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.setupTab).PerformClick();
+                Views.Tap(app.Phone.CurrentActivity.FindViewById<View>(Resource.Id.setupTab));
                 return Task.CompletedTask;
             });
         }

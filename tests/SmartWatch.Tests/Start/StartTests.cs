@@ -1,7 +1,14 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
+using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
+using SmartWatch.Tests.FirstRun;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -43,6 +50,43 @@ namespace SmartWatch.Tests.Start
         {
             Assert.IsType<ConnectionManagerViewModel>(app.StartScreen.ViewModel);
             Assert.NotNull(app.Phone.WaitForScreen<PrivacyPolicyAndTermsViewModel>(AppFixture.Timeout));
+        }
+
+        /// <summary>
+        /// Back goes through every screen the earlier tests left open; where the app asks before going back
+        /// (a pairing in progress) the user says yes.
+        /// </summary>
+        [Fact]
+        public void AfterBackHasClosedTheAppItsIconStartsItAgain()
+        {
+            app.StartFirstRun();
+            for (var i = 0; i < 500 && app.Phone.Activities.Count > 0; i++)
+            {
+                app.Phone.OnMainThread(() =>
+                {
+                    var asks = ActivityThread.Windows.OfType<AlertDialog>().LastOrDefault(d => d.IsShowing && !d.Cancelable);
+                    if (asks == null)
+                    {
+                        app.Phone.Back();
+                    }
+                    else
+                    {
+                        Views.Tap(asks.GetButton((int)DialogButtonType.Positive));
+                    }
+                });
+                app.Phone.WaitSettled(TimeSpan.FromMilliseconds(50), AppFixture.Timeout);
+            }
+            Assert.Empty(app.Phone.Activities);
+            var screens = app.Phone.Screens.Count;
+
+            var terms = app.Show<PrivacyPolicyAndTermsViewModel>(() =>
+            {
+                app.Phone.Start();
+                return Task.CompletedTask;
+            });
+
+            Assert.Contains(app.Phone.Screens.Skip(screens), screen => screen.ViewModel is ConnectionManagerViewModel);
+            Assert.Equal(terms["NextButtonString"], app.TextOf(terms, Resource.Id.nextButton));
         }
     }
 }
