@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
@@ -14,6 +15,8 @@ using SmartWatch.Droid.Implementaions;
 using SmartWatch.Droid.Implementaions.HealthApp.GoogleFit.Permissions.Manager;
 using SmartWatch.Mvvm.Abstractions.HealthApp;
 using SmartWatch.Droid.MvxEvents;
+using SmartWatch.Mvvm.Abstractions;
+using SmartWatch.Mvvm.MvvmSystem;
 
 namespace SmartWatch.Droid.Activities
 {
@@ -21,7 +24,8 @@ namespace SmartWatch.Droid.Activities
     /// Base of the app's host activities: shows its layout with the app bar wired, passes
     /// permission answers to PermissionManager and Google Fit grant results to its permissions manager, and lets the screen on top steer Back: while
     /// IsBackAllowed is false Back only raises OnBack, and with IsNeedClose Back closes the whole
-    /// host instead of its last screen.
+    /// host instead of its last screen. Back on a screen that names its previous screen
+    /// (IPreviosViewModel) shown outside this host closes the host and opens that screen.
     /// </summary>
     public abstract class BaseActivity : MvxActivity
     {
@@ -77,6 +81,17 @@ namespace SmartWatch.Droid.Activities
             if (IsNeedClose && ViewModel != null)
             {
                 Mvx.IoCProvider.Resolve<IMvxNavigationService>().Close(ViewModel);
+                return;
+            }
+
+            var top = SupportFragmentManager.Fragments.LastOrDefault(f => f is IMvxView) as IMvxView;
+            if (top?.ViewModel is IPreviosViewModel previos && ViewModel != null
+                && Mvx.IoCProvider.Resolve<ICurrentViewModelPresenter>() is ViewPresenter presenter
+                && !presenter.IsShownIn(previos.PreviosViewModel, this))
+            {
+                var navigation = Mvx.IoCProvider.Resolve<IMvxNavigationService>();
+                navigation.Close(ViewModel);
+                navigation.Navigate(previos.PreviosViewModel);
                 return;
             }
 

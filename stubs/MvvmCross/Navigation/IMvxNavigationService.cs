@@ -16,6 +16,8 @@ namespace MvvmCross.Navigation
         Task<bool> Navigate<TViewModel>()
             where TViewModel : IMvxViewModel;
 
+        Task<bool> Navigate(Type viewModelType);
+
         Task<bool> Navigate<TViewModel, TParameter>(TParameter parameter)
             where TViewModel : IMvxViewModel<TParameter>;
 

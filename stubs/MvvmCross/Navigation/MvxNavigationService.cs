@@ -28,9 +28,12 @@ namespace MvvmCross.Navigation
 
         public Task<bool> Navigate<TViewModel>()
             where TViewModel : IMvxViewModel =>
-            Logged(typeof(TViewModel), () =>
+            Navigate(typeof(TViewModel));
+
+        public Task<bool> Navigate(Type viewModelType) =>
+            Logged(viewModelType, () =>
             {
-                var viewModel = (IMvxViewModel)iocProvider.IoCConstruct(typeof(TViewModel));
+                var viewModel = (IMvxViewModel)iocProvider.IoCConstruct(viewModelType);
                 viewModel.Prepare();
                 return Show(viewModel);
             });

@@ -416,6 +416,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             ActionButtonText = TextSource.GetText("NextButtonString");
 
             CanChangeCheckmarks = true;
+            ValidateCodeEnteringEnabled();
         }
 
         #endregion

@@ -91,8 +91,7 @@ namespace MvvmCross.Platforms.Android.Presenters
         protected virtual bool ShowActivity(Type viewType, IMvxViewModel viewModel)
         {
             var context = (Context)Activities?.Activity ?? Application.Context;
-            var intent = new Intent(context, viewType);
-            intent.PutExtra(MvxAndroidViewModels.ExtraKey, MvxAndroidViewModels.Park(viewModel));
+            var intent = CreateIntentForRequest(new MvxViewModelRequest(viewModel));
             if (!(context is Activity))
             {
                 intent.AddFlags(ActivityFlags.NewTask);
@@ -100,6 +99,13 @@ namespace MvvmCross.Platforms.Android.Presenters
 
             context.StartActivity(intent);
             return true;
+        }
+
+        protected virtual Intent CreateIntentForRequest(MvxViewModelRequest request)
+        {
+            var intent = new Intent(Application.Context, GetViewType(request.ViewModelType));
+            intent.PutExtra(MvxAndroidViewModels.ExtraKey, MvxAndroidViewModels.Park(request.ViewModelInstance));
+            return intent;
         }
 
         protected virtual bool ShowFragment(Type viewType, MvxFragmentPresentationAttribute attribute, IMvxViewModel viewModel)
