@@ -1,3 +1,6 @@
+using Android.Views;
+using Android.Widget;
+using MvvmCross.ViewModels;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Core.Gps.Common.Enums;
 using SmartWatch.Droid;
@@ -37,6 +40,12 @@ namespace SmartWatch.Tests.GpsAccount
             return account;
         }
 
+        /// <summary>
+        /// The error text the screen shows under a field, or null while it is hidden.
+        /// </summary>
+        private string ErrorShown(IMvxViewModel screen, int id) =>
+            app.Phone.OnMainThread(() => app.Find<TextView>(screen, id) is var error && error.Visibility == ViewStates.Visible ? error.Text : null);
+
         [Fact]
         public void ANewNameAndPhoneAreSavedOnTheServerAndShown()
         {
@@ -67,15 +76,16 @@ namespace SmartWatch.Tests.GpsAccount
 
             var name = app.Click<ChangeUserNameViewModel>(account, Resource.Id.accountUserNameLayout);
             app.Type(name, Resource.Id.gpsAccountUserNameEditText, " ");
+            Assert.Null(ErrorShown(name, Resource.Id.gpsAccountUserNameErrorTextView));
             app.Click(name, Resource.Id.gpsAccountSaveButton);
-            Assert.True(name.IsNameInputError);
+            Assert.Equal(Text("NameCanNotEmptyString"), ErrorShown(name, Resource.Id.gpsAccountUserNameErrorTextView));
             app.Phone.Back();
             Assert.True(app.WaitClosed(name), "Back left the name screen open");
 
             var phone = app.Click<ChangePhoneViewModel>(account, Resource.Id.accountPhoneLayout);
             app.Type(phone, Resource.Id.gpsAccountPhoneEditText, "12ab");
             app.Click(phone, Resource.Id.gpsAccountSaveButton);
-            Assert.True(phone.IsPhoneInputError);
+            Assert.Equal(Text("WrongPhoneNumberString"), ErrorShown(phone, Resource.Id.gpsAccountPhoneErrorTextView));
 
             var after = app.Manager().GetUserAsync().GetAwaiter().GetResult();
             Assert.Equal(before.Name, after.Name);
@@ -89,11 +99,16 @@ namespace SmartWatch.Tests.GpsAccount
             var account = OpenAccount(email, "Current1");
             var change = app.Click<ChangeUserPasswordViewModel>(account, Resource.Id.accountChangePasswordButton);
 
+            app.Type(change, Resource.Id.gpsAccountNewPasswordEditText, "Changed1");
+            app.Type(change, Resource.Id.gpsAccountRepeatPasswordEditText, "Changed2");
+            app.Click(change, Resource.Id.gpsAccountSaveButton);
+            Assert.Equal(Text("PasswordRepeatMismatchErrorString"), ErrorShown(change, Resource.Id.gpsAccountRepeatPasswordErrorTextView));
+
             var toasts = ToastCount;
             app.Type(change, Resource.Id.gpsAccountOldPasswordEditText, "Wrong123");
-            app.Type(change, Resource.Id.gpsAccountNewPasswordEditText, "Changed1");
             app.Type(change, Resource.Id.gpsAccountRepeatPasswordEditText, "Changed1");
             app.Click(change, Resource.Id.gpsAccountSaveButton);
+            Assert.Null(ErrorShown(change, Resource.Id.gpsAccountRepeatPasswordErrorTextView));
             Assert.True(app.WaitForToast(toasts, "CommandFailedString"));
 
             toasts = ToastCount;

@@ -5,6 +5,7 @@ using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
 using SmartWatch.Droid;
 using SmartWatch.Droid.Activities;
+using SmartWatch.Mvvm.ViewModels;
 using SmartWatch.Mvvm.ViewModels.ConnectionManager;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Mvvm.ViewModels.Tracking;
@@ -173,8 +174,31 @@ namespace SmartWatch.Tests.GpsAccount
 
             Assert.Equal("GPS Watch", app.TextOf(added, Resource.Id.gpsAccountWatchAddedModelTextView));
             Assert.True(app.IsShown(added), "the guide's success screen is not shown");
-            Assert.IsType<ConnectionManagerActivity>(app.Phone.CurrentActivity);
+            var guide = Assert.IsType<ConnectionManagerActivity>(app.Phone.CurrentActivity);
             Assert.Single(app.Manager().GetWatchModelsAsync().GetAwaiter().GetResult());
+
+            app.Phone.Back();
+            Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity), $"Back from the guide's end showed {app.Phone.CurrentScreen}");
+            Assert.DoesNotContain(guide, app.Phone.Activities);
+        }
+
+        [Fact]
+        public void AnAccountWithAWatchLeavesTheGuidesAddWatchScreenForTheMainScreen()
+        {
+            app.EnsureWatch("Guide's watch");
+            app.LogOut();
+            var choose = FirstRun.FirstRunSteps.AcceptPrivacyAndTerms(app);
+            var login = app.Click<GuidLoginViewModel>(choose, Resource.Id.gsmDeviceButton);
+            app.Type(login, Resource.Id.loginEmailEditText, Email);
+            app.Type(login, Resource.Id.loginPasswordEditText, Password);
+            var add = app.Click<GuidAddWatchViewModel>(login, Resource.Id.loginSubmitButton);
+
+            var guide = app.Phone.CurrentActivity;
+            Assert.Equal(Text("LaterString"), app.TextOf(add, Resource.Id.addWatchCloseButton));
+            app.Click<MainViewModel>(add, Resource.Id.addWatchCloseButton);
+
+            Assert.True(app.WaitFor(() => app.Phone.CurrentActivity is MainActivity && !app.IsShown(add)), $"the guide stayed: {app.Phone.CurrentScreen}");
+            Assert.DoesNotContain(guide, app.Phone.Activities);
         }
     }
 }

@@ -100,7 +100,7 @@ namespace SmartWatch.Tests.GpsAccount
             app.Open<MainViewModel>();
             return app.Show<TViewModel>(() =>
             {
-                ((MainActivity)app.Phone.CurrentActivity).FindViewById<TextView>(tabId).PerformClick();
+                Views.Tap(((MainActivity)app.Phone.CurrentActivity).FindViewById<TextView>(tabId));
                 return Task.CompletedTask;
             });
         }
@@ -169,7 +169,7 @@ namespace SmartWatch.Tests.GpsAccount
         public static void Answer(this AppFixture app, AlertDialog dialog, bool positive)
         {
             var button = positive ? Android.Content.DialogButtonType.Positive : Android.Content.DialogButtonType.Negative;
-            app.Run(() => dialog.GetButton((int)button).PerformClick());
+            app.Run(() => Views.Tap(dialog.GetButton((int)button)));
         }
 
         /// <summary>

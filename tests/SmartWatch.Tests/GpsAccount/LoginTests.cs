@@ -46,6 +46,10 @@ namespace SmartWatch.Tests.GpsAccount
             Assert.False(string.IsNullOrEmpty(session.Token));
             Assert.Equal(Password, session.Password);
             Assert.NotNull(app.Manager().GetUserAsync().GetAwaiter().GetResult());
+
+            app.Phone.Back();
+            app.Settle();
+            Assert.False(app.IsShown(login), "Back on the main screen showed the login screen again");
         }
 
         [Fact]

@@ -80,6 +80,7 @@ namespace SmartWatch.Tests.GpsAccount
             Continue(recovery, "000002");
 
             Assert.True(app.WaitFor(() => recovery.ExceedLimitViewShown), "the limit view was not shown");
+            Assert.Equal(Text("GpsAccountRecoveryLimitString"), app.TextOf(recovery, Resource.Id.recoveryExceedLimitTextView));
             Assert.False(recovery.ChangePasswordViewShown);
             Assert.Null(app.Servers.Gps.GetResetCode(email));
         }
