@@ -56,6 +56,7 @@ namespace SmartWatch.Tests.BluetoothSettings2
         [InlineData(500, "1000")]
         public void GoalPickerOffersThousandsFromOneToFifteenThousand(int storedGoal, string shown)
         {
+            BtPage.Open(app);
             var dataManager = app.Resolve<IDataManager>();
             var model = dataManager.LoadPhysicalPatametersModel();
             model.TargetSteps = storedGoal;
