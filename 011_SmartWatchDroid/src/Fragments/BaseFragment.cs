@@ -58,6 +58,15 @@ namespace SmartWatch.Droid.Fragments
 
         protected Activity ParentActivity => Activity;
 
+        /// <summary>
+        /// Puts the text on the phone's clipboard under the label.
+        /// </summary>
+        protected void CopyToClipboard(string label, string text)
+        {
+            ((Android.Content.ClipboardManager)Activity.GetSystemService(Android.Content.Context.ClipboardService)).PrimaryClip =
+                Android.Content.ClipData.NewPlainText(label, text);
+        }
+
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             base.OnCreateView(inflater, container, savedInstanceState);

@@ -10,7 +10,7 @@ namespace SmartWatch.Mvvm.Models
     /// </summary>
     public class DoNotDisturbModel : MvxNotifyPropertyChanged
     {
-        public string this[string key] => new CustomMvxLanguageBinder().GetText(key);
+        public string this[string key] => CustomMvxLanguageBinder.Instance.GetText(key);
 
         /// <summary>
         /// A new GUID for each new instance. Copy keeps the old one, so a copy still matches its

@@ -11,7 +11,7 @@ namespace SmartWatch.Mvvm.Models
     /// </summary>
     public class RegularTemperatureSettingModel : MvxNotifyPropertyChanged
     {
-        public string this[string key] => new CustomMvxLanguageBinder().GetText(key);
+        public string this[string key] => CustomMvxLanguageBinder.Instance.GetText(key);
 
         #region Fields
 

@@ -26,8 +26,6 @@ namespace Android.Content
                     primaryClip = value;
             }
         }
-
-        public bool HasPrimaryClip => PrimaryClip != null;
     }
 
     [Register("android/content/ClipData", DoNotGenerateAcw = true)]
@@ -35,17 +33,12 @@ namespace Android.Content
     {
         readonly Item[] items;
 
-        ClipData(string label, Item item)
+        ClipData(Item item)
         {
-            Label = label;
             items = new[] { item };
         }
 
-        internal string Label { get; }
-
-        public int ItemCount => items.Length;
-
-        public static ClipData NewPlainText(string label, string text) => new ClipData(label, new Item(text));
+        public static ClipData NewPlainText(string label, string text) => new ClipData(new Item(text));
 
         public Item GetItemAt(int index) => items[index];
 

@@ -1,4 +1,3 @@
-using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -24,8 +23,7 @@ namespace SmartWatch.Droid.Fragments.GpsAccount
             var view = base.OnCreateView(inflater, container, savedInstanceState);
             var copyButton = view.FindViewById<Button>(Resource.Id.gpsAccountCopyButton);
             copyButton.Text = TextSource.GetText("CopyToClipboardString");
-            copyButton.Click += (sender, args) => ((ClipboardManager)Activity.GetSystemService(Context.ClipboardService)).PrimaryClip =
-                ClipData.NewPlainText(TextSource.GetText("ShareWatchCell"), ViewModel.GeneratedCode);
+            copyButton.Click += (sender, args) => CopyToClipboard(TextSource.GetText("ShareWatchCell"), ViewModel.GeneratedCode);
             view.FindViewById<Button>(Resource.Id.gpsAccountCancelButton).Text = TextSource.GetText("CancelString");
             return view;
         }

@@ -1,4 +1,3 @@
-using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -23,8 +22,7 @@ namespace SmartWatch.Droid.Fragments.GpsSettings
         {
             var view = base.OnCreateView(inflater, container, savedInstanceState);
             view.FindViewById<Button>(Resource.Id.smsPasswordCopyButton).Click += (sender, args) =>
-                ((ClipboardManager)Activity.GetSystemService(Context.ClipboardService)).PrimaryClip =
-                    ClipData.NewPlainText(TextSource.GetText("SMSPasswordCell"), ViewModel.ControlPassword);
+                CopyToClipboard(TextSource.GetText("SMSPasswordCell"), ViewModel.ControlPassword);
             return view;
         }
     }
