@@ -111,6 +111,7 @@ namespace Com.Vallatia.Bluetooth
 			__args [0] = new JValue (context);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_Landroid_content_Context_, __args);
+				GC.KeepAlive (context);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;)V"), __args);
@@ -248,6 +249,7 @@ namespace Com.Vallatia.Bluetooth
 			__args [1] = new JValue (initMode);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_Landroid_content_Context_J, __args);
+				GC.KeepAlive (context);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;J)V"), __args);
