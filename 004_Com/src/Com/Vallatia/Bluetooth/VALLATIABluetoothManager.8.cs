@@ -115,11 +115,13 @@ namespace Com.Vallatia.Bluetooth {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (watchFaceItem);
 			__args [1] = new JValue (imageFileToSave);
-			// The bound type itself returns here straight after the call, so the KeepAlive calls
-			// below run only on the subclass path. Any cleanup added after this block has to be
+			// The bound type itself returns here straight after the call, so it keeps the wrappers
+			// alive before that return, as the subclass path does below. Any cleanup added after this block has to be
 			// placed before the early return too, or the bound type will skip it.
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod  (Handle, id_watchFaceDownloadPreview_Lcom_brasavo_rallalia_WatchFace_WatchFaceItem_Ljava_io_File_, __args);
+				global::System.GC.KeepAlive (watchFaceItem);
+				global::System.GC.KeepAlive (imageFileToSave);
 				return;
 			}
 			// Subclass path: ThresholdClass is the Java class of the managed subclass, and a
@@ -162,10 +164,12 @@ namespace Com.Vallatia.Bluetooth {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (watchFaceItem);
 			__args [1] = new JValue (imageFileToSave);
-			// Same early-return shape as WatchFaceDownloadPreview: on the bound type the KeepAlive
-			// calls below are not reached.
+			// Same early-return shape as WatchFaceDownloadPreview: on the bound type the wrappers
+			// are kept alive before the early return.
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod  (Handle, id_watchFaceDownloadPreviewForeground_Lcom_brasavo_rallalia_WatchFace_WatchFaceItem_Ljava_io_File_, __args);
+				global::System.GC.KeepAlive (watchFaceItem);
+				global::System.GC.KeepAlive (imageFileToSave);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "watchFaceDownloadPreviewForeground", "(Lcom/brasavo/rallalia/WatchFace/WatchFaceItem;Ljava/io/File;)V"), __args);
