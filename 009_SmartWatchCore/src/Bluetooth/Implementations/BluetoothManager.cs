@@ -207,10 +207,9 @@ namespace SmartWatch.Core.Bluetooth.Implementations
             await InitializeAsync(device);
 
             // ConnectAsync returns null in update mode, when no brand service matches, or on a
-            // caught exception; in those cases the FirmwareMacAddress copy below throws inside an
-            // async void method.
+            // caught exception; in those cases the FirmwareMacAddress copy below is skipped.
             ConnectedDevice = await ConnectAsync(device);
-            if (!string.IsNullOrEmpty(device.FirmwareMacAddress))
+            if (ConnectedDevice != null && !string.IsNullOrEmpty(device.FirmwareMacAddress))
             {
                 ConnectedDevice.FirmwareMacAddress = device.FirmwareMacAddress;
             }
@@ -223,6 +222,10 @@ namespace SmartWatch.Core.Bluetooth.Implementations
             // ConnectedDevice is cleared first, so a disconnect callback or timer tick that
             // arrives meanwhile finds no device and does not reconnect.
             var disconnectedDevice = ConnectedDevice;
+            if (disconnectedDevice == null)
+            {
+                return;
+            }
             ConnectedDevice = null;
 
             await DisconnectAsync(disconnectedDevice);
@@ -242,10 +245,9 @@ namespace SmartWatch.Core.Bluetooth.Implementations
             if (!IsEnabled)
             {
                 logger.LogDebug($"[BluetoothManager][ConnectAsync] BT is off");
-                // This invokes the event without a null check, so it throws if nobody subscribed
-                // to DeviceDisconnected. The device itself is returned, so ConnectedDevice is kept
-                // and can be reconnected once Bluetooth comes back on.
-                DeviceDisconnected(this, bluetoothDevice);
+                // Notifies DeviceDisconnected subscribers, if any. The device itself is returned,
+                // so ConnectedDevice is kept and can be reconnected once Bluetooth comes back on.
+                DeviceDisconnected?.Invoke(this, bluetoothDevice);
                 return Task.FromResult(bluetoothDevice);
             }
 
@@ -369,9 +371,9 @@ namespace SmartWatch.Core.Bluetooth.Implementations
 
                         if (!isConnected)
                         {
-                            // A null result clears ConnectedDevice, and that stops any further
-                            // timer checks and reconnects until the device is paired again.
-                            ConnectedDevice = await this.ConnectAsync(this.ConnectedDevice);
+                            // A null result keeps the saved device, so later timer checks and
+                            // reconnects can still try it again.
+                            ConnectedDevice = await this.ConnectAsync(this.ConnectedDevice) ?? this.ConnectedDevice;
                            
                             await Task.Delay(200);
                         }
@@ -663,10 +665,15 @@ namespace SmartWatch.Core.Bluetooth.Implementations
                 return;
             }
 
-            // Compares time of day only, so the span is wrong across midnight: connecting at 23:59
-            // and checking at 00:01 gives a negative span and no timeout. Before any ConnectAsync
+            // Compares time of day only, so a negative span across midnight is wrapped by one day:
+            // connecting at 23:59 and checking at 00:01 gives two minutes. Before any ConnectAsync
             // call connectingTime is zero, so the check is true from two minutes past midnight on.
-            var isTimeout = (DateTime.Now.TimeOfDay - connectingTime) >= TimeSpan.FromMinutes(WATCH_CONNECTING_MINUTES_TIMEOUT);
+            var elapsed = DateTime.Now.TimeOfDay - connectingTime;
+            if (elapsed < TimeSpan.Zero)
+            {
+                elapsed += TimeSpan.FromDays(1);
+            }
+            var isTimeout = elapsed >= TimeSpan.FromMinutes(WATCH_CONNECTING_MINUTES_TIMEOUT);
 
             if (ConnectedDevice != null)
             {
