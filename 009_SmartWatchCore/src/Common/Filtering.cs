@@ -33,11 +33,6 @@ namespace SmartWatch.Core.Common
                 output[j] = sum / size;
             }
 
-            // Only the first Length-size outputs are scaled, each by at least 2 or by three times
-            // its own magnitude.
-            for (int j = 0; j < data.Length - size; j++)
-                output[j] *= Math.Max(2, Math.Abs(output[j] * 3));
-
             return output;
         }
     }
