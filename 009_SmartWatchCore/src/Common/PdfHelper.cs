@@ -209,12 +209,11 @@ namespace SmartWatch.Core.Common
             var maxAverage = 0f;
             var minAverage = 0f;
             var avgEcgItems = 1000;
-            // With fewer than 1000 samples this is zero, and the divisions below produce NaN or
-            // infinity.
-            var iterationsCount = data.Count() / avgEcgItems;
+            // With fewer than 1000 samples the whole recording forms a single block.
+            var iterationsCount = Math.Max(1, data.Count() / avgEcgItems);
             for (var i = 0; i < iterationsCount; i++)
             {
-                var slicedData = data.Skip(i * avgEcgItems).Take(avgEcgItems);
+                var slicedData = data.Skip(i * avgEcgItems).Take(avgEcgItems).DefaultIfEmpty();
                 maxAverage += slicedData.Max();
                 minAverage += slicedData.Min();
             }
