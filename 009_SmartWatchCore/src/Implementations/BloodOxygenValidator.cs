@@ -33,9 +33,10 @@ namespace SmartWatch.Core.Implementations
 
         public bool IsValidDate(DateTime date)
         {
-            // Compares against UTC now but ignores the date's Kind; a local time ahead of UTC can
-            // fail as future.
-            return date >= MinPossibleDate && date <= MaxPossibleDate;
+            // Compares against UTC now; a date not marked as UTC is taken as local time and
+            // converted to UTC first.
+            var checkedDate = date.ToUniversalTime();
+            return checkedDate >= MinPossibleDate && checkedDate <= MaxPossibleDate;
         }
 
         public bool IsEmptyValue(int value)
