@@ -18,6 +18,8 @@ namespace SmartWatch.Core.Implementations
         private bool _isRunning;
         
         private List<T> _items = new List<T>();
+
+        private readonly object _itemsLock = new object();
         
         private Task _timerMonitor;
         
@@ -40,7 +42,10 @@ namespace SmartWatch.Core.Implementations
             RestartGatheringIfNeeded();
             
             ResetTimer();
-            _items.Add(item);
+            lock (_itemsLock)
+            {
+                _items.Add(item);
+            }
             
             Console.WriteLine("[[[DataGatherer]]]. Added item. Timer reset");
         }
@@ -97,12 +102,18 @@ namespace SmartWatch.Core.Implementations
                 Console.WriteLine("[[[DataGatherer]]]. Timed out. Invoking saving data");
                 
                 _isRunning = false;
-                // Passes the live list, which is cleared right after; callers must copy items they
+                // Passes the gathered batch, which is cleared right after; callers must copy items they
                 // keep.
-                _actionOnTimeout?.Invoke(_items);
+                List<T> batch;
+                lock (_itemsLock)
+                {
+                    batch = _items;
+                    _items = new List<T>();
+                }
+                _actionOnTimeout?.Invoke(batch);
                 _timerMonitor = null;
                 
-                _items.Clear();
+                batch.Clear();
             }
         }
     }
