@@ -94,7 +94,7 @@ namespace SmartWatch.Core.Implementations.Packets
             { Date.Russian , Russian },
             { Date.Polish ,  Polish },
             { Date.French ,  French },
-            { Date.Turkish , Spanish },
+            { Date.Turkish , Turkish },
             { Date.Bulgarian , English },
             { Date.Catalan , English },
             { Date.Czech , English },
