@@ -1,6 +1,7 @@
 #region usings
 
 using System;
+using System.Globalization;
 using System.Linq;
 using SmartWatch.Core.Watch.Common.Enums;
 
@@ -41,8 +42,8 @@ namespace SmartWatch.Core.Gps.Implementations
                 return new
                 {
                     ecgData = EcgData.Select(v => Math.Round(v, 7)),
-                    startDate = StartDate.ToString(format),
-                    endDate = EndDate.ToString(format),
+                    startDate = StartDate.ToString(format, CultureInfo.InvariantCulture),
+                    endDate = EndDate.ToString(format, CultureInfo.InvariantCulture),
                     sampleRate = SampleRate,
                     deviceModel = new { type = deviceModelType, name = DeviceModelName },
                     hrv = HRV
