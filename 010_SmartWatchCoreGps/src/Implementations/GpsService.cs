@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using SmartWatch.Core.Gps.Abstractions;
@@ -282,7 +283,7 @@ namespace SmartWatch.Core.Gps.Implementations
             return await apiService.
                 ExecutePostAsync<Response<IEnumerable<Geolocation>>>(
                     $"{ApiStrings.GeolocationHistory}/{watchId}", 
-                    new { timeFrom = timeFrom.ToString(DATE_TIME_FORMAT), timeTill = timeTill.ToString(DATE_TIME_FORMAT) }, 
+                    new { timeFrom = timeFrom.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture), timeTill = timeTill.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture) }, 
                     CreateAuthHeaders(session.Token));
         }
 
@@ -662,7 +663,7 @@ namespace SmartWatch.Core.Gps.Implementations
             // The If-Modified-Since header is sent only when a previous sync date exists. A first
             // sync with null asks for the full settings.
             if (lastUpdate.HasValue)
-                headers.AddHeader(ApiStrings.IF_MODIFIED_SINCE, lastUpdate?.ToString(DATE_TIME_FORMAT));
+                headers.AddHeader(ApiStrings.IF_MODIFIED_SINCE, lastUpdate?.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture));
 
             var response = await apiService.ExecuteGetAsync<Response<GPSWatchSettings>>($"{ApiStrings.DeviceSettings}/{watchId}", headers);
 
@@ -1035,7 +1036,7 @@ namespace SmartWatch.Core.Gps.Implementations
             var headers = CreateAuthHeaders(session.Token);
 
             if (lastUpdate.HasValue)
-                headers.AddHeader(ApiStrings.IF_MODIFIED_SINCE, lastUpdate?.ToString(DATE_TIME_FORMAT));
+                headers.AddHeader(ApiStrings.IF_MODIFIED_SINCE, lastUpdate?.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture));
 
             return await apiService.ExecuteGetAsync<Response<IEnumerable<PhoneContact>>>(
                 $"{ApiStrings.PhoneBookList}/{watchId}", 
@@ -1254,7 +1255,7 @@ namespace SmartWatch.Core.Gps.Implementations
             // The heart-rate history range uses the same fixed timestamp format as the location
             // history.
             return await apiService.ExecutePostAsync<Response<IEnumerable<HeartRate>>>($"{ApiStrings.HeartRateHistory}/{watchId}", 
-                                                                                       new { timeFrom = timeFrom.ToString(DATE_TIME_FORMAT), timeTill = timeTill.ToString(DATE_TIME_FORMAT) }, 
+                                                                                       new { timeFrom = timeFrom.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture), timeTill = timeTill.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture) }, 
                                                                                        CreateAuthHeaders(session.Token));
         }
 
@@ -1301,12 +1302,12 @@ namespace SmartWatch.Core.Gps.Implementations
             if (session == null || string.IsNullOrWhiteSpace(session.Token))
                 throw new ArgumentNullException(nameof(session));
 
-            // The temperature history range is serialized with the same fixed format, for example
-            // "....-03-05T00:00:00.000Z" for midnight.
+            // The temperature history range is serialized in UTC with the same fixed format, for
+            // example "....-03-05T00:00:00.000Z" for midnight UTC.
             var request = new
             {
-                timeFrom = timeFrom.ToString(DATE_TIME_FORMAT), 
-                timeTill = timeTill.ToString(DATE_TIME_FORMAT)
+                timeFrom = timeFrom.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture), 
+                timeTill = timeTill.ToUniversalTime().ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture)
             };
 
             return await apiService.ExecutePostAsync<Response<IEnumerable<Temperature>>>($"{ApiStrings.TemperatureHistory}/{watchId}",
