@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using SmartWatch.Core.Watch.Common.Enums;
 
 namespace SmartWatch.Core.Gps.Implementations
@@ -33,8 +34,8 @@ namespace SmartWatch.Core.Gps.Implementations
                 object jsonObject = new
                 {
                     categoryType = "RB" + SampleType,
-                    startDate = StartDate.ToString(format),
-                    endDate = EndDate.ToString(format),
+                    startDate = StartDate.ToString(format, CultureInfo.InvariantCulture),
+                    endDate = EndDate.ToString(format, CultureInfo.InvariantCulture),
                     value = Item.JsonObject,
                     metadata = new { },
                     source = Source
@@ -166,7 +167,7 @@ namespace SmartWatch.Core.Gps.Implementations
                     activityType = 47;
                     break;
                 case SportType.Badminton:
-                    activityType = 13;
+                    activityType = 4;
                     break;
                 default:
                     activityType = 0;
