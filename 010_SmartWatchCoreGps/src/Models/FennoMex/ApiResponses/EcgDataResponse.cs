@@ -9,9 +9,9 @@ namespace SmartWatch.Core.Gps.Models.FennoMex.ApiResponses
         public EcgData Ecg { get; set; }
         public long EcgId { get; set; }
         /// <summary>
-        /// Reads and writes through State.Data, so State must be set first or this throws.
+        /// Reads and writes through State.Data; reading gives null while State is unset, and State must be set before writing or this throws.
         /// </summary>
-        public HealthStateResponse HealthState { get => State.Data; set => State.Data = value; }
+        public HealthStateResponse HealthState { get => State?.Data; set => State.Data = value; }
         public string Status { get; set; }
 
         public override string ToString()
