@@ -9,9 +9,9 @@ namespace SmartWatch.Core.Gps.Models.FennoMex.ApiResponses
     public class UploadResponseModel : IUploadResponse
     {
         [JsonProperty("requestId")]
-        public string RequestId { get; }
+        public string RequestId { get; private set; }
         [JsonProperty("status")]
-        public string StatusString { get; }
+        public string StatusString { get; private set; }
         /// <summary>
         /// True only for the exact text "completed", compared case-sensitively.
         /// </summary>
