@@ -96,8 +96,8 @@ namespace SmartWatch.Droid.Controls
                     AddView(children[i]);
 
                     // Counts the children added so far and moves to the next column after every
-                    // ColumnCount of them; ColumnCount must not be zero.
-                    if (ChildCount % ColumnCount == default(int) && ChildCount > default(int))
+                    // columns of them; columns must not be zero.
+                    if (ChildCount % columns == default(int) && ChildCount > default(int))
                     {
                         column++;
                         row = 0;
