@@ -104,12 +104,21 @@ namespace SmartWatch.Droid.Controls
             public void UpdateData(float[] newData)
             {
                 // Only the reference is stored here; it is copied into the vertex buffer at the
-                // end of OnDrawFrame, so it is drawn on the following frame.
+                // start of OnDrawFrame, so it is drawn on the next frame.
                 _data = newData;
             }
 
             public void OnDrawFrame(IGL10 gl)
             {
+                var data = _data;
+                if (data != null)
+                {
+                    // Clear resets position and limit only; Position(0) rewinds after Put so GL reads
+                    // from the start.
+                    _vertexData.Clear();
+                    _vertexData.Put(data).Position(0);
+                }
+
                 // Draw order is grid, trace, then border, so the border stays on top.
                 GLES20.GlClear(GLES20.GlColorBufferBit);
 
@@ -122,8 +131,8 @@ namespace SmartWatch.Droid.Controls
                 GLES20.GlLineWidth(3);
                 GLES20.GlVertexAttribPointer(_aPositionHandle, 2, GLES20.GlFloat, false, 0, _vertexData);
                 GLES20.GlUniform4f(_uColorHandle, 0.9f, 0.2f, 0.15f, 1f);
-                // Always draws 1500 vertices, the buffer's full capacity in points.
-                GLES20.GlDrawArrays(GLES20.GlLineStrip, 0, (int)_xAxisRange);
+                // Draws only the points supplied by the latest data set.
+                GLES20.GlDrawArrays(GLES20.GlLineStrip, 0, data == null ? 0 : data.Length / 2);
 
                 // Draws rectangle border.
                 GLES20.GlLineWidth(4);
@@ -131,11 +140,6 @@ namespace SmartWatch.Droid.Controls
                 GLES20.GlUniform4f(_uColorHandle, 0.7f, 0.7f, 0.7f, 1f);
                 GLES20.GlDrawArrays(GLES20.GlLineLoop, 0, 4);
                 GLES20.GlFlush();
-
-                // Clear resets position and limit only; Position(0) rewinds after Put so GL reads
-                // from the start.
-                _vertexData.Clear();
-                _vertexData.Put(_data).Position(0);
             }
 
             public void OnSurfaceChanged(IGL10 gl, int width, int height)
