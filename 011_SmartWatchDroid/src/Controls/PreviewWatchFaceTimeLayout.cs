@@ -66,7 +66,7 @@ namespace SmartWatch.Droid.Controls
                 if (watchTimeModel != null)
                 {
                     watchTimeModel.PropertyChanged += OnPropertiesChanged;
-                    UpdateView();
+                    OnPropertiesChanged(watchTimeModel, new PropertyChangedEventArgs(null));
                 }
             }
         }
