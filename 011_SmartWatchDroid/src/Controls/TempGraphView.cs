@@ -124,7 +124,7 @@ namespace SmartWatch.Droid.Controls
 
 		/// <summary>
 		/// A positive target sets Y to run from 0 to 110% of the target. For example, a target of
-		/// 20 gives a max of 22. UpdateData later overrides both Y bounds.
+		/// 20 gives a max of 22. UpdateData, run here as well, overrides both Y bounds once data is set.
 		/// </summary>
 		public float Target
 		{
@@ -140,6 +140,7 @@ namespace SmartWatch.Droid.Controls
 				}
 
 				UpdateTargetSeries();
+				UpdateData();
 			}
 		}
 
@@ -372,6 +373,9 @@ namespace SmartWatch.Droid.Controls
 				key = d1;
 				value = d2;
 				graphData.Add(new DataPoint(key, value));
+
+				//Check min data value
+				minData = Math.Min(value, minData);
              }
 
 			foreach (var kvp in DataMax)
@@ -386,13 +390,13 @@ namespace SmartWatch.Droid.Controls
             }
 			
 			//Configure Max Y
-			maxData = Math.Min(maxData + TemperatureHelper.TemperatureToCorrectUnit(0.5f), TemperatureHelper.TemperatureToCorrectUnit(42));
+			maxData = Math.Min(maxData + (TemperatureHelper.TemperatureToCorrectUnit(0.5f) - TemperatureHelper.TemperatureToCorrectUnit(0)), TemperatureHelper.TemperatureToCorrectUnit(42));
 			// The top is the largest max value plus 0.5, capped at 42. For example, a peak of 39.2
 			// gives 39.7. Values are in the display unit.
 			Viewport.SetMaxY(maxData);
 
 			//Configure Min Y
-			minData = Math.Min(minData - TemperatureHelper.TemperatureToCorrectUnit(0.5f), TemperatureHelper.TemperatureToCorrectUnit(35));
+			minData = Math.Min(minData - (TemperatureHelper.TemperatureToCorrectUnit(0.5f) - TemperatureHelper.TemperatureToCorrectUnit(0)), TemperatureHelper.TemperatureToCorrectUnit(35));
 			Viewport.SetMinY(minData);
 
             // The old series are removed before new ones are added, so that repeated updates don't
