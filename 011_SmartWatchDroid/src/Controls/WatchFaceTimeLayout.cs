@@ -36,8 +36,8 @@ namespace SmartWatch.Droid.Controls
         public WatchLayoutModel WatchTimeModel
         {
             get => watchTimeModel;
-            // The handler is moved from the old model to the new one. A null value throws when the
-            // handler is attached.
+            // The handler is moved from the old model to the new one. A null value leaves no handler
+            // attached.
             set
             {
                 if (watchTimeModel != null)
@@ -46,9 +46,12 @@ namespace SmartWatch.Droid.Controls
                 }
                 
                 watchTimeModel = value;
-                // If the model is set before OnFinishInflate has run, UpdateView uses child views
-                // that are still null.
-                watchTimeModel.PropertyChanged += OnPropertiesChanged;
+                // If the model is set before OnFinishInflate has run, UpdateView skips the update
+                // and OnFinishInflate applies the model once the child views are found.
+                if (watchTimeModel != null)
+                {
+                    watchTimeModel.PropertyChanged += OnPropertiesChanged;
+                }
                 UpdateView();
             }
         }
@@ -96,11 +99,12 @@ namespace SmartWatch.Droid.Controls
             lowerHeartRateImageView = root.FindViewById<ImageView>(Resource.Id.watch_face_time_layout_lower_heart_rate_image_view);
             
             AddView(root);
+            UpdateView();
         }
 
         private void UpdateView()
         {
-            if (watchTimeModel != null)
+            if (watchTimeModel != null && timeLayout != null)
             {
                 // Time is always aligned to the end edge. Both the End and Right rules are set so
                 // it works with both layout directions.
