@@ -43,6 +43,7 @@ namespace SmartWatch.Droid.Controls
 					Viewport.SetMaxY(_target + _target / 10);
 				}
 				UpdateTargetSeries();
+				UpdateData();
 			}
 		}
 
@@ -100,6 +101,10 @@ namespace SmartWatch.Droid.Controls
 			int horizontalLabelsColor = Color.White.ToArgb();
 			Color gridColor = Color.White;
 			_borderColor = Color.White.ToArgb();
+			_strokeColor = Color.Black;
+			_graphColor = Color.White;
+			_graphBackgroundColor = Color.Argb(100, 255, 255, 255);
+			_pointTextColor = _graphColor;
 
 			if (attrs != null)
 			{
