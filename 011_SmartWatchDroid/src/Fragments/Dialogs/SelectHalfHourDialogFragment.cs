@@ -58,8 +58,8 @@ namespace SmartWatch.Droid.Fragments.Dialogs
 
         private void OnChanged(object sender, NumberPicker.ValueChangeEventArgs e)
         {
-            // Stores step times index, for example index 5 with a 30-minute step gives 02:30.
-            ViewModel.Value.Param = TimeSpan.FromMinutes(ViewModel.Step.Minutes * e.NewVal);
+            // Stores start time plus step times index, for example index 5 with a 30-minute step gives 02:30 when MinValue is 00:00.
+            ViewModel.Value.Param = ViewModel.MinValue.Param + TimeSpan.FromMinutes(ViewModel.Step.Minutes * e.NewVal);
         }
     }
 }
