@@ -76,9 +76,9 @@ namespace SmartWatch.Droid.Fragments
         public override void OnViewCreated(View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);
-            // The GetAccounts check runs only below Android M. If the permission is denied, the
+            // The GetAccounts check runs only on Android M and later. If the permission is denied, the
             // screen is left through the activity's back press.
-            if (Build.VERSION.SdkInt < BuildVersionCodes.M)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 PermissionManager.Instance.CheckPermissions(Manifest.Permission.GetAccounts, result =>
                 {
