@@ -508,9 +508,9 @@ namespace SmartWatch.Droid.Fragments
             {
                 Logger.LogDebug("[PairInfoFragment][OnResume] check locations permitions");
 
-                // Both permissions are required here, on every API level, before location counts
-                // as granted.
-                if (PermissionManager.Instance.HasPermission(Android.Manifest.Permission.AccessFineLocation) && PermissionManager.Instance.HasPermission(Android.Manifest.Permission.AccessBackgroundLocation))
+                // Both permissions are required here before location counts as granted. Below API
+                // 29 background location does not exist, so fine location alone is enough there.
+                if (PermissionManager.Instance.HasPermission(Android.Manifest.Permission.AccessFineLocation) && ((int)Build.VERSION.SdkInt < 29 || PermissionManager.Instance.HasPermission(Android.Manifest.Permission.AccessBackgroundLocation)))
                 {
                     Logger.LogDebug("[PairInfoFragment][OnResume] location permition granted");
                     viewModel.IsLocationPermissionGranted = true;
