@@ -81,6 +81,7 @@ namespace SmartWatch.Droid.Fragments
             catch (Exception ex)
             {
                 Console.WriteLine("Create Surface View Failed: " + ex);
+                return;
             }
 
             // The option list is emptied and then given only QR_CODE, so the scan decodes QR codes
