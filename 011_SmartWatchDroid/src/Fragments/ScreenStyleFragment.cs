@@ -39,6 +39,7 @@ namespace SmartWatch.Droid.Fragments
             // Each start puts a new adapter on the list.
             View.FindViewById<MvxRecyclerView>(Resource.Id.DismissedRecyclerView).Adapter = _adapter;
             _adapter.SelectedItem = _viewModel.SelectedWatchFace;
+            _viewModel.PropertyChanged -= OnPropertyChanged;
             _viewModel.PropertyChanged += OnPropertyChanged;
         }
 
