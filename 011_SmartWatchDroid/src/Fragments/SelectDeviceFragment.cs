@@ -83,13 +83,19 @@ namespace SmartWatch.Droid.Fragments
         {
         }
 
+        public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
+        {
+            var holder = base.OnCreateViewHolder(parent, viewType);
+            // One Click handler is added when the holder is created; it selects the holder's
+            // current AdapterPosition.
+            holder.ItemView.Click += (s, e) => SelectIndex(holder.AdapterPosition);
+            return holder;
+        }
+
         public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
             base.OnBindViewHolder(holder, position);
             holder.ItemView.Selected = _selectedPosition == position;
-            // A new Click handler is added on every bind, so a recycled view can hold several;
-            // each one selects the holder's current AdapterPosition.
-            holder.ItemView.Click += (s, e) => SelectIndex(holder.AdapterPosition);
         }
 
         /// <summary>
