@@ -50,6 +50,7 @@ namespace SmartWatch.Droid.Implementaions
             logger.LogDebug($"[AndroidLocationManager][GetCurrentLocation] start...");
             LocationModel? currentLocationModel= null;
             Location? location = null;
+            Task? geocodeTask = null;
             // Signalled by the main-thread callback once its work is done; the background wait
             // below blocks for at most 10 s.
             EventWaitHandle resetEvent = new AutoResetEvent(false);
@@ -117,33 +118,48 @@ namespace SmartWatch.Droid.Implementaions
                             logger.LogDebug(
                                 $"[AndroidLocationManager][GetCurrentLocation] current location({currentLocationModel.LocationName}): [{currentLocationModel.Latitude},{currentLocationModel.Longitude},{currentLocationModel.Altitude}]");
                             var geocoder = new Geocoder(context, Java.Util.Locale.Default);
-                            try
+                            var foundLocation = location;
+                            var foundModel = currentLocationModel;
+                            geocodeTask = Task.Run(() =>
                             {
-                                // The geocoder may throw when it is unavailable or offline; the
-                                // location is then saved without a name.
-                                var addresses = geocoder.GetFromLocation(location.Latitude,
-                                    location.Longitude, 1);
-                                if (addresses.Count > 0)
+                                try
                                 {
-                                    currentLocationModel.LocationName = addresses[0]?.Locality;
+                                    // The geocoder may throw when it is unavailable or offline; the
+                                    // location is then saved without a name.
+                                    var addresses = geocoder.GetFromLocation(foundLocation.Latitude,
+                                        foundLocation.Longitude, 1);
+                                    if (addresses.Count > 0)
+                                    {
+                                        foundModel.LocationName = addresses[0]?.Locality;
+                                    }
                                 }
-                            }
-                            catch
-                                (Exception
-                                    exception)
-                            {
-                                logger.LogError("[AndroidLocationManager][GetCurrentLocation] can't get location name");
-                                logger.LogError("[AndroidLocationManager][GetCurrentLocation] exception: " +
-                                                exception.Message);
-                            }
+                                catch
+                                    (Exception
+                                        exception)
+                                {
+                                    logger.LogError("[AndroidLocationManager][GetCurrentLocation] can't get location name");
+                                    logger.LogError("[AndroidLocationManager][GetCurrentLocation] exception: " +
+                                                    exception.Message);
+                                }
 
-                            var locationWithDate = new LocationWithDateModel
-                            {
-                                LocationModel = currentLocationModel,
-                                DateTime = DateTime.Now
-                            };
-                            dataManager.SaveLocationWithDate(locationWithDate);
-                            LocationUpdated?.Invoke(this, locationWithDate);
+                                new Handler(Looper.MainLooper).Post(() =>
+                                {
+                                    try
+                                    {
+                                        var locationWithDate = new LocationWithDateModel
+                                        {
+                                            LocationModel = foundModel,
+                                            DateTime = DateTime.Now
+                                        };
+                                        dataManager.SaveLocationWithDate(locationWithDate);
+                                        LocationUpdated?.Invoke(this, locationWithDate);
+                                    }
+                                    catch (Exception e)
+                                    {
+                                        logger.LogError($"[AndroidLocationManager][GetCurrentLocation] exception: {e.Message}");
+                                    }
+                                });
+                            });
                         }
 
                     });
@@ -164,7 +180,15 @@ namespace SmartWatch.Droid.Implementaions
                 // reached, and the caller waits the full 10 s.
                 resetEvent.Set();
             });
-            await Task.Run(() => resetEvent.WaitOne(TimeSpan.FromSeconds(10)));
+            await Task.Run(() =>
+            {
+                var stopwatch = System.Diagnostics.Stopwatch.StartNew();
+                if (resetEvent.WaitOne(TimeSpan.FromSeconds(10)))
+                {
+                    var remaining = TimeSpan.FromSeconds(10) - stopwatch.Elapsed;
+                    geocodeTask?.Wait(remaining > TimeSpan.Zero ? remaining : TimeSpan.Zero);
+                }
+            });
             return currentLocationModel;
         }
 
@@ -187,29 +211,35 @@ namespace SmartWatch.Droid.Implementaions
                 logger.LogDebug(
                     $"[AndroidLocationManager][GetCurrentLocation] current location({currentLocationModel.LocationName}): [{currentLocationModel.Latitude},{currentLocationModel.Longitude},{currentLocationModel.Altitude}]");
                 var geocoder = new Geocoder(context, Java.Util.Locale.Default);
-                try
+                Task.Run(() =>
                 {
-                    var addresses = geocoder.GetFromLocation(location.Latitude,
-                        location.Longitude, 1);
-                    if (addresses.Count > 0)
+                    try
                     {
-                        currentLocationModel.LocationName = addresses[0]?.Locality;
+                        var addresses = geocoder.GetFromLocation(location.Latitude,
+                            location.Longitude, 1);
+                        if (addresses.Count > 0)
+                        {
+                            currentLocationModel.LocationName = addresses[0]?.Locality;
+                        }
                     }
-                }
-                catch
-                    (Exception
-                        ex)
-                {
-                    logger.LogError($"[AndroidLocationManager][OnLocationChanged] exсeption: {ex} message {ex.Message}");
-                }
+                    catch
+                        (Exception
+                            ex)
+                    {
+                        logger.LogError($"[AndroidLocationManager][OnLocationChanged] exсeption: {ex} message {ex.Message}");
+                    }
 
-                var locationWithDate = new LocationWithDateModel
-                {
-                    LocationModel = currentLocationModel,
-                    DateTime = DateTime.Now
-                };
-                dataManager.SaveLocationWithDate(locationWithDate);
-                LocationUpdated?.Invoke(this, locationWithDate);
+                    new Handler(Looper.MainLooper).Post(() =>
+                    {
+                        var locationWithDate = new LocationWithDateModel
+                        {
+                            LocationModel = currentLocationModel,
+                            DateTime = DateTime.Now
+                        };
+                        dataManager.SaveLocationWithDate(locationWithDate);
+                        LocationUpdated?.Invoke(this, locationWithDate);
+                    });
+                });
             }
 
             logger.LogDebug($"[AndroidLocationManager][OnLocationChanged] start...");
