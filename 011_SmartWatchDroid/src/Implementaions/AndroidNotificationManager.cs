@@ -255,10 +255,10 @@ namespace SmartWatch.Droid.Implementaions
                 intent.PutExtra("OpenPage", typeof(SplashScreenActivity).ToString());
             }
 
-            // Request code is always 0 and UpdateCurrent is set, so every notification shares one
-            // PendingIntent and the latest extras overwrite earlier ones; tapping an older
-            // notification opens the most recent target.
-            var pendingIntent = PendingIntent.GetActivity(context, 0, intent, PendingIntentFlags.Mutable | PendingIntentFlags.UpdateCurrent);
+            // The notification id is used as the request code, so each notification keeps its own
+            // PendingIntent and extras; an auto id is taken here (pre-increment, the first is 11).
+            notificationId = notificationId ?? ++notificationCount;
+            var pendingIntent = PendingIntent.GetActivity(context, (int)notificationId, intent, PendingIntentFlags.Mutable | PendingIntentFlags.UpdateCurrent);
             NotificationManager notificationManager = null;
             var alarmSound = RingtoneManager.GetDefaultUri(RingtoneType.Notification);
             var builder = new AndroidX.Core.App.NotificationCompat.Builder(context, channelId)
