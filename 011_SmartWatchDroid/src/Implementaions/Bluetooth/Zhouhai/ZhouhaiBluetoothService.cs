@@ -88,6 +88,7 @@ namespace SmartWatch.Droid.Implementaions.Bluetooth.Zhouhai
             if (device is ZhouhaiBluetoothDevice zhDevice)
             {
                 device = zhDevice;
+                connectedDevice = zhDevice;
 
                 ConnectDevice(zhDevice);
                 return device;
@@ -320,6 +321,7 @@ namespace SmartWatch.Droid.Implementaions.Bluetooth.Zhouhai
         void IConnectorListener.OnConnectFailed()
         {
             logger.LogDebug($"[ZhouhaiBluetoothService][OnConnectFailed] start...");
+            isReconnect = false;
 
             if (connectedDevice == null)
             {
@@ -336,6 +338,7 @@ namespace SmartWatch.Droid.Implementaions.Bluetooth.Zhouhai
         void IConnectorListener.OnDisconnect()
         {
             logger.LogDebug($"[ZhouhaiBluetoothService][OnDisconnect] start...");
+            isReconnect = false;
 
             if (connectedDevice == null)
             {
@@ -430,8 +433,8 @@ namespace SmartWatch.Droid.Implementaions.Bluetooth.Zhouhai
             logger.LogDebug($"[ZhouhaiBluetoothService][ConnectDevice] start...");
 
             // While a TryConnectDevice attempt is outstanding, further connect requests return
-            // here without touching the service. The flag is cleared only by DeinitializeAsync and
-            // BtOff; no connector callback in this class resets it.
+            // here without touching the service. The flag is cleared by DeinitializeAsync, BtOff
+            // and the OnConnectFailed and OnDisconnect callbacks.
             if (isReconnect == true)
             {
                 logger.LogDebug($"[ZhouhaiBluetoothService][ConnectDevice] connecting now");
