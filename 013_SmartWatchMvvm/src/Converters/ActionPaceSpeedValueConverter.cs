@@ -40,9 +40,9 @@ namespace SmartWatch.Mvvm.Converters
             // Reads the user's unit setting; the result is used through .Value, so a missing
             // config or setting throws here.
             var distanceSystem = Mvx.IoCProvider.Resolve<ICultureConfig>()?.UnitModel.Distance;
-            // For Music the value is treated as a distance and shown with two decimals, for
-            // example 5000 gives 5.00 or 3.11 in imperial.
-            if (actionUnit == SportType.Music)
+            // For speed-type sports (all but Run, Walk and Other) the value is treated as a
+            // distance and shown with two decimals, for example 5000 gives 5.00 or 3.11 in imperial.
+            if (actionUnit != SportType.Run && actionUnit != SportType.Walk && actionUnit != SportType.Other)
             {
                 var result = 0f;
                 result = pace / 1000f;
