@@ -41,8 +41,8 @@ namespace SmartWatch.Mvvm.Implementations
         /// </summary>
         public CultureConfig(IDataManager dataManager)
         {
-            // Any exception while loading or saving is swallowed, which can leave
-            // DateTimeFormatModel null and make the format methods below throw.
+            // Any exception while loading or saving is swallowed; a missing date/time format
+            // then falls back to the defaults without saving them.
             try
             {
                 this.dataManager = dataManager;
@@ -60,6 +60,13 @@ namespace SmartWatch.Mvvm.Implementations
             }
             catch
             {
+                if (dateTimeFormatModel == null)
+                    dateTimeFormatModel = new DateTimeFormatModel
+                    {
+                        StartOfWeek = StartOfWeek.Monday,
+                        TimeFormat = TimeFormat._24h,
+                        DateFormat = DateFormat.dd_MM
+                    };
             }
         }
 
