@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -282,9 +283,9 @@ namespace SmartWatch.Mvvm.Implementations
             // Workouts with no calories are dropped.
             var newMovements = args.Where(s => s.Date > movementEcgDateUpdate && s.Calories > 0).ToList();
 
-            // The marker moves forward before the upload, so if the upload fails these workouts
-            // are not sent again.
-            dataManager.SaveLastEcgMovementUpdateDate(DateTime.Now);
+            // The marker moves forward only after a successful upload, so workouts from a failed
+            // upload are sent again.
+            var movementUpdateDate = DateTime.Now;
 
             var actionSamples = new List<Sample<ISampleData>>();
 
@@ -321,10 +322,12 @@ namespace SmartWatch.Mvvm.Implementations
 
             if(latestSamples.Count() > 0){
                 // The batch is dated by its latest sample, because the list is sorted ascending.
-                var result = await fennoMexService.UploadEcgData(gpsWatchesManager.Session, DeviceID, new [] { new { starts = latestSamples.Last().StartDate.ToString(DateFormat), data = healthSamples } });
+                var result = await fennoMexService.UploadEcgData(gpsWatchesManager.Session, DeviceID, new [] { new { starts = latestSamples.Last().StartDate.ToString(DateFormat, CultureInfo.InvariantCulture), data = healthSamples } });
   
                 if (result.Code == ResponseCode.Success)
                 {
+                    dataManager.SaveLastEcgMovementUpdateDate(movementUpdateDate);
+
                     // Physical rows that were sent are deleted, so height and weight go out once
                     // after each change.
                     await repository.RemovePhysicalAsync();
@@ -535,7 +538,7 @@ namespace SmartWatch.Mvvm.Implementations
             }
             
             var result = await fennoMexService.UploadEcgData(gpsWatchesManager.Session, DeviceID, new [] { new { 
-                                                                                                starts= ecgRequestObject.StartDate.ToString(DateFormat),
+                                                                                                starts= ecgRequestObject.StartDate.ToString(DateFormat, CultureInfo.InvariantCulture),
                                                                                                 data = (object)ecgRequestObject.JsonObject,
                                                                                                 healthData = samples
                                                                                                 } });
@@ -544,10 +547,16 @@ namespace SmartWatch.Mvvm.Implementations
             
             if (result != null && result.Code == ResponseCode.Success)
             {
+                // A success response without an EcgId returns before the row is saved, so the
+                // reading stays InitialUploading and is sent again on the next try.
+                if (result.Data?.FirstOrDefault()?.EcgId == null)
+                {
+                    logger.LogError("[ECGManager][UploadECG] No EcgID recieved from remote");
+                    return;
+                }
+
                 ecg.State = EcgProcessingState.WaitingForResult;
 
-                // A success response without an EcgId throws before the row is saved, so the
-                // reading stays InitialUploading and is sent again on the next try.
                 ecg.Id = result.Data?.FirstOrDefault()?.EcgId ?? throw new Exception("[ECGManager][UploadECG] No EcgID recieved from remote");
 
                 // The saved Id is the remote EcgId, which CheckStateForECG later uses to match
@@ -609,7 +618,7 @@ namespace SmartWatch.Mvvm.Implementations
                 {   
                     // The health state is dated one second after the reading ends, so in the
                     // descending history it appears just above its measurement.
-                    res.HealthState.Date = r.EndDate.AddSeconds(1) ;
+                    if (res.HealthState != null) res.HealthState.Date = r.EndDate.AddSeconds(1) ;
                     r.HealthState = StateTableFrom(res.HealthState);
                     await repository.PutECGMeasurementAsync(r);
                 }
