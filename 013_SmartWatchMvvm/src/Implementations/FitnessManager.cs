@@ -481,7 +481,7 @@ namespace SmartWatch.Mvvm.Implementations
                 var sports = await _dataManager.LoadActionsHistoryAsync();
 
                 // This enumerates sports before the null check further down.
-                if (Logger.isLogEnabled)
+                if (Logger.isLogEnabled && sports != null)
                 {
                     foreach (var session in sports)
                     {
@@ -562,9 +562,9 @@ namespace SmartWatch.Mvvm.Implementations
 
                             if (result.IsSuccess)
                             {
-                                // endTime is from the last session in the loop, even when that
-                                // session was rejected as invalid and not added to the list.
-                                _dataManager.SetLastFitnessSportSyncDateTime(endTime.Value);
+                                // The saved date is the end of the last session added to the
+                                // list, so a rejected session does not move it back.
+                                _dataManager.SetLastFitnessSportSyncDateTime(fitnessSportsList.Last().ToDate);
                             }
                             else
                             {
@@ -625,14 +625,15 @@ namespace SmartWatch.Mvvm.Implementations
                                     _logger.LogDebug($"[SyncSportsAsync] can't send sport: {{FromDate}}-{{ToDate}}({{SportType}})", fitnessSport.FromDate, fitnessSport.ToDate, fitnessSport.SportType);
 
                                     // The loop stops on a failed result so that the saved sync
-                                    // date never passes an unsent session. An exception instead is
-                                    // logged and the loop goes on to the next session.
+                                    // date never passes an unsent session. An exception is also
+                                    // logged and stops the loop.
                                     break;
                                 }
                             }
                             catch
                             {
                                 _logger.LogError($"[SyncSportsAsync] Exception. can't send sport: {{FitnessSportFromDat}}-{{FitnessSportToDate}}({{FitnessSportSportType}})", fitnessSport.FromDate, fitnessSport.ToDate, fitnessSport.SportType);
+                                break;
                             }
                         }
                     }
