@@ -174,7 +174,7 @@ namespace SmartWatch.Mvvm.Implementations
         {
             var response = await accountService.ResetPasswordAsync(email, culture);
 
-            return response.Code;
+            return response?.Code ?? ResponseCode.InternalError;
         }
 
         public async Task<ResponseCode> ConfirmResetPasswordAsync(string email, string temporaryPassword, string newPassword)
@@ -194,15 +194,15 @@ namespace SmartWatch.Mvvm.Implementations
             {
                 var response = await gpsService.AddWatchAsync(Session, name, code);
                 // The WatchesList null check matters because SyncWatches can set the list to null.
-                // LinkSharedWatchAsync has no such check.
-                if (response.Data != null && WatchesList != null)
+                // LinkSharedWatchAsync starts a new list in that case.
+                if (response?.Data != null && WatchesList != null)
                 {
                     lock (WatchesList)
                     {
                         WatchesList.Add(GpsWatch.FromWath(response.Data));
                     }
                 }
-                return (response.Code, response.Data);
+                return (response?.Code ?? ResponseCode.InternalError, response?.Data);
             }
             return (ResponseCode.Unauthorized, null);
         }
@@ -214,6 +214,10 @@ namespace SmartWatch.Mvvm.Implementations
                 var response = await gpsService.LinkSharedWatchAsync(Session, code);
                 if (response.Data != null)
                 {
+                    if (WatchesList == null)
+                    {
+                        WatchesList = new List<GpsWatch>();
+                    }
                     lock (WatchesList)
                     {
                         WatchesList.Add(GpsWatch.FromWath(response.Data));
@@ -409,9 +413,9 @@ namespace SmartWatch.Mvvm.Implementations
                 await SaveWatchSettings(watch.Settings);
             }
 
-            // Returns the server data even when the code was not Success. It throws if the
+            // Returns the server data even when the code was not Success. It returns null if the
             // response itself is null.
-            return response.Data;
+            return response?.Data;
         }
 
         public async Task SaveWatchSettings(IWatchSettings watchSettings)
@@ -822,7 +826,7 @@ namespace SmartWatch.Mvvm.Implementations
         public async Task<bool> UpdateRegionalSettings(IGpsWatch watch, RegionalSettings regionalSettings)
         {
             var response = await gpsService.SetRegionalSettingsAsync(Session, watch.Id, regionalSettings);
-            var isSuccess = response.Code == ResponseCode.Success;
+            var isSuccess = response?.Code == ResponseCode.Success;
             if (isSuccess)
             {
                 await SyncWatchSettings(watch);
@@ -1122,13 +1126,13 @@ namespace SmartWatch.Mvvm.Implementations
         public async Task<ResponseCode> RequestCurrentHeartRateAsync(IGpsWatch watch)
         {
             var response = await gpsService.RequestCurrentHeartRateAsync(Session, watch.Id);
-            if (response.Code == ResponseCode.Success)
+            if (response?.Code == ResponseCode.Success)
             {
                 // On success, settings are re-synced so the stored copy reflects the request.
                 await SyncWatchSettings(watch);
             }
 
-            return response.Code;
+            return response?.Code ?? ResponseCode.InternalError;
         }
 
         public async Task<HistoryHeartRateModel> GetLastHeartRateAsync(IGpsWatch watch)
@@ -1161,7 +1165,7 @@ namespace SmartWatch.Mvvm.Implementations
                 heartRateSettings.MaxValue,
                 heartRateSettings.Interval);
 
-            var isSuccess = response.Code == ResponseCode.Success;
+            var isSuccess = response?.Code == ResponseCode.Success;
             if (isSuccess)
             {
                 await SyncWatchSettings(watch);
@@ -1350,12 +1354,12 @@ namespace SmartWatch.Mvvm.Implementations
         public async Task<ResponseCode> RequestCurrentTemperatureAsync(IGpsWatch watch)
         {
             var response = await gpsService.RequestCurrentTemperatureAsync(Session, watch.Id);
-            if (response.Code == ResponseCode.Success)
+            if (response?.Code == ResponseCode.Success)
             {
                 await SyncWatchSettings(watch);
             }
 
-            return response.Code;
+            return response?.Code ?? ResponseCode.InternalError;
         }
 
         public async Task<HistoryTemperatureModel> GetLastTemperatureAsync(IGpsWatch watch)
