@@ -93,8 +93,8 @@ namespace SmartWatch.Mvvm.Models
         }
 
         /// <summary>
-        /// Field-by-field copy for editing. Days is the same dictionary object, so changing a day
-        /// in the copy also changes it in the source.
+        /// Field-by-field copy for editing. Days gets its own dictionary, so changing a day
+        /// in the copy leaves the source as it is.
         /// </summary>
         public DoNotDisturbModel Copy()
         {
@@ -105,7 +105,7 @@ namespace SmartWatch.Mvvm.Models
                 IsUserInteractionEnable = IsUserInteractionEnable,
                 StartTime = StartTime,
                 EndTime = EndTime,
-                Days = Days
+                Days = Days == null ? null : new Dictionary<DayOfWeek, bool>(Days)
             };
         }
     }
