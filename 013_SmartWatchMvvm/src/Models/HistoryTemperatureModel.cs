@@ -16,5 +16,10 @@ namespace SmartWatch.Mvvm.Models
             hashCode = hashCode * -1521134295 + Temperature.GetHashCode();
             return hashCode;
         }
+
+        public override bool Equals(object obj)
+        {
+            return obj is HistoryTemperatureModel other && Date == other.Date && Temperature.Equals(other.Temperature);
+        }
     }
 }
