@@ -208,7 +208,7 @@ namespace SmartWatch.Mvvm.Models
             }
             set
             {
-                if (_customStepLength == value) return;
+                if (_customStepLength == value && !IsAutoStep) return;
                 // When auto mode is on, writing back the calculated value (for example from a
                 // two-way binding) is ignored. This keeps auto mode from being switched off by
                 // accident.

@@ -100,6 +100,30 @@ namespace SmartWatch.Tests.BluetoothSettings2
             Assert.Equal(131, app.Bracelet.CalibrationSystolic);
         }
 
+        [Fact]
+        public void AStepLengthTypedAgainAfterAutoModeTurnsAutoModeOff()
+        {
+            var parameters = OpenParameters();
+            var stepLength = BtPage.Show<SelectStepLengthViewModel>(app, parameters.StepLengthCommand);
+            app.Type(stepLength, Resource.Id.stepLengthEditText, "90");
+            app.Click(stepLength, Resource.Id.bsOkButton);
+
+            stepLength = BtPage.Show<SelectStepLengthViewModel>(app, parameters.StepLengthCommand);
+            app.Click(stepLength, Resource.Id.autoStepLengthSwitch);
+            Assert.True(app.Phone.OnMainThread(() => app.Find<Switch>(stepLength, Resource.Id.autoStepLengthSwitch).Checked));
+            app.Click(stepLength, Resource.Id.bsOkButton);
+
+            stepLength = BtPage.Show<SelectStepLengthViewModel>(app, parameters.StepLengthCommand);
+            app.Type(stepLength, Resource.Id.stepLengthEditText, "90");
+            Assert.False(app.Phone.OnMainThread(() => app.Find<Switch>(stepLength, Resource.Id.autoStepLengthSwitch).Checked));
+            app.Click(stepLength, Resource.Id.bsOkButton);
+            app.Phone.Back();
+            app.Settle();
+
+            var saved = app.Resolve<IDataManager>().LoadPhysicalPatametersModel();
+            Assert.Equal((90, false), (saved.StepLength, saved.IsAutoStep));
+        }
+
         /// <summary>
         /// The cycle settings show only for a woman with a watch that has the woman calendar (SW74, SW75, SW79...), not
         /// for the SB75 stand-in: the screen is opened with its command; the rest is done on its views.
