@@ -103,8 +103,8 @@ namespace SmartWatch.Mvvm.ViewModels
 			dialogManager = applicationManager.DialogManager;
 
 			_localizationManager = Mvx.IoCProvider.Resolve<ILocalizationManager>();
-			// The subscription keeps this instance reachable from the localization manager while
-			// it lives, so the finalizer below is not reached while the manager is still alive.
+			// The subscription keeps this instance reachable from the localization manager until
+			// the view is destroyed, so the finalizer below is not reached before then.
 			_localizationManager.LanguageChanged += OnLanguageChanged;
 		}
 
@@ -169,6 +169,13 @@ namespace SmartWatch.Mvvm.ViewModels
 			// Records the visible view model on the shared presenter so other code can find the
 			// current screen.
 			MvvmSystem.Statics.ViewModelPresenterInstance.CurrentViewModel = this;
+		}
+
+		public override void ViewDestroy(bool viewFinishing = true)
+		{
+			if (viewFinishing && _localizationManager != null)
+				_localizationManager.LanguageChanged -= OnLanguageChanged;
+			base.ViewDestroy(viewFinishing);
 		}
 
 	}
