@@ -120,7 +120,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
             }
         }
 
-        public bool EcgAvailable => IsConnected && Features.Contains(Feature.ECG);
+        public bool EcgAvailable => IsConnected && Features?.Contains(Feature.ECG) == true;
 
         public IMvxAsyncCommand StepsCommand => _stepsCommand ?? (_stepsCommand = new MvxAsyncCommand(OnStepsClick));
 
