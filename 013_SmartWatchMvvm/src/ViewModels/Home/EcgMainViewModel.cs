@@ -133,9 +133,9 @@ namespace SmartWatch.Mvvm.ViewModels.Home
             // example, To = 5 March 00:00 gives 5 March 23:59:59.
             var to = ToDateTime.AddDays(1).AddSeconds(-1);
 
-            ECGDatas = datas.Where(x => x.Date >= FromDateTime && x.Date <= to);
+            datas.ToList().ForEach(x => x.Date = x.Date.ToLocalTime());
 
-            ECGDatas.ToList().ForEach(x => x.Date = x.Date.ToLocalTime());
+            ECGDatas = datas.Where(x => x.Date >= FromDateTime && x.Date <= to).ToList();
         }
 
         private async Task StartNewMeasurement()
