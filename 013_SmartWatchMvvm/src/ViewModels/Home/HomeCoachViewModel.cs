@@ -442,14 +442,14 @@ namespace SmartWatch.Mvvm.ViewModels.Home
         private void UpdateActions(IEnumerable<CoachHistoryEventModel> events)
         {
             // Events are copied so setting IsLast does not change the items held by ecgManager.
-            var lastActions = events?.Where(x => x.Date.Date == DateTime.Today.Date).Where(x => !x.HasParamsWithoutAdvice).Select(x => x.Copy());
-            // The query is lazy, so each LastOrDefault runs it again and yields a new copy; the
-            // item flagged is not one later enumeration of TodayEvents returns.
+            var lastActions = events?.Where(x => x.Date.Date == DateTime.Today.Date).Where(x => !x.HasParamsWithoutAdvice).Select(x => x.Copy()).ToList();
+            // The copies are built once, so the item flagged is the one later enumeration of
+            // TodayEvents returns.
             if (lastActions?.LastOrDefault() != null)
             {
                 lastActions.LastOrDefault().IsLast = true;
             }
-            // A new query object each time, so the Equals check in the setter never short-circuits
+            // A new list each time, so the Equals check in the setter never short-circuits
             // and the list is always raised.
             TodayEvents = lastActions;
         }
