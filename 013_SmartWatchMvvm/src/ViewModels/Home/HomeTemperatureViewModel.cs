@@ -43,6 +43,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 		/// it.
 		/// </summary>
 		private float _lastKnownTemperature;
+		private float _lastStoredTemperature;
 		private DateTime _badResponsesStartedAt = DateTime.MinValue;
 		private bool _waitingForNewTemp;
 		private bool _isRegisteringBadResponses;
@@ -239,6 +240,12 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 			// lost.
 			watchManager.TemperatureInfoUpdated += WatchManager_TemperatureInfoUpdated;
 
+			if (IsConnected && IsMeasuring)
+			{
+				watchManager.ConnectedDevice?.CommandService?.StartMeasureTemperature();
+				StartNewAlertMonitor();
+			}
+
 			await ReloadData();
 		}
 		public override void ViewDisappearing()
@@ -252,6 +259,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 			{
 				watchManager.ConnectedDevice?.CommandService?.StopMeasureTemperature();
 			}
+			_alertMonitorCancellationTokenSource?.Cancel();
 		}
 		#endregion
 		#region Protected methods
@@ -307,7 +315,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 				.Where(x => x.Date >= DateTime.Now.Date && x.Date < DateTime.Now.Date.AddDays(1))?
 				.OrderByDescending(x => x.Date.Ticks);
 
-			Log.LogDebug($"[HomeTemperatureViewModel][ReloadData] Loaded historical info, at {DateTime.Now}. Total data: {heartRateItems.Count()} items, last measured at: {heartRateItems?.FirstOrDefault()?.Date ?? DateTime.MinValue}");
+			Log.LogDebug($"[HomeTemperatureViewModel][ReloadData] Loaded historical info, at {DateTime.Now}. Total data: {heartRateItems?.Count() ?? 0} items, last measured at: {heartRateItems?.FirstOrDefault()?.Date ?? DateTime.MinValue}");
 
 			// With no readings today, the previous list and summary values are left as they were.
 			if (heartRateItems?.Any() != true) { return; }
@@ -319,6 +327,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 					Temperature = TemperatureHelper.TemperatureToCorrectUnit(x.Temperature),
 					TemperatureFormat = TemperatureFormat
 				});
+			_lastStoredTemperature = heartRateItems.First().Temperature;
 
 			// While measuring, live readings own Temperature and LastMeasuredDate, so only the
 			// list is refreshed here.
@@ -425,7 +434,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 			_alertMonitorCancellationTokenSource?.Cancel();
 
 			// Returns the display to the newest stored reading of today.
-			SetTemperature(TemperatureItems?.First()?.Temperature ?? 0f);
+			SetTemperature(TemperatureItems != null ? _lastStoredTemperature : 0f);
 			LastMeasuredDate = TemperatureItems?.First()?.Date ?? DateTime.MinValue;
 
 			return Task.CompletedTask;
