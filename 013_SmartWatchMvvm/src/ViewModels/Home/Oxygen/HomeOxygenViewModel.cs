@@ -239,10 +239,9 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Oxygen
                 var lastMeasurement = oxygenArray.LastOrDefault();
                 var lastMeasurementDate = lastMeasurement?.Date;
 
-                // Lifted comparison: false when either date is null, so a history batch never
-                // replaces the current reading until one has been set by Initialize or a live
-                // update, and an empty batch changes nothing.
-                if (lastMeasurementDate > CurrentBloodOxygenDate) UpdateCurrentMeasurement(lastMeasurement.SpO2, lastMeasurementDate.Value);
+                // A batch reading replaces the current one when it is newer or when no reading has
+                // been set yet, and an empty batch changes nothing.
+                if (lastMeasurementDate.HasValue && (CurrentBloodOxygenDate == null || lastMeasurementDate > CurrentBloodOxygenDate)) UpdateCurrentMeasurement(lastMeasurement.SpO2, lastMeasurementDate.Value);
             }
         }
 
@@ -260,13 +259,18 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Oxygen
             watchManager.StartCheckOxygen();
 
             IsBusy = true;
-            // The callback runs on a thread-pool thread, so StopMeasuring, the IsBusy change and
-            // the interaction are raised off the UI thread after 60000 ms. The timer fires once
+            // The callback runs on a thread-pool thread, so StopMeasuring is dispatched to the UI
+            // thread after 60000 ms, and only for the timer still current. The timer fires once
             // because the period is Timeout.Infinite.
-            _measuringTimeoutTimer = new Timer((_) =>
+            Timer timer = null;
+            timer = new Timer((_) =>
             {
-                StopMeasuring();
+                InvokeOnMainThreadAsync(() =>
+                {
+                    if (_measuringTimeoutTimer == timer) StopMeasuring();
+                });
             }, null, MeasuringTimeoutMilliseconds, Timeout.Infinite);
+            _measuringTimeoutTimer = timer;
 
             MeasuringStartedInteraction.Raise();
         }
@@ -286,8 +290,8 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Oxygen
         private void FinishMeasuring()
         {
             // Disposing first keeps a pending timeout from stopping a later measurement. Disposal
-            // does not cancel a callback that has already started, so StopMeasuring may still run
-            // once more.
+            // does not cancel a callback that has already started, but that callback only stops
+            // the timer it belongs to.
             _measuringTimeoutTimer?.Dispose();
             _measuringTimeoutTimer = null;
 
