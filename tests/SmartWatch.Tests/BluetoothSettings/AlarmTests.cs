@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using Com.Zjw.Zhbraceletsdk.Bean;
+using SmartWatch.Core.Watch.Abstractions;
 using SmartWatch.Core.Watch.Common.Enums;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.Models;
@@ -61,6 +63,25 @@ namespace SmartWatch.Tests.BluetoothSettings
             app.ClickRow(settings, Resource.Id.alarmsList, 1, Resource.Id.alarmEnableSwitch);
             app.Phone.Back();
             Assert.True(app.WaitFor(() => app.Bracelet.Settings.Alarms[1].Enable), "the switched-on alarm did not reach the watch");
+        }
+
+        [Fact]
+        public void AnAlarmDueInAFewMinutesSwitchedOffIsSwitchedOffOnTheWatch()
+        {
+            var watchManager = app.Resolve<IWatchManager>();
+            OpenBtPage(app);
+            var time = WholeMinutesFromNow(3);
+            app.Bracelet.Settings.Alarms[0] = new AlarmBean { Enable = true, Time = (int)time.TotalMinutes, Week = 127 };
+            app.Bracelet.IsOn = false;
+            Assert.True(app.WaitFor(() => !watchManager.IsConnected));
+            var page = OpenBtPage(app);
+            Assert.True(app.WaitFor(() => watchManager.Alarms.First().IsEnable && watchManager.Alarms.First().AlarmTime == time));
+
+            var settings = app.Click<AlarmSettingsViewModel>(page, Resource.Id.alarmButton);
+            app.ClickRow(settings, Resource.Id.alarmsList, 0, Resource.Id.alarmEnableSwitch);
+            AnswerAllDialogs();
+            app.Phone.Back();
+            Assert.True(app.WaitFor(() => !app.Bracelet.Settings.Alarms[0].Enable), "the switched-off alarm is still on on the watch");
         }
 
         [Theory]

@@ -139,7 +139,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             // Only alarms later today count; e.g. now 10:00, alarm 10:03 on Zhouhai is 3 min
             // ahead, under 5, so it is switched off. An alarm at 09:58 is treated as tomorrow and
             // passes.
-            if (alarmModel.AlarmTime > DateTime.Now.TimeOfDay &&
+            if (alarmModel.IsEnable &&
+                alarmModel.AlarmTime > DateTime.Now.TimeOfDay &&
                 alarmModel.AlarmTime - DateTime.Now.TimeOfDay < TimeSpan.FromMinutes(watchCompensationTime))
             {
                 alarmModel.IsEnable = false;
@@ -147,7 +148,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 applicationManager.DialogManager.ShowMessage(TextSource.GetText("AlarmNotSetTitleString"),
                     message, x => { }, DialogResult.Ok);
             }
-            else if (alarmModel.Days.Select(x => x.Value).Where(x => x).Count() == 0 &&
+            else if (alarmModel.IsEnable &&
+                     alarmModel.Days.Select(x => x.Value).Where(x => x).Count() == 0 &&
                      watchManager.ConnectedDevice?.Brand == BrandType.Zhouhai)
             {
                 alarmModel.IsEnable = false;
