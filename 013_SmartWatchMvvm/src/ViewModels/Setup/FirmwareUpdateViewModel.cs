@@ -289,8 +289,13 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             // Rebuilt on each appearance so analytics keys added by Add never collide with a
             // previous visit's entries.
             deviceInfo = new Dictionary<string, string>();
-            // Handlers are attached on every appearance and detached in ViewDestroy; a second
-            // ViewAppearing without ViewDestroy would attach them twice.
+            // Handlers are attached on every appearance and detached in ViewDestroy; each one is
+            // detached first so a second ViewAppearing without ViewDestroy attaches it only once.
+            firmwareManager.UpdateStateChanged -= OnUpdateStateChanged;
+            firmwareManager.UpdateProgressChanged -= OnUpdateProgressChanged;
+            firmwareManager.DownloadProgressChanged -= OnDownloadProgressChanged;
+            bluetoothManager.DeviceConnected -= OnDeviceConnected;
+            firmwareManager.FirmwareMacChanged -= OnFirmwareMacChanged;
             firmwareManager.UpdateStateChanged += OnUpdateStateChanged;
             firmwareManager.UpdateProgressChanged += OnUpdateProgressChanged;
             firmwareManager.DownloadProgressChanged += OnDownloadProgressChanged;
@@ -333,9 +338,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             {
                 try
                 {
-                    // Add throws if the resume branch already added this key, landing in the catch
-                    // and skipping Initialize.
-                    deviceInfo.Add(AnalyticsHelper.DEVICE_CONNECTED_KEY, watchManager.SavedDevice?.Name);
+                    // The indexer overwrites the key if the resume branch already added it.
+                    deviceInfo[AnalyticsHelper.DEVICE_CONNECTED_KEY] = watchManager.SavedDevice?.Name;
                     deviceInfo.Add(AnalyticsHelper.FIRMWARE_UPDATE_VERSION_KEY, CurrentVersion + "(" + hardwareVersion + ")");
                     analyticsService.SendEvent(AnalyticsHelper.FIRMWARE_INITIALIZE_START_EVENT, deviceInfo);
                     firmwareManager.Initialize(watchManager.SavedDevice, currentVersion);
@@ -351,6 +355,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         public override void ViewDestroy(bool viewFinishing = true)
         {
             base.ViewDestroy(viewFinishing);
+            StopProgressUpdateTimer();
             // Releases the sync lock taken when the update started, even if the timer never
             // stopped it.
             watchManager.UnlockSync();
@@ -446,7 +451,16 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 // not started here and starts only when the manager reports StartingUpdate.
                 UpdateState = UpdateStateType.StartingUpdate;
                 Progress = 0;
-                await firmwareManager.ResumeUpdateAsync();
+                try
+                {
+                    await firmwareManager.ResumeUpdateAsync();
+                }
+                catch (Exception ex)
+                {
+                    Log.LogDebug("[FirmwareUpdateViewModel][OnTryAgain] exception: " + ex.Message);
+                    StopProgressUpdateTimer();
+                    TryRepeatUpdate();
+                }
             }
         }
 
@@ -520,7 +534,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 case UpdateStateType.StartingUpdate:
                     // Repeated StartingUpdate events must not restart the timer, which would reset
                     // the stall clock.
-                    if (UpdateState != UpdateStateType.StartingUpdate)
+                    if (progressUpdateTimer == null)
                     {
                         StartProgressUpdateTimer();
                         UpdateState = UpdateStateType.StartingUpdate;
