@@ -150,8 +150,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             else if (e.PropertyName == nameof(PhysicalModel.Sex))
             {
                 var sex = PhysicalModel.Sex == GenderType.Female;
-                // Throws if no device has been saved.
-                var isFeature = watchManager.SavedDevice.Features.Contains(Feature.SupportWomanSettings);
+                // False if no device has been saved.
+                var isFeature = watchManager.SavedDevice?.Features.Contains(Feature.SupportWomanSettings) == true;
                 var isWomanCycleAvailableValue = sex && isFeature;
                 IsWomanCycleAvailable = isWomanCycleAvailableValue;
                 // A gender change resets the notification flag to match availability. This raises
