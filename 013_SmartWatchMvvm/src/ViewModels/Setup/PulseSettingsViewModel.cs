@@ -167,7 +167,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
             customModel.Value = new DialogParamModel<TimeSpan>(pulseSettings.Interval);
             // The interval limits depend on the brand. Teltezo allows 5 to 30 minutes in 5-minute
             // steps (6 choices); all others allow 10 to 60 minutes in 10-minute steps (6 choices).
-            if (watchManager.ConnectedDevice.Brand == BrandType.Teltezo)
+            if (watchManager.ConnectedDevice?.Brand == BrandType.Teltezo)
             {
                 customModel.MinValue = new DialogParamModel<TimeSpan>(TimeSpan.FromMinutes(5));
                 customModel.MaxValue = new DialogParamModel<TimeSpan>(TimeSpan.FromMinutes(30));
