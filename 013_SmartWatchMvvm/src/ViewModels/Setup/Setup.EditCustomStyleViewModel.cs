@@ -196,7 +196,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 // changing this order or delay changes what the watch receives between the two
                 // sends.
                 await Task.Delay(1500);
-                watchManager.SetWatchBackground(WatchFaceStyle.CustomBackground, watchLayout.ImageHeight,
+                watchManager.SetWatchBackground(WatchFaceStyle.CustomBackground, watchLayout.ImageWidth,
                     watchLayout.ImageHeight, watchLayout.AbbreviatedWidth, watchLayout.AbbreviatedHeight,
                     WatchFaceData.IsWatchFaceCircular(WatchName));
 
