@@ -90,9 +90,10 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         #region Private methods
         private void OnWatchesChanged(object sender, EventArgs e)
         {
-            // Unlike ViewAppearing this does not check for null, so a null Watches from the
-            // manager here would throw.
-            Watches = new MvxObservableCollection<IGpsWatch>(gsmWatchManager.Watches);
+            // As in ViewAppearing, a null Watches from the manager becomes an empty list.
+            Watches = gsmWatchManager.Watches != null
+                ? new MvxObservableCollection<IGpsWatch>(gsmWatchManager.Watches)
+                : new MvxObservableCollection<IGpsWatch>();
         }
         #endregion
     }
