@@ -197,6 +197,10 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         /// </summary>
         private async void OnStartFromClick()
         {
+            if (walkSettings == null)
+            {
+                return;
+            }
             DialogParamModel<TimeSpan?> timeSpan = await NavigationService.Navigate<SelectHourDialogViewModel, DialogParamModel<TimeSpan?>, DialogParamModel<TimeSpan?>>(new DialogParamModel<TimeSpan?>(walkSettings.StartFrom));
             if (timeSpan == null)
             {
@@ -213,6 +217,10 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         private async void OnEndAtClick()
         {
+            if (walkSettings == null)
+            {
+                return;
+            }
             DialogParamModel<TimeSpan?> timeSpan = await NavigationService.Navigate<SelectHourDialogViewModel, DialogParamModel<TimeSpan?>, DialogParamModel<TimeSpan?>>(new DialogParamModel<TimeSpan?>(walkSettings.EndAt));
             if (timeSpan == null)
             {
@@ -233,6 +241,10 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         /// </summary>
         private async void OnSedentaryClick()
         {
+            if (walkSettings == null)
+            {
+                return;
+            }
             IList<TimeSpan> values;
             try
             {
@@ -267,6 +279,10 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
         private async void OnDaysClick()
         {
+            if (walkSettings == null)
+            {
+                return;
+            }
             // The current Days dictionary is passed into the dialog, and the returned one replaces
             // it as a whole; null means cancelled.
             Dictionary<DayOfWeek, bool> days = await NavigationService.Navigate<MultiSelectDayOfWeekViewModel, Dictionary<DayOfWeek, bool>, Dictionary<DayOfWeek, bool>>(walkSettings.Days);
@@ -285,6 +301,10 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         /// </summary>
         private async void OnThresholdClick()
         {
+            if (walkSettings == null)
+            {
+                return;
+            }
             DialogParamModel<int?> threshold = await NavigationService.Navigate<SelectThresholdViewModel, DialogParamModel<int?>, DialogParamModel<int?>>(new DialogParamModel<int?>(walkSettings.Threshold));
             if (threshold == null)
             {
