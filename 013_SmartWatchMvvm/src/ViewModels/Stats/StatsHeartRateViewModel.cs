@@ -123,7 +123,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                               $"{startTimestamp.ToLongTimeString ()}" );
 
             // HistoryYearsCount calls Any() on this list, so it must be non-null before that call.
-            _historyHeartRate = new List<HistoryHeartRateModel>();
+            _historyHeartRate = _historyHeartRate ?? new List<HistoryHeartRateModel>();
 
             _periodSize = HistoryYearsCount ();
             base.UpdateData ();
