@@ -288,13 +288,12 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
             _periodOffset--;
 
             // When the offset reaches minus the allowed count, the back limit is hit; _periodCount
-            // is set to the negative offset itself, so the next equality test would need the
-            // offset to become positive again.
+            // keeps the allowed count, so the equality test matches again on the next visit.
             if (_periodOffset == -_periodCount)
             {
                 CanPeriodBack = false;
                 CanPeriodNext = true;
-                _periodCount = _periodOffset;
+                _periodCount = -_periodOffset;
             }
 
             // Going back always leaves a newer period to return to, so Next is enabled
@@ -306,6 +305,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
         private void OnNextPeriodClick()
         {
             _periodOffset++;
+            CanPeriodBack = true;
 
             if (_periodOffset == 0)
             {
