@@ -134,9 +134,9 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 					UpdateHistory();
 				}
 
-				var lastYear = _historySpO2.Select(item => item.Date.Year).OrderBy(x => x).LastOrDefault();
+				var lastYear = _historySpO2.Select(item => item.Date.Year).OrderBy(x => x).FirstOrDefault();
 
-				// LastOrDefault gives 0 when there is no history, so empty history or years up to
+				// FirstOrDefault gives 0 when there is no history, so empty history or years up to
 				// 2015 fall back to a fixed year.
 				lastYear = lastYear > 2015 ? lastYear : 2021;
 
@@ -176,7 +176,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 								var filterFrom = from.AddHours(i);
 								var filterto = from.AddHours(i + 1);
 
-								var filterStepData = filterFamilyMembersStepData.Where(d => d.SpO2 != 0 && d.Date >= filterFrom && d.Date <= filterto);
+								var filterStepData = filterFamilyMembersStepData.Where(d => d.SpO2 != 0 && d.Date >= filterFrom && d.Date < filterto);
 
 								if (filterStepData.Any())
 								{
@@ -249,8 +249,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 
 						if (filterFamilyMembersStepData != null && filterFamilyMembersStepData.Any())
 						{
-							// Only months up to the period date's month are charted.
-							for (var month = 1; month <= periodDate.Month; month++)
+							for (var month = 1; month <= 12; month++)
 							{
 								var filterStepData = filterFamilyMembersStepData.Where(d => d.Date.Month == month && d.SpO2 != 0);
 
