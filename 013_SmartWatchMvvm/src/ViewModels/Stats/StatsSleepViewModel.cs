@@ -182,9 +182,9 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     UpdateHistory();
                 }
 
-                // This ordering takes the largest year present, or 0 when history is empty.
+                // This ordering takes the smallest year present, or 0 when history is empty.
                 var minYear = _historySleep.Select(item => item.Date.Year).OrderBy(x => x)
-                    .LastOrDefault();
+                    .FirstOrDefault();
 
                 // Any year not above 2015, including the empty case, falls back to 2021.
                 minYear = minYear > 2015 ? minYear : 2021;
@@ -267,9 +267,8 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     filterData = _historySleep.Where(d => d.Date.Year == periodDate.Year).ToList();
                     // TargetSleep is cleared in the year view only.
                     TargetSleep = 0;
-                    // Months after periodDate's month are never charted. Each value is the average
-                    // per recorded day in that month, not a sum.
-                    for (var i = 1; i <= periodDate.Month; i++)
+                    // Each value is the average per recorded day in that month, not a sum.
+                    for (var i = 1; i <= 12; i++)
                     {
                         var monthData = filterData.Where(d => d.Date.Month == i);
                         if (monthData.Any())
