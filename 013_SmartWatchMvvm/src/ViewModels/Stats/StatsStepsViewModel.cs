@@ -416,13 +416,12 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 
 					if (tempData.Any())
 					{
-						TotalSteps = tempData.Max(hr => hr.Value);
+						TotalSteps = tempData.Sum(hr => hr.Value);
 
 						// Months with zero steps are left out, so empty months do not lower the
 						// average. For example, 6000 and 8000 with two zero months gives 7000.
 						var dataToAvg = tempData.Where(h => h.Value != 0);
-						if (dataToAvg.Any())
-							AvSteps = (int) dataToAvg.Average(d => d.Value);
+						AvSteps = dataToAvg.Any() ? (int) dataToAvg.Average(d => d.Value) : 0;
 					}
 					data = list2;
 					break;
@@ -461,7 +460,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 				TotalCalories = data.Sum(d => d.Calories);
 
 				AvDistance = data.Average(d => d.Distance);
-				AvSteps = (int)data.Average(d => d.Steps);
+				AvSteps = _periodType == PeriodType.Year ? AvSteps : (int)data.Average(d => d.Steps);
 				AvCalories = data.Average(d => d.Calories);
 
 				Log.LogDebug("[StatsStepsViewModel][UpdateHistory] end time: " + startTimestamp.ToLongTimeString());
