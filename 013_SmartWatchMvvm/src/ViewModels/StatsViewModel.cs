@@ -53,9 +53,8 @@ namespace SmartWatch.Mvvm.ViewModels
         public override void ViewAppeared()
         {
             base.ViewAppeared();
-            // Runs on every appearance; isFirstOpen is never read, so the steps screen opens each
-            // time.
-            if (this.NavigationService != null)
+            // Opens the steps screen only on the first appearance.
+            if (isFirstOpen && this.NavigationService != null)
             {
                 this.NavigationService.Navigate<StatsStepsViewModel>();
                 isFirstOpen = false;
