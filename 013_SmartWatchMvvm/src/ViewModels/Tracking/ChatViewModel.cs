@@ -516,6 +516,10 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                     TimeSpan.FromMilliseconds(RECORD_TIME_TICK_MILLISECONDS),
                     TimeSpan.FromMilliseconds(RECORD_TIME_TICK_MILLISECONDS));
             }
+            else
+            {
+                voiceRecorder.StopRecord();
+            }
         }
 
         private async void OnRetrySendMessageClick(MessageModel message)
@@ -526,7 +530,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             }
 
             // The retried message goes back to Waiting during the send. Its new state and
-            // RelationId are not written to the local store here.
+            // RelationId are written to the local store afterwards.
             message.State = MessageStateType.Waiting;
 
             var remoteMessageText =
@@ -540,6 +544,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             else
             {
                 message.State = MessageStateType.Error;
+            }
+
+            if (message is TextMessageModel textMessage)
+            {
+                await dataManager.UpdateMessageAsync(textMessage, param.Watch.Id);
+            }
+            else if (message is DataMessageModel dataMessage)
+            {
+                await dataManager.UpdateMessageAsync(dataMessage, param.Watch.Id);
             }
         }
 
