@@ -73,8 +73,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime
 
         protected void OnOkClick()
         {
-            // Reads SelectedItem without a null check, so this relies on an item being selected.
-            NavigationService.Close(this, new DialogParamModel<LanguageType?>(SelectedItem.Item.Param));
+            // Closes with a null language when no item is selected.
+            NavigationService.Close(this, new DialogParamModel<LanguageType?>(SelectedItem?.Item.Param));
         }
     }
 }
