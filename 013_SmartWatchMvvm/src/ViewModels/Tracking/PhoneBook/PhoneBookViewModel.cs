@@ -202,7 +202,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 		{
 			watch = Param.Item1;
 			watchId = watch.Id;
-			base.ViewAppeared();
+			base.ViewAppearing();
 			IsMainParent = Param.Item2;
 
 			await SyncContactsAsync();
