@@ -207,9 +207,9 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
             var sos = watchSettings.SosPhones;
             var updatedSos = new Core.Gps.Models.Sos
             {
-                Phone1 = sos.Phone1,
-                Phone2 = sos.Phone2,
-                Phone3 = sos.Phone3
+                Phone1 = sos?.Phone1,
+                Phone2 = sos?.Phone2,
+                Phone3 = sos?.Phone3
             };
 
             switch (PhoneType)
@@ -255,6 +255,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                     if (setSosResponse !=null && setSosResponse.Code == ResponseCode.Success)
                     {
                         isSuccessResponse = true;
+                        watchSettings.SosPhones ??= updatedSos;
                         SetPhoneNumber(setSosResponse.Data.ModifyDate, phoneNumber);
                     }
                     break;
