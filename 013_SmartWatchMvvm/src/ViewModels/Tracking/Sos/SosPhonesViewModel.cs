@@ -91,7 +91,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                 // to be told when this flag changes so the binding re-reads its CanExecute.
                 SetProperty(ref smsGeneralAlert, value);
                 RaisePropertyChanged(() => SmsGeneralCommand);
-                RaisePropertyChanged(() => DeviceRemoveAlertCommand);
+                DeviceRemoveAlertCommand.RaiseCanExecuteChanged();
             }
         }
         public bool SmsDeviceRemoveAlert
@@ -263,9 +263,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
                 (new Tuple<IWatchSettings, PhoneNumberType, IGpsWatchDefinition>(watchSetting, value, param.Param.Definition));
 
         /// <summary>
-        /// Takes the value the user chose. On a service failure the property is flipped back to the
-        /// old value, but an exception leaves the switch showing the new value and shows an empty
-        /// toast.
+        /// Takes the value the user chose. On a service failure or an exception the property is
+        /// flipped back to the old value.
         /// </summary>
         private async void UpdateGeneral(bool value)
         {
@@ -299,13 +298,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
             catch (Exception ex)
             {
                 Log.LogError($"[SosPhonesViewModel][UpdateGeneral] exception: {ex.Message}");
+                message = TextSource.GetText("CommandFailedString");
+                SmsGeneralAlert = !value;
             }
             finally
             {
                 Log.LogDebug($"[SosPhonesViewModel][UpdateGeneral] finaly");
                 IsLoadingShown = false;
-                // message stays empty when an exception was thrown before it was set, so the toast
-                // then has no text.
                 applicationManager.ShowToast(message);
             }
         }
@@ -342,6 +341,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
             catch (Exception ex)
             {
                 Log.LogError($"[SosPhonesViewModel][UpdateWatchRemove] exception: {ex.Message}");
+                message = TextSource.GetText("CommandFailedString");
+                SmsDeviceRemoveAlert = !value;
             }
             finally
             {
@@ -399,6 +400,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
             catch (Exception ex)
             {
                 Log.LogError($"[SosPhonesViewModel][OnSmsSosCommandClick] exception: {ex.Message}");
+                message = TextSource.GetText("CommandFailedString");
+                SmsSosAlert = !smsSosAlert;
             }
             finally
             {
@@ -438,6 +441,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.Sos
             catch (Exception ex)
             {
                 Log.LogError($"[SosPhonesViewModel][OnSmsLowBatCommandClick] exception: {ex.Message}");
+                message = TextSource.GetText("CommandFailedString");
+                SmsLowBatteryAlert = !smsLowBatteryAlert;
             }
             finally
             {
