@@ -331,7 +331,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 					break;
 				case PeriodType.Year:
 					hr = this.historyHeartRate.Where(d => d.Date.Year == newDate.Year);
-					for (int i = 1; i <= newDate.Month; i++)
+					for (int i = 1; i <= 12; i++)
 					{
 						var hrByDate = hr.Where(d => d.Date.Month == i && d.HeartRate != 0);
 						if (hrByDate != null && hrByDate.Count() > 0)
@@ -532,7 +532,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 				}
 			}
 
-			if (viewEndDate.Date == DateTime.Now.Date.AddDays(1))
+			if (viewEndDate.Date >= DateTime.Now.Date.AddDays(1))
 			{
 				if (DateTime.Now > localEndDate.Value.AddMinutes(10))
 				{
