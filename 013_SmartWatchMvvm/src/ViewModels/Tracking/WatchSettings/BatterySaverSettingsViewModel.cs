@@ -353,8 +353,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         }
 
         /// <summary>
-        /// Loads the off schedule into the controls. If the list holds no Off entry, a detached
-        /// default schedule is used, which shows as disabled with zero time.
+        /// Loads the off schedule into the controls. If the list holds no Off entry, a default
+        /// schedule is added to it, which shows as disabled with zero time.
         /// </summary>
         private void UpdateOffSettings()
         {
@@ -364,7 +364,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
                 if (offSettings == null)
                 {
-                    offSettings = new OnOffSchedule();
+                    offSettings = new OnOffSchedule() { Type = ScheduleType.Shutdown };
+                    (watchSettings.OnOffSchedules as ICollection<OnOffSchedule>)?.Add(offSettings);
                 }
                 IsOffDeviceEnabled = offSettings.IsEnabled;
                 OffTime = offSettings.Time;
@@ -397,7 +398,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
                 if (onSettings == null)
                 {
-                    onSettings = new OnOffSchedule();
+                    onSettings = new OnOffSchedule() { Type = ScheduleType.Boot };
+                    (watchSettings.OnOffSchedules as ICollection<OnOffSchedule>)?.Add(onSettings);
                 }
                 IsOnDeviceEnabled = onSettings.IsEnabled;
                 OnTime = onSettings.Time;
