@@ -111,8 +111,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
         /// <summary>
         /// Values are loaded once in Prepare. If the watch has no fall settings, the controls keep
-        /// their defaults and fallDownSettings stays null, which the click handlers then
-        /// dereference.
+        /// their defaults and fallDownSettings stays null, so the click handlers then fail and
+        /// show the failure toast.
         /// </summary>
         public override void Prepare(DialogParamModel<IGpsWatch> parameter)
         {
@@ -137,8 +137,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         private async void FallAlertClick()
         {
             const string logPrefix = "[FallAlertSettingsViewModel][FallAlertClick] ";
-            // The message stays empty when an exception occurs, so the toast gets an empty string
-            // in that case.
+            // The message is set to the failure text when an exception occurs.
             string message = string.Empty;
             try
             {
@@ -161,13 +160,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             catch (Exception e)
             {
                 Log.LogError($"{logPrefix}exception: {e.Message}");
+                message = TextSource.GetText("CommandFailedString");
+                IsFallAlertEnabled = !isFallAlertEnabled;
             }
             finally
             {
                 // Whatever the outcome, this resyncs the shared settings object with the switch.
-                // After an exception the new value stays both in the object and on screen, though
-                // it was not confirmed.
-                fallDownSettings.IsEnabled = isFallAlertEnabled;
+                // After an exception the switch has already been rolled back.
+                if (fallDownSettings != null)
+                    fallDownSettings.IsEnabled = isFallAlertEnabled;
                 IsLoadingShown = false;
                 applicationManager.ShowToast(message);
             }
@@ -199,10 +200,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             catch (Exception e)
             {
                 Log.LogError($"{logPrefix}exception: {e.Message}");
+                message = TextSource.GetText("CommandFailedString");
+                IsCallSosNumbersEnabled = !isCallSosNumbersEnabled;
             }
             finally
             {
-                fallDownSettings.IsDial = isCallSosNumbersEnabled;
+                if (fallDownSettings != null)
+                    fallDownSettings.IsDial = isCallSosNumbersEnabled;
                 IsLoadingShown = false;
                 applicationManager.ShowToast(message);
             }
@@ -216,7 +220,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         {
             var result = await NavigationService
                 .Navigate<SelectFallDownSensitivityViewModel, DialogParamModel<int?>, DialogParamModel<int?>>(
-                    new DialogParamModel<int?>(fallDownSettings.Sensitivity));
+                    new DialogParamModel<int?>(fallDownSettings?.Sensitivity ?? SensorSensitivity));
 
             if (result == null) return;
             if (result.Param.HasValue == false) return;
@@ -247,13 +251,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             catch (Exception e)
             {
                 Log.LogError($"{logPrefix}exception: {e.Message}");
+                message = TextSource.GetText("CommandFailedString");
             }
             finally
             {
                 // Restores the stored level to the displayed one. After a failure or exception
                 // this reverts the object to the previous level; after success the two already
                 // match.
-                fallDownSettings.Sensitivity = SensorSensitivity;
+                if (fallDownSettings != null)
+                    fallDownSettings.Sensitivity = SensorSensitivity;
                 IsLoadingShown = false;
                 applicationManager.ShowToast(message);
             }
