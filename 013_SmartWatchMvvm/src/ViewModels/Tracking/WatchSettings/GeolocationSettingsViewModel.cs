@@ -70,8 +70,6 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                         turnedOffModeSelected = value;
                         RaisePropertyChanged(nameof(TurnedOffModeSelected));
                         RaisePropertyChanged(() => TurnedOffModeSelected);
-                        if (startAutoUpdate) return;
-                        UpdateRelatedProp(GeolocationWatchType.TurnedOff);
                     }
                 }
             }
@@ -92,7 +90,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     RaisePropertyChanged(() => NormalModeSelected);
                     // While startAutoUpdate is set, ClearStates is assigning these flags; without
                     // this return each reset would send another mode to the watch.
-                    if (startAutoUpdate) return;
+                    if (startAutoUpdate || !value) return;
                     UpdateRelatedProp(GeolocationWatchType.Normal);
                 }
             }
@@ -111,7 +109,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     preciseModeSelected = value;
                     RaisePropertyChanged(nameof(PreciseModeSelected));
                     RaisePropertyChanged(() => PreciseModeSelected);
-                    if (startAutoUpdate) return;
+                    if (startAutoUpdate || !value) return;
                     UpdateRelatedProp(GeolocationWatchType.Precise);
                 }
             }
@@ -130,7 +128,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     energyModeSelected = value;
                     RaisePropertyChanged(nameof(EnergyModeSelected));
                     RaisePropertyChanged(() => EnergyModeSelected);
-                    if (startAutoUpdate) return;
+                    if (startAutoUpdate || !value) return;
                     UpdateRelatedProp(GeolocationWatchType.Energy);
                 }
             }
