@@ -67,6 +67,28 @@ namespace SmartWatch.Tests.GpsSettings
         }
 
         [Fact]
+        public void ReminderSwitchedOffInTheListAfterARefusedOneIsSwitchedOffOnTheWatch()
+        {
+            var watch = app.EnsureWatch("GSREMINDERS04");
+            var alarms = app.ClickCell<WatchAlarmsViewModel>(app.OpenDashboard(watch), "AlarmsCell");
+            var edit = app.ClickRow<WatchEditAlarmViewModel>(alarms, Resource.Id.watchAlarmsList, 0);
+            PickTime(edit, InMinutes(120));
+            app.Click(edit, Resource.Id.watchAlarmSwitch);
+            Assert.True(app.WaitFor(() => app.ServerSettings(watch).Reminders?.Any(r => r.IsEnable) == true && !edit.IsActivityIndicatorOnScreen));
+            app.BackTo(alarms);
+            edit = app.ClickRow<WatchEditAlarmViewModel>(alarms, Resource.Id.watchAlarmsList, 1);
+            PickTime(edit, InMinutes(2));
+            app.BackTo(alarms);
+
+            app.ClickRow(alarms, Resource.Id.watchAlarmsList, 1, Resource.Id.watchAlarmItemSwitch);
+            Assert.Equal(GpsWatchSteps.Text("AlarmNotSetTitleString"), app.WaitForDialog().Title);
+            app.Confirm();
+            app.ClickRow(alarms, Resource.Id.watchAlarmsList, 0, Resource.Id.watchAlarmItemSwitch);
+
+            Assert.True(app.WaitFor(() => app.ServerSettings(watch).Reminders?.Any(r => r.IsEnable) == false));
+        }
+
+        [Fact]
         public void OfflineTheReminderCannotBeSwitchedAndItsTimeIsNotSent()
         {
             var edit = OpenFirstAlarm("GSREMINDERS03");

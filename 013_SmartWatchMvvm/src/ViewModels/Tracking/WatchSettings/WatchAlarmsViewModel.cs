@@ -206,6 +206,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     // leads to a save while isNoCorrectTime is still true, so that save is
                     // refused.
                     item.IsEnable = false;
+                    isNoCorrectTime = false;
                     
                     var text = string.Format(TextSource.GetText("AlarmNotSetInfoString"), reminderLimit);
                     
@@ -214,8 +215,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     return;
                 }
                 
-                // Cleared only when an enabled alarm passes the check; a disabled change keeps the
-                // previous value.
+                // Cleared when an enabled alarm passes the check, and after a rejected alarm has
+                // been switched off.
                 isNoCorrectTime = false;
             }
             
