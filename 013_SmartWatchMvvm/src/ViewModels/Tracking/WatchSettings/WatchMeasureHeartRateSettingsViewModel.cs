@@ -34,6 +34,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         string loadingTitle;
 
         Task loadTimer;
+        bool skipDefaultsSave;
 
         public IGpsWatch GpsWatch
         {
@@ -256,8 +257,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             if(!result)
             {
                 errorText = TextSource.GetText(nameof(Localization.Strings.CommandFailedString));
-                // Reverts the displayed values to the watch's stored settings after a failed save.
+                // Reverts the working copy and the displayed values to the watch's stored settings after a failed save.
+                ReassignWatchSettings();
+                skipDefaultsSave = true;
                 GetGpsWatchSettings();
+                skipDefaultsSave = false;
                 applicationManager.DialogManager.ShowOkMessage(TextSource.GetText(nameof(Localization.Strings.SavingSettingsFailedString)), _ => { });
             }
             else
@@ -279,7 +283,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             IsMaxHeartRateEnabled = GpsWatch.Settings.HeartRateSettings.IsMaxEnable;
             IsMinHeartRateEnabled = GpsWatch.Settings.HeartRateSettings.IsMinEnable;
             // Zero limits or an interval under 10 minutes are treated as unset. Defaults are
-            // written both to the view and to the working copy, then saved once.
+            // written both to the view and to the working copy, then saved once unless reverting
+            // after a failed save.
             if (MinHeartRate == 0 || MaxHeartRate == 0 || IntervalMeasurements<10)
             {
                 if (MinHeartRate == 0)
@@ -298,7 +303,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
                     // 10 minutes is stored as 600 seconds.
                     heartRateSettings.Interval = IntervalMeasurements * 60;
                 }
-                SaveHeartRateSettings();
+                if (!skipDefaultsSave)
+                    SaveHeartRateSettings();
             }
         }
 
