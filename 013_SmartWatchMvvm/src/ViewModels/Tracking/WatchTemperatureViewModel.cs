@@ -450,9 +450,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 }
             }
 
-            // The view ends at tomorrow's midnight only when it holds today, so only then can
-            // newer readings exist.
-            if (viewEndDate.Date == DateTime.Now.Date.AddDays(1))
+            // Only a view whose range holds the present moment can have newer readings.
+            if (viewStartDate <= DateTime.Now && DateTime.Now < viewEndDate)
             {
                 // Asks for the tail again at most once every 10 minutes after the last fetch, so
                 // repeated taps do not hit the service each time.
@@ -591,9 +590,9 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
                     periodHistory = _historyRaw.Where(d => d.Date.Year == periodDate.Year);
 
-                    // Year keys are months 1 up to the month of periodDate, so the current year
-                    // stops at the current month.
-                    for (int i = 1; i <= periodDate.Month; i++)
+                    // Year keys are months 1 to 12, except that the current year stops at the
+                    // current month.
+                    for (int i = 1; i <= (periodOffset == 0 ? periodDate.Month : 12); i++)
                     {
                         var heartRateCurrent = periodHistory.Where(d => d.Date.Month == i);
                         if (heartRateCurrent != null && heartRateCurrent.Any())
