@@ -3,6 +3,7 @@ using SmartWatch.StravaApi.Abstractions;
 using SmartWatch.StravaApi.Models;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -24,7 +25,7 @@ namespace SmartWatch.StravaApi.Implementations
 
             var activity = new Activity_t
             {
-                Id = sport.Date.ToString(DATE_TIME_FORMAT),
+                Id = sport.Date.ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
                 Sport = this.GetSport(sport.SportType)
             };
 
@@ -41,7 +42,7 @@ namespace SmartWatch.StravaApi.Implementations
             {
                 Calories = (ushort)sport.Calories,
                 DistanceMeters = sport.Distance,
-                StartTime = sport.StartTime.ToString(DATE_TIME_FORMAT),
+                StartTime = sport.StartTime.ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
                 TotalTimeSeconds = sport.TotalTimeSeconds,
                 AverageHeartRateBpm = new HeartRateInBeatsPerMinute_t
                 {
@@ -63,7 +64,7 @@ namespace SmartWatch.StravaApi.Implementations
             {
                 var track = new Trackpoint_t
                 {
-                    Time = sport.StartTime.ToString(DATE_TIME_FORMAT),
+                    Time = sport.StartTime.ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
                     DistanceMetersSpecified = true,
                     DistanceMeters = 0
                 };
@@ -72,7 +73,7 @@ namespace SmartWatch.StravaApi.Implementations
                 {
                     track = new Trackpoint_t
                     {
-                        Time = gps.DateTime.ToString(DATE_TIME_FORMAT),
+                        Time = gps.DateTime.ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
                         Position = new Position_t
                         {
                             LatitudeDegrees = gps.LocationModel.Latitude,
@@ -89,14 +90,14 @@ namespace SmartWatch.StravaApi.Implementations
                 // end point 30 min later at 5000 m.
                 var track = new Trackpoint_t
                 {
-                    Time = sport.StartTime.ToString(DATE_TIME_FORMAT),
+                    Time = sport.StartTime.ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
                     DistanceMetersSpecified = true,
                     DistanceMeters = 0
                 };
                 tracks.Add(track);
                 track = new Trackpoint_t
                 {
-                    Time = sport.StartTime.AddSeconds(sport.TotalTimeSeconds).ToString(DATE_TIME_FORMAT),
+                    Time = sport.StartTime.AddSeconds(sport.TotalTimeSeconds).ToString(DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
                     DistanceMetersSpecified = true,
                     DistanceMeters = sport.Distance
                 };
@@ -126,7 +127,7 @@ namespace SmartWatch.StravaApi.Implementations
             switch (sportType)
             {
                 case Core.Watch.Common.Enums.SportType.Jogging:
-                    return Sport_t.Biking;
+                    return Sport_t.Running;
                 case Core.Watch.Common.Enums.SportType.Running:
                     return Sport_t.Running;
                 case Core.Watch.Common.Enums.SportType.Outdoor:
