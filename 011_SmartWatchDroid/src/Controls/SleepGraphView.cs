@@ -46,6 +46,7 @@ namespace SmartWatch.Droid.Controls
                 }
 
                 UpdateTargetSeries();
+                UpdateData();
             }
         }
 
@@ -267,8 +268,7 @@ namespace SmartWatch.Droid.Controls
                     max = pair.Value.TotalMinutes;
             }
 
-            // This overwrites the top set by Target, so whichever of the two runs last sets the Y
-            // range.
+            // This overwrites the top set by Target.
             Viewport.SetMaxY(max + max / 10);
 
             // The old series is removed before a new one is built so repeated updates do not stack
