@@ -82,8 +82,8 @@ namespace SmartWatch.Mvvm.Models
         public string this[string key] => CustomMvxLanguageBinder.Instance.GetText(key);
 
         /// <summary>
-        /// Days is shared by reference, so changing the dictionary of a copy also changes the
-        /// original.
+        /// Days gets its own dictionary, so changing a day in the copy leaves the original as it
+        /// is.
         /// </summary>
         public AlarmSettingsModel Copy() =>
             new AlarmSettingsModel()
@@ -92,7 +92,7 @@ namespace SmartWatch.Mvvm.Models
                 IsEnable = IsEnable,
                 IsUserInteractionEnable = IsUserInteractionEnable,
                 AlarmTime = AlarmTime,
-                Days = Days
+                Days = Days == null ? null : new Dictionary<DayOfWeek, bool>(Days)
             };
 
         /// <summary>
