@@ -216,12 +216,12 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     UpdateHistory();
                 }
                 
-                // With no history, LastOrDefault yields 0, which fails the year check and falls
+                // With no history, FirstOrDefault yields 0, which fails the year check and falls
                 // back to the fixed year.
                 var lastYear = _history.Select((CoachStatsValueModel item) =>
                 {
                     return item.Date.Year;
-                }).OrderBy(x => x).LastOrDefault();
+                }).OrderBy(x => x).FirstOrDefault();
                 lastYear = lastYear > 2015 ? lastYear : 2021;
                 UpdatePeriodBack(lastYear);
             }
@@ -313,9 +313,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     filteredHistory = _history.Where((CoachStatsValueModel d) => d.Date.Year == now.Year);
                     if (filteredHistory != null && filteredHistory.Any())
                     {
-                        // Months run only up to the selected date's month, so later months of that
-                        // year get no key.
-                        for (var i = 1; i <= now.Month; i++)
+                        for (var i = 1; i <= 12; i++)
                         {
                             var tmp_lst = filteredHistory.Where(d => d.Date.Month == i && d.Value != 0);
 
