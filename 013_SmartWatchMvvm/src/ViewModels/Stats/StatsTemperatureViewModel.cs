@@ -183,12 +183,12 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                 {
                     UpdateHistory();
                 }
-                // Takes the latest year present in the data. When there is none, or it is 2015 or
-                // earlier, 2021 is used. For example, data spanning 2019 to 2023 gives 2023, and
+                // Takes the earliest year present in the data. When there is none, or it is 2015 or
+                // earlier, 2021 is used. For example, data spanning 2019 to 2023 gives 2019, and
                 // empty data gives 0, which becomes 2021.
                 var periodSize = _historyRaw.Select(item => item.Date.Year)
                                             .OrderBy(x => x).Select(x => x)
-                                            .LastOrDefault();
+                                            .FirstOrDefault();
                 periodSize = periodSize > 2015 ? periodSize : 2021;
 
                 UpdatePeriodBack(periodSize);
@@ -274,9 +274,7 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     history = _historyRaw.Where(d => d.Date.Year == periodType.Year);
                     if (history.Any())
                     {
-                        // Only months up to the selected date's month are bucketed. A date in
-                        // March yields at most keys 1 to 3.
-                        for (var i = 1; i <= periodType.Month; i++)
+                        for (var i = 1; i <= 12; i++)
                         {
                             var filterDaily = history.Where(d => d.Date.Month == i);
                             if (filterDaily.Any())
