@@ -55,10 +55,9 @@ namespace SmartWatch.Mvvm.ViewModels
 
         public override void ViewAppearing()
         {
-            // Runs on every appearance, not just the first: isFirstOpen is set but never checked,
-            // so the steps screen is navigated to each time.
+            // Opens the steps screen only on the first appearance.
             base.ViewAppearing();
-            if (NavigationService != null)
+            if (isFirstOpen && NavigationService != null)
             {
                 NavigationService.Navigate<HomeStepsViewModel>();
                 isFirstOpen = false;

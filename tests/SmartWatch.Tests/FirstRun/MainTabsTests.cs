@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
+using MvvmCross.Views;
 using SmartWatch.Droid;
 using SmartWatch.Host;
 using SmartWatch.Mvvm.ViewModels;
+using SmartWatch.Mvvm.ViewModels.Home;
 using SmartWatch.Mvvm.ViewModels.Setup;
 using SmartWatch.Tests.BluetoothHealth;
 using SmartWatch.Tests.Support;
@@ -42,6 +44,22 @@ namespace SmartWatch.Tests.FirstRun
             app.OpenTab<SetupOtherViewModel>(Resource.Id.otherTab);
 
             Assert.All(app.Phone.Screens.Skip(before), screen => Assert.NotNull(screen.View));
+        }
+
+        /// <summary>
+        /// Home opens its steps page only the first time: coming back to it keeps the page the user chose.
+        /// </summary>
+        [Fact]
+        public void ComingBackToHomeKeepsTheChosenPage()
+        {
+            WatchSteps.EnsurePaired(app);
+            var heart = app.Click<HomeHeartRateViewModel>(app.OpenHome(), Resource.Id.heartRateTabView);
+            app.Click<EcgMainViewModel>(heart, Resource.Id.openEcgButton);
+
+            app.Phone.Back();
+            app.Settle();
+
+            Assert.Contains(app.Phone.CurrentFragments, f => f is IMvxView view && view.ViewModel == heart && f.IsResumed);
         }
 
         private bool Opened(int after, Func<Screen, bool> screen) => app.Phone.Screens.Skip(after).Any(screen);
