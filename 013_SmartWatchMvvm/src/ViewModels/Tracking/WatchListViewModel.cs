@@ -143,7 +143,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             // The list is rebuilt from watchesStorage, not from apiWatches, so it shows only what
             // the storage holds at this point.
-            Watches = new MvxObservableCollection<IGpsWatch>(gpsWatchesManager.Watches);
+            Watches = new MvxObservableCollection<IGpsWatch>(gpsWatchesManager.Watches ?? Enumerable.Empty<GpsWatch>());
             var _ = Watches;
         }
 
@@ -199,7 +199,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 Shared = w.Shared,
             }).ToList();
 
-            Watches = new MvxObservableCollection<IGpsWatch>(gpsWatchesManager.Watches);
+            Watches = new MvxObservableCollection<IGpsWatch>(gpsWatchesManager.Watches ?? Enumerable.Empty<GpsWatch>());
 
             IsBusy = false;
             var _ = Watches;
