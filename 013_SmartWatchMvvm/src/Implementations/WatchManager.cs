@@ -195,8 +195,8 @@ namespace SmartWatch.Mvvm.Implementations
         {
             logger.LogDebug("[WatchManager][InitializeAsync] start...");
 
-            // Subscribed before pairing: BluetoothManager raises DeviceDisconnected without a null
-            // check when Bluetooth is off.
+            // Subscribed before pairing, so the DeviceDisconnected that BluetoothManager raises when
+            // Bluetooth is off is received.
             bluetoothManager.DeviceConnected += OnDeviceConnected;
             bluetoothManager.DeviceDisconnected += OnDeviceDisconnected;
 
