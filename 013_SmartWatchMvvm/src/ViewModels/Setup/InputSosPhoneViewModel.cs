@@ -115,13 +115,13 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                     Value = watchSettings.CentralPhone;
                     break;
                 case PhoneNumberType.First:
-                    Value = watchSettings.SosPhones.Phone1;
+                    Value = watchSettings.SosPhones?.Phone1;
                     break;
                 case PhoneNumberType.Second:
-                    Value = watchSettings.SosPhones.Phone2;
+                    Value = watchSettings.SosPhones?.Phone2;
                     break;
                 case PhoneNumberType.Third:
-                    Value = watchSettings.SosPhones.Phone3;
+                    Value = watchSettings.SosPhones?.Phone3;
                     break;
                 // Other has no stored slot; it is only passed back to the caller.
                 case PhoneNumberType.Other:
@@ -227,7 +227,7 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
                 var sosCollection = watchSettings.SosPhones;
                 // A copy is sent so that watchSettings.SosPhones stays unchanged when the service
                 // call fails; all three phones are sent because the call replaces the whole set.
-                var newSosCollection = new Sos { Phone1 = sosCollection.Phone1, Phone2 = sosCollection.Phone2, Phone3 = sosCollection.Phone3 };
+                var newSosCollection = new Sos { Phone1 = sosCollection?.Phone1, Phone2 = sosCollection?.Phone2, Phone3 = sosCollection?.Phone3 };
                 switch (phoneNumberType)
                 {
                     case PhoneNumberType.First:
