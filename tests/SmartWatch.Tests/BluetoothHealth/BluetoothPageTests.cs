@@ -9,7 +9,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothHealth
 {
     /// <summary>
-    /// J10: keep the BT watch connected: status, reconnect, find, unpair, on the Setup tab's BT page.
+    /// Keep the BT watch connected: status, reconnect, find, unpair, on the Setup tab's BT page.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class BluetoothPageTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothHealth
 {
     /// <summary>
-    /// J11: steps today, their history and the daily goal.
+    /// Steps today, their history and the daily goal.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class StepsTests

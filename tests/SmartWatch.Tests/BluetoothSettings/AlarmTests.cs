@@ -13,7 +13,7 @@ using static SmartWatch.Tests.BluetoothSettings.BtSettingsSteps;
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// J20: alarms on the BT watch.
+    /// Alarms on the BT watch.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class AlarmTests

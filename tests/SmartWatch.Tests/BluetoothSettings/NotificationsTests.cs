@@ -10,7 +10,7 @@ using static SmartWatch.Tests.BluetoothSettings.BtSettingsSteps;
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// J26: forward phone notifications to the watch.
+    /// Forward phone notifications to the watch.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class NotificationsTests

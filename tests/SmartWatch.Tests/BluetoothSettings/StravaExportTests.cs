@@ -13,7 +13,7 @@ using static SmartWatch.Tests.BluetoothSettings.TrainingSteps;
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// J19: share a training / export it to Strava.
+    /// Share a training / export it to Strava.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class StravaExportTests

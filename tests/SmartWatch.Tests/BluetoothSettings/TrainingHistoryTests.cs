@@ -13,7 +13,7 @@ using static SmartWatch.Tests.BluetoothSettings.TrainingSteps;
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// J18: browse and delete trainings.
+    /// Browse and delete trainings.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class TrainingHistoryTests

@@ -14,7 +14,7 @@ using static SmartWatch.Tests.BluetoothSettings.BtSettingsSteps;
 namespace SmartWatch.Tests.BluetoothSettings
 {
     /// <summary>
-    /// J21-J25: do-not-disturb, drink-water and sedentary reminders, automatic heart-rate measuring, wrist and display
+    /// Do-not-disturb, drink-water and sedentary reminders, automatic heart-rate measuring, wrist and display
     /// options. The stand-in bracelet is a Zhouhai band: its settings screens show the switch and no times, intervals or
     /// days (those rows are for other brands), and its model (SB75) has no gesture menu and no display lock.
     /// </summary>

@@ -19,7 +19,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
-    /// J32 the watch as the phone camera's shutter, J33 linking Google Fit (Google sign-in on the phone) and pushing to it.
+    /// The watch as the phone camera's shutter; linking Google Fit (Google sign-in on the phone) and pushing to it.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class CameraAndHealthAppTests

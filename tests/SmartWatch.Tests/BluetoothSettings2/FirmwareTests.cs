@@ -14,7 +14,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
-    /// J29 update the watch firmware from the firmware server stand-in.
+    /// Update the watch firmware from the firmware server stand-in.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class FirmwareTests

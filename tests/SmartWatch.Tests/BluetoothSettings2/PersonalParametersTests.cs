@@ -17,7 +17,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
-    /// J30 personal parameters sent to the watch, J31 the women's-health cycle settings.
+    /// Personal parameters sent to the watch; the women's-health cycle settings.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class PersonalParametersTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace SmartWatch.Tests.BluetoothSettings2
 {
     /// <summary>
-    /// J27 pick / customise the watch face, J28 download faces from the catalogue (watch-face store stand-in).
+    /// Pick / customise the watch face; download faces from the catalogue (watch-face store stand-in).
     /// </summary>
     [Collection(AppCollection.Name)]
     public class WatchFaceTests

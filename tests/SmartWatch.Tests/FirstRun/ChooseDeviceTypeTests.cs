@@ -12,7 +12,7 @@ using Xunit;
 namespace SmartWatch.Tests.FirstRun
 {
     /// <summary>
-    /// J02: choose the kind of watch to set up.
+    /// Choose the kind of watch to set up.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class ChooseDeviceTypeTests

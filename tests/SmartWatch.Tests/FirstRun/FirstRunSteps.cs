@@ -27,7 +27,7 @@ namespace SmartWatch.Tests.FirstRun
         }
 
         /// <summary>
-        /// J01 done through the view: both boxes ticked, then Next.
+        /// The privacy and terms acceptance done through the view: both boxes ticked, then Next.
         /// </summary>
         public static ChooseDeviceTypeViewModel AcceptPrivacyAndTerms(this AppFixture app)
         {

@@ -20,7 +20,7 @@ using Xunit;
 namespace SmartWatch.Tests.FirstRun
 {
     /// <summary>
-    /// J04: help, legal texts, contact support, rate the app.
+    /// Help, legal texts, contact support, rate the app.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class HelpAndRatingTests

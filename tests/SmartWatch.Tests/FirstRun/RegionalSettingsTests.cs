@@ -13,7 +13,7 @@ using Xunit;
 namespace SmartWatch.Tests.FirstRun
 {
     /// <summary>
-    /// J03: language and regional formats.
+    /// Language and regional formats.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class RegionalSettingsTests

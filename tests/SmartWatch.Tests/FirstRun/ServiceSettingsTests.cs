@@ -10,7 +10,7 @@ using Xunit;
 namespace SmartWatch.Tests.FirstRun
 {
     /// <summary>
-    /// J50: the hidden service (developer) settings.
+    /// The hidden service (developer) settings.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class ServiceSettingsTests

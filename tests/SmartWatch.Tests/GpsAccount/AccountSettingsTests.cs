@@ -14,7 +14,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J08: the account's details from the Other tab: name, phone, password, logout.
+    /// The account's details from the Other tab: name, phone, password, logout.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class AccountSettingsTests

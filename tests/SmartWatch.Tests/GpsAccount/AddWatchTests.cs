@@ -19,7 +19,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J34: add a GPS watch by its registration code, typed or scanned from its QR code.
+    /// Add a GPS watch by its registration code, typed or scanned from its QR code.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class AddWatchTests

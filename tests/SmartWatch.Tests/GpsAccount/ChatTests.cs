@@ -15,7 +15,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J37: chat with the GPS watch, in text and in voice.
+    /// Chat with the GPS watch, in text and in voice.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class ChatTests

@@ -11,7 +11,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J06: log in to the GPS-watch account from the settings tab's GPS section.
+    /// Log in to the GPS-watch account from the settings tab's GPS section.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class LoginTests

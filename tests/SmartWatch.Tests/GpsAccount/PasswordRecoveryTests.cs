@@ -10,7 +10,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J07: recover a forgotten password with the temporary code the server mails.
+    /// Recover a forgotten password with the temporary code the server mails.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class PasswordRecoveryTests

@@ -12,7 +12,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J05: register a GPS-watch account from the settings tab's GPS section.
+    /// Register a GPS-watch account from the settings tab's GPS section.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class RegisterTests

@@ -11,7 +11,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J40: share a GPS watch with another parent through a code that expires.
+    /// Share a GPS watch with another parent through a code that expires.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class ShareWatchTests
@@ -27,7 +27,7 @@ namespace SmartWatch.Tests.GpsAccount
             app.ClickCell<ShareWatchViewModel>(app.OpenWatch(app.EnsureWatch("Shared kid")), WatchSetupCellType.ShareWatch);
 
         /// <summary>
-        /// The other parent's part (adding a watch by its code) is J34's; here it goes through the app's manager.
+        /// The other parent's part (adding a watch by its code) is in AddWatchTests; here it goes through the app's manager.
         /// </summary>
         [Fact]
         public void TheSharingCodeLinksTheWatchToAnotherParent()

@@ -15,7 +15,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J36: the kid on the map: the watch's position, its safe zone, its route, how often it reports.
+    /// The kid on the map: the watch's position, its safe zone, its route, how often it reports.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class TrackingTests

@@ -11,7 +11,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J35: the account's GPS watches in the settings tab and a watch's dashboard.
+    /// The account's GPS watches in the settings tab and a watch's dashboard.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class WatchListTests

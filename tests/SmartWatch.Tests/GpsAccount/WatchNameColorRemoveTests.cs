@@ -10,7 +10,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J39: rename, recolour or remove a GPS watch from its dashboard.
+    /// Rename, recolour or remove a GPS watch from its dashboard.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class WatchNameColorRemoveTests

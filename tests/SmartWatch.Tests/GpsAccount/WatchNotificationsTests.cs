@@ -11,7 +11,7 @@ using static SmartWatch.Tests.GpsAccount.GpsAccountSteps;
 namespace SmartWatch.Tests.GpsAccount
 {
     /// <summary>
-    /// J38: the events the watch reported, newest first.
+    /// The events the watch reported, newest first.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class WatchNotificationsTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J48: general options of the GPS watch: time zone and language, sound profile, hourly chime,
+    /// General options of the GPS watch: time zone and language, sound profile, hourly chime,
     /// pedometer, auto-answer, battery saver.
     /// </summary>
     [Collection(AppCollection.Name)]

@@ -9,7 +9,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J46: heart rate on the GPS watch: a reading on request, its history, the alarm limits.
+    /// Heart rate on the GPS watch: a reading on request, its history, the alarm limits.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class HeartRateTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J41: the watch's phone book, the numbers allowed to call it.
+    /// The watch's phone book, the numbers allowed to call it.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class PhoneBookTests

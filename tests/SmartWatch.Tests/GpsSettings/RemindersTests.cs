@@ -10,7 +10,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J43: reminders (alarms) on the GPS watch.
+    /// Reminders (alarms) on the GPS watch.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class RemindersTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J45: remote actions on the kid watch: find it, listen in, have it call back, take a photo,
+    /// Remote actions on the kid watch: find it, listen in, have it call back, take a photo,
     /// switch it off.
     /// </summary>
     [Collection(AppCollection.Name)]

@@ -10,7 +10,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J44: school-time silence on the GPS watch.
+    /// School-time silence on the GPS watch.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class SchoolTimeSilenceTests

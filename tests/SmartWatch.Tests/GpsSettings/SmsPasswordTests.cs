@@ -7,7 +7,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J49: the watch's SMS control password.
+    /// The watch's SMS control password.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class SmsPasswordTests

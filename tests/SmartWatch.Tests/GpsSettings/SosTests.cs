@@ -10,7 +10,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J42: the watch's SOS and main numbers, its SMS alerts and its fall alert.
+    /// The watch's SOS and main numbers, its SMS alerts and its fall alert.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class SosTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace SmartWatch.Tests.GpsSettings
 {
     /// <summary>
-    /// J47: body temperature on the GPS watch: a reading on request, its history, the schedules.
+    /// Body temperature on the GPS watch: a reading on request, its history, the schedules.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class TemperatureTests

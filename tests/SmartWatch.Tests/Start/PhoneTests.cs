@@ -29,8 +29,8 @@ namespace SmartWatch.Tests.Start
 {
     /// <summary>
     /// The phone's part in the jobs whose test files are the other groups': Back and a tap outside a
-    /// sheet (J01), a card drawn to a picture (J19), the date picker's range (J31), the PDF handed to
-    /// another app (J16) and the SIM's number (J42).
+    /// sheet, a card drawn to a picture, the date picker's range, the PDF handed to another app and the
+    /// SIM's number.
     /// </summary>
     [Collection(AppCollection.Name)]
     public class PhoneTests
