@@ -28,9 +28,9 @@ namespace SmartWatch.Core.Implementations
             {
                 // JSON built by string concatenation; values are not escaped, so a quote in any
                 // argument breaks the body.
-                var languageCode2 = "{ \"WatchModel\" : \"" + watchName + "\", \"Version\" : \"" + currentVersion + "\", \"LanguageCode\" : \"" + languageCode + "\", \"Hardware\" : \"" + hardwareCode + "\" }";
+                var requestJson = "{ \"WatchModel\" : \"" + watchName + "\", \"Version\" : \"" + currentVersion + "\", \"LanguageCode\" : \"" + languageCode + "\", \"Hardware\" : \"" + hardwareCode + "\" }";
 
-                var response = await client.PostAsync(host + apiPath + "/last", new StringContent(languageCode2, Encoding.UTF8, "application/json"));
+                var response = await client.PostAsync(host + apiPath + "/last", new StringContent(requestJson, Encoding.UTF8, "application/json"));
 
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
@@ -100,9 +100,9 @@ namespace SmartWatch.Core.Implementations
         {
             using (var client = new HttpClient())
             {
-                var languageCode2 = "{ \"WatchModel\" : \"" + watchName + "\", \"Version\" : \"" + currentVersion + "\", \"LanguageCode\" : \"" + languageCode + "\", \"Hardware\" : \"" + hardwareCode + "\" }";
+                var requestJson = "{ \"WatchModel\" : \"" + watchName + "\", \"Version\" : \"" + currentVersion + "\", \"LanguageCode\" : \"" + languageCode + "\", \"Hardware\" : \"" + hardwareCode + "\" }";
 
-                var response = await client.PostAsync(host + apiPath + "/last", new StringContent(languageCode2, Encoding.UTF8, "application/json"));
+                var response = await client.PostAsync(host + apiPath + "/last", new StringContent(requestJson, Encoding.UTF8, "application/json"));
 
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
@@ -174,9 +174,9 @@ namespace SmartWatch.Core.Implementations
             {
                 using (var client = new HttpClient())
                 {
-                    var languageCode2 = "{ \"WatchModel\" : \"" + watchName + "\", \"Version\" : \"" + currentVersion + "\", \"HashBuffer\" : \"" + Convert.ToBase64String(firmwareHash) + "\", \"LanguageCode\" : \"" + languageCode + "\", \"Hardware\" : \"" + hardwareCode + "\" }";
+                    var requestJson = "{ \"WatchModel\" : \"" + watchName + "\", \"Version\" : \"" + currentVersion + "\", \"HashBuffer\" : \"" + Convert.ToBase64String(firmwareHash) + "\", \"LanguageCode\" : \"" + languageCode + "\", \"Hardware\" : \"" + hardwareCode + "\" }";
 
-                    var response = await client.PostAsync(host + apiPath + "/check", new StringContent(languageCode2, Encoding.UTF8, "application/json"));
+                    var response = await client.PostAsync(host + apiPath + "/check", new StringContent(requestJson, Encoding.UTF8, "application/json"));
 
                     if (response.StatusCode == System.Net.HttpStatusCode.OK)
                     {

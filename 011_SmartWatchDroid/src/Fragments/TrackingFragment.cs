@@ -490,13 +490,13 @@ namespace SmartWatch.Droid.Fragments
         /// <summary>
         /// Returning true marks the selection as handled.
         /// </summary>
-        public bool OnMenuItemSelected(AndroidX.AppCompat.View.Menu.MenuBuilder p0, IMenuItem p1)
+        public bool OnMenuItemSelected(AndroidX.AppCompat.View.Menu.MenuBuilder menu, IMenuItem item)
         {
-            itemClicked?.Invoke(p1);
+            itemClicked?.Invoke(item);
             return true;
         }
 
-        public void OnMenuModeChange(AndroidX.AppCompat.View.Menu.MenuBuilder p0)
+        public void OnMenuModeChange(AndroidX.AppCompat.View.Menu.MenuBuilder menu)
         {
         }
     }

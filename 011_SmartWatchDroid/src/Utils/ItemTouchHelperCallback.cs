@@ -29,7 +29,7 @@ namespace SmartWatch.Droid.Utils
         public override bool IsLongPressDragEnabled => false;
         public override bool IsItemViewSwipeEnabled => true;
 
-        public override int GetMovementFlags(RecyclerView p0, RecyclerView.ViewHolder viewHolder)
+        public override int GetMovementFlags(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder)
         {
             int dragFlags = ItemTouchHelper.Up | ItemTouchHelper.Down;
             int swipeFlags = ItemTouchHelper.Right;

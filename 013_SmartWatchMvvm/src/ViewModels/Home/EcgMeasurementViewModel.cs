@@ -56,7 +56,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
         private bool _timerCountdownIsFirstStep;
         private bool _ecgFallOffVisible;
         private bool _ecgGuideOffVisible;
-        private EcgMeasurementViewState evo;
+        private EcgMeasurementViewState viewState;
 
         private IMvxAsyncCommand _startMeasurementCommand;
         private IMvxAsyncCommand _restartMeasurementCommand;
@@ -158,17 +158,17 @@ namespace SmartWatch.Mvvm.ViewModels.Home
         {
             get
             {
-                return evo;
+                return viewState;
             }
 
             private set
             {
-                if (Equals(evo, value))
+                if (Equals(viewState, value))
                 {
                     return;
                 }
 
-                evo = value;
+                viewState = value;
                 RaisePropertyChanged(() => ViewState);
             }
         }

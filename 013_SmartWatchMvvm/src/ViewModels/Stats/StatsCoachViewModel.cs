@@ -66,20 +66,20 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                 SetProperty(ref _graphData, value);
             }
         }
-        StatsMode fms;
+        StatsMode currentMode;
         public StatsMode CurentMode
         {
             get
             {
-                return fms;
+                return currentMode;
             }
             set
             {
-                if (fms == value)
+                if (currentMode == value)
                     return;
                 // The field is set before UpdateData so the rebuilt query selects the new metric.
                 // CurentMode is raised last, after the graph and summary already reflect it.
-                fms = value;
+                currentMode = value;
                 RaisePropertyChanged(() => UnitString);
                 RaisePropertyChanged(() => StatsModeTitle);
                 RaisePropertyChanged(() => NextValueCommand);
@@ -258,11 +258,11 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                             // inclusive comparison never counts a reading in two buckets.
                             var filterto = from.AddHours(hour + 1).AddMilliseconds(-1.0);
 
-                            var tmp_lst = filteredHistory.Where(d => d.Date >= filterFrom && d.Date <= filterto);
+                            var bucketValues = filteredHistory.Where(d => d.Date >= filterFrom && d.Date <= filterto);
 
-                            if (tmp_lst != null && tmp_lst.Count() > 0)
+                            if (bucketValues != null && bucketValues.Count() > 0)
                             {
-                                var maxValue = tmp_lst.Max((CoachStatsValueModel d) => d.Value);
+                                var maxValue = bucketValues.Max((CoachStatsValueModel d) => d.Value);
 
                                 filteredData.Add(hour, maxValue);
                             }
@@ -280,12 +280,12 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                             var dayData = weekStart.AddDays(day);
                             // Days are matched by day of month, which is unique within the
                             // seven-day window. Keys run 1 to 7, with Monday as 1.
-                            var tmp_lst = filteredHistory.Where(d => d.Value != 0 && d.Date.Day == dayData.Day);
+                            var bucketValues = filteredHistory.Where(d => d.Value != 0 && d.Date.Day == dayData.Day);
 
-                            if (tmp_lst != null && tmp_lst.Count() > 0)
+                            if (bucketValues != null && bucketValues.Count() > 0)
                             {
                                 // The int cast truncates the average, so 72.8 becomes 72.
-                                var avgValue = (int)tmp_lst.Average((CoachStatsValueModel d) => d.Value);
+                                var avgValue = (int)bucketValues.Average((CoachStatsValueModel d) => d.Value);
 
                                 filteredData.Add(day + 1, avgValue);
                             }
@@ -300,11 +300,11 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     {
                         for (int i = 1; i <= DateTime.DaysInMonth(now.Year, now.Month); i++)
                         {
-                            var tmp_lst = filteredHistory.Where(d => d.Value != 0 && d.Date.Day == i);
+                            var bucketValues = filteredHistory.Where(d => d.Value != 0 && d.Date.Day == i);
 
-                            if (tmp_lst != null && tmp_lst.Count() > 0)
+                            if (bucketValues != null && bucketValues.Count() > 0)
                             {
-                                filteredData.Add(i, (int)tmp_lst.Average((CoachStatsValueModel d) => d.Value));
+                                filteredData.Add(i, (int)bucketValues.Average((CoachStatsValueModel d) => d.Value));
                             }
                         }
                     }
@@ -315,11 +315,11 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                     {
                         for (var i = 1; i <= 12; i++)
                         {
-                            var tmp_lst = filteredHistory.Where(d => d.Date.Month == i && d.Value != 0);
+                            var bucketValues = filteredHistory.Where(d => d.Date.Month == i && d.Value != 0);
 
-                            if (tmp_lst != null && tmp_lst.Count() > 0)
+                            if (bucketValues != null && bucketValues.Count() > 0)
                             {
-                                int avgValue = (int)tmp_lst.Average((CoachStatsValueModel d) => d.Value);
+                                int avgValue = (int)bucketValues.Average((CoachStatsValueModel d) => d.Value);
 
                                 filteredData.Add(i, avgValue);
                             }

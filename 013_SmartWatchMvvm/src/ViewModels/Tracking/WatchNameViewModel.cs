@@ -19,7 +19,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         readonly IConnectivity connectivity;
         IMvxCommand saveCommand;
         IMvxCommand backCommand;
-        TaskCompletionSource<object> ctr;
+        TaskCompletionSource<object> closeCompletionSource;
         bool isNameInputError;
         string watchName;
 
@@ -62,11 +62,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
         public TaskCompletionSource<object> CloseCompletionSource
         {
-            get => ctr;
+            get => closeCompletionSource;
             set
             {
-                if (object.Equals(ctr, value)) return;
-                ctr = value;
+                if (object.Equals(closeCompletionSource, value)) return;
+                closeCompletionSource = value;
                 RaisePropertyChanged(() => BackCommand);
                 RaisePropertyChanged(() => CloseCompletionSource);
             }

@@ -441,19 +441,19 @@ namespace SmartWatch.Mvvm.ViewModels.Home.Coach
             }
         }
 
-        private IEnumerable<CoachHistoryStatisticReportModel> ffx;
+        private IEnumerable<CoachHistoryStatisticReportModel> reportList;
 
         public IEnumerable<CoachHistoryStatisticReportModel> ReportList
         {
-            get => this.ffx;
+            get => this.reportList;
             set
             {
-                if (Equals(this.ffx, value))
+                if (Equals(this.reportList, value))
                 {
                     return;
                 }
 
-                this.ffx = value;
+                this.reportList = value;
                 this.RaisePropertyChanged(() => this.ReportList);
             }
         }
