@@ -34,11 +34,10 @@ using SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook;
 using SmartWatch.Mvvm.ViewModels.Tracking.LanguageAndTime;
 
 using Gps = SmartWatch.Core.Gps.Models;
-using GpsWatch = SmartWatch.Core.Gps.Models.Abstractions.IGpsWatch;
 
 namespace SmartWatch.Mvvm.ViewModels.Tracking
 {
-    public class WatchSetupViewModel : BaseGPSParamViewModel<GpsWatch>
+    public class WatchSetupViewModel : BaseGPSParamViewModel<IGpsWatch>
     {
         /// <summary>
         /// Five minutes in milliseconds. ResetTimer uses it both as the first delay and as the
@@ -135,7 +134,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         private IMvxCommand batterySaverCommand;
         private IMvxCommand autoAnswerCommand;
 
-        private GpsWatch gpsWatch;
+        private IGpsWatch gpsWatch;
         private Timer syncTimer;
 
         /// <summary>
@@ -143,7 +142,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         /// nonSharedCellModels re-reads it, which rebuilds the cells and re-evaluates the
         /// capability flags.
         /// </summary>
-        private GpsWatch Watch
+        private IGpsWatch Watch
         {
             get => this.gpsWatch;
             set
@@ -832,7 +831,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
         #endregion
 
-        public override void Prepare(GpsWatch parameter)
+        public override void Prepare(IGpsWatch parameter)
         {
             base.Prepare(parameter);
             Watch = param;
@@ -1058,7 +1057,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             SendAnalyticsNavigation(nameof(SelectWatchColorViewModel), "Device Color");
 
             var navResult =
-                await this.NavigationService.Navigate<SelectWatchColorViewModel, GpsWatch, DialogParamModel<WatchColor?>>(Watch);
+                await this.NavigationService.Navigate<SelectWatchColorViewModel, IGpsWatch, DialogParamModel<WatchColor?>>(Watch);
             if (navResult != null)
             {
                 // A result without a colour value leaves both the watch and the bound colour
@@ -1138,7 +1137,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         private void OnHeartRateHistoryClick()
         {
             SendAnalyticsNavigation(nameof(WatchHeartRateHistoryViewModel), "HR Measures History");
-            this.NavigationService.Navigate<WatchHeartRateHistoryViewModel,GpsWatch>(Watch);
+            this.NavigationService.Navigate<WatchHeartRateHistoryViewModel,IGpsWatch>(Watch);
         }
 
         private void OnHeartRateMeasureSettingsClick()
@@ -1148,7 +1147,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             w.SetInverseRelationship(Watch.Settings);
             w.SetInverseRelationship(Watch.Definition);
             Watch = w;
-            this.NavigationService.Navigate<WatchMeasureHeartRateSettingsViewModel, GpsWatch>(w);
+            this.NavigationService.Navigate<WatchMeasureHeartRateSettingsViewModel, IGpsWatch>(w);
 
             SendAnalyticsNavigation(nameof(WatchMeasureHeartRateSettingsViewModel), "HR Measures Settings");
         }
@@ -1202,7 +1201,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             watch.SetInverseRelationship(Watch.Definition);
             Watch = watch;
 
-            this.NavigationService.Navigate<WatchAlarmsViewModel, GpsWatch>(watch);
+            this.NavigationService.Navigate<WatchAlarmsViewModel, IGpsWatch>(watch);
             SendAnalyticsNavigation(nameof(WatchAlarmsViewModel), "Alarms");
         }
 
@@ -1215,7 +1214,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             watch.SetInverseRelationship(Watch.Definition);
             Watch = watch;
 
-            this.NavigationService.Navigate<WatchDoNotDisturbViewModel, GpsWatch>(watch);
+            this.NavigationService.Navigate<WatchDoNotDisturbViewModel, IGpsWatch>(watch);
             SendAnalyticsNavigation(nameof(WatchDoNotDisturbViewModel), "Do not disturb Mode");
         }
 
@@ -1223,8 +1222,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         {
             Log.LogDebug("[WatchSetupViewModel][" + MethodBase.GetCurrentMethod().Name + "]");
 
-            this.NavigationService.Navigate<SosPhonesViewModel, DialogParamModel<GpsWatch>>(
-              new DialogParamModel<GpsWatch>(Watch));
+            this.NavigationService.Navigate<SosPhonesViewModel, DialogParamModel<IGpsWatch>>(
+              new DialogParamModel<IGpsWatch>(Watch));
             SendAnalyticsNavigation(nameof(SosPhonesViewModel), "SOS phones & SMS settings");
         }
 
@@ -1291,22 +1290,22 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         private void OnGeolocationSettingsClick()
         {
             Log.LogDebug("[WatchSetupViewModel][" + MethodBase.GetCurrentMethod().Name + "]");
-            this.NavigationService.Navigate<GeolocationSettingsViewModel, GpsWatch>(Watch);
+            this.NavigationService.Navigate<GeolocationSettingsViewModel, IGpsWatch>(Watch);
             SendAnalyticsNavigation(nameof(GeolocationSettingsViewModel), "Geolocation settings");
         }
 
         private void OnAlarmModeClick()
         {
             Log.LogDebug("[WatchSetupViewModel][" + MethodBase.GetCurrentMethod().Name + "]");
-            this.NavigationService.Navigate<AlarmModeViewModel, DialogParamModel<GpsWatch>>(
-                new DialogParamModel<GpsWatch>(Watch));
+            this.NavigationService.Navigate<AlarmModeViewModel, DialogParamModel<IGpsWatch>>(
+                new DialogParamModel<IGpsWatch>(Watch));
             SendAnalyticsNavigation(nameof(AlarmModeViewModel), "Alarm mode");
         }
 
         private void OnPhoneBookClick()
         {
             Log.LogDebug("[WatchSetupViewModel][" + MethodBase.GetCurrentMethod().Name + "]");
-            this.NavigationService.Navigate<PhoneBookViewModel, Tuple<GpsWatch, bool>>(new Tuple<GpsWatch, bool>(Watch, !Watch.Shared));
+            this.NavigationService.Navigate<PhoneBookViewModel, Tuple<IGpsWatch, bool>>(new Tuple<IGpsWatch, bool>(Watch, !Watch.Shared));
             SendAnalyticsNavigation(nameof(PhoneBookViewModel), "Phone book");
         }
 
@@ -1459,8 +1458,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         {
             Log.LogDebug("[WatchSetupViewModel][" + MethodBase.GetCurrentMethod().Name + "]");
 
-            this.NavigationService.Navigate<RemoteCameraStartViewModel, Tuple<GpsWatch, string>>(
-                new Tuple<GpsWatch, string>(param, string.Empty));
+            this.NavigationService.Navigate<RemoteCameraStartViewModel, Tuple<IGpsWatch, string>>(
+                new Tuple<IGpsWatch, string>(param, string.Empty));
             SendAnalyticsNavigation(nameof(RemoteCameraStartViewModel), "Remote Camera");
         }
 
@@ -1642,8 +1641,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         private void OnFallAlertClick()
         {
             Log.LogDebug("[OnFallAlertClick] start...");
-            this.NavigationService.Navigate<FallAlertSettingsViewModel, DialogParamModel<GpsWatch>>(
-                new DialogParamModel<GpsWatch>(Watch));
+            this.NavigationService.Navigate<FallAlertSettingsViewModel, DialogParamModel<IGpsWatch>>(
+                new DialogParamModel<IGpsWatch>(Watch));
             SendAnalyticsNavigation(nameof(FallAlertSettingsViewModel), "Fall alert settings");
         }
 
@@ -1687,23 +1686,23 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
         private void OnTemperatureHistoryClick()
         {
-            this.NavigationService.Navigate<WatchTemperatureViewModel, GpsWatch>(Watch);
+            this.NavigationService.Navigate<WatchTemperatureViewModel, IGpsWatch>(Watch);
             SendAnalyticsNavigation(nameof(WatchTemperatureViewModel), "Temperature history");
         }
 
         private void OnTemperatureSettingsClick()
         {
             Log.LogDebug("[OnTemperatureMeasurementClick] start...");
-            this.NavigationService.Navigate<TemperatureSettingsViewModel, DialogParamModel<GpsWatch>>(
-                new DialogParamModel<GpsWatch>(Watch));
+            this.NavigationService.Navigate<TemperatureSettingsViewModel, DialogParamModel<IGpsWatch>>(
+                new DialogParamModel<IGpsWatch>(Watch));
             SendAnalyticsNavigation(nameof(TemperatureSettingsViewModel), "Temperature settings");
         }
 
         private void OnBatterySaverClick()
         {
             Log.LogDebug("[OnBatterySaverClick] start...");
-            this.NavigationService.Navigate<BatterySaverSettingsViewModel, DialogParamModel<GpsWatch>>(
-                new DialogParamModel<GpsWatch>(Watch));
+            this.NavigationService.Navigate<BatterySaverSettingsViewModel, DialogParamModel<IGpsWatch>>(
+                new DialogParamModel<IGpsWatch>(Watch));
             SendAnalyticsNavigation(nameof(BatterySaverSettingsViewModel), "Battery saver");
         }
 
@@ -1772,7 +1771,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // many bound property notifications.
                 this.InvokeOnMainThreadAsync(() =>
                 {
-                    var w = watch as GpsWatch;
+                    var w = watch as IGpsWatch;
                     // The freshly fetched watch inherits the current Settings and Definition, so
                     // the menu keeps the capability data it already had.
                     w.SetInverseRelationship(Watch.Settings);
@@ -1983,7 +1982,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         /// This fills the bound text and switches from one watch object. Everything after the
         /// Settings null check needs Settings.
         /// </summary>
-        private void PopulateBinding(GpsWatch watch)
+        private void PopulateBinding(IGpsWatch watch)
         {
             Log.LogDebug("[WatchSetupViewModel][PopulateBinding] start...");
 
