@@ -14,14 +14,14 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
         /// <summary>
         /// Lower bound of the interval, also the smallest value offered.
         /// </summary>
-        private const int MIN_HEIGHT = 10;
+        private const int MIN_INTERVAL = 10;
 
         public override DialogParamModel<int?> MinValue =>
-            new DialogParamModel<int?>(MIN_HEIGHT);
+            new DialogParamModel<int?>(MIN_INTERVAL);
 
-        private const int MAX_HEIGHT = 60;
+        private const int MAX_INTERVAL = 60;
         public override DialogParamModel<int?> MaxValue =>
-            new DialogParamModel<int?>(MAX_HEIGHT);
+            new DialogParamModel<int?>(MAX_INTERVAL);
 
 
         /// <summary>
