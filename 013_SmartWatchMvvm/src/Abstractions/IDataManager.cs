@@ -189,11 +189,11 @@ namespace SmartWatch.Mvvm.Abstractions
 
         Task AddMessageAsync(TextMessageModel textMessage, int chatId);
 
-        Task AddMessageAsync(DataMessageModel voiceMessage, int chatId);
+        Task AddMessageAsync(DataMessageModel dataMessage, int chatId);
 
         Task UpdateMessageAsync(TextMessageModel sendMessage, int chatId);
 
-        Task UpdateMessageAsync(DataMessageModel voiceMessage, int chatId);
+        Task UpdateMessageAsync(DataMessageModel dataMessage, int chatId);
 
         /// <summary>
         /// Pages through a chat's messages: offset is the number of messages to skip, and size

@@ -99,16 +99,16 @@ namespace SmartWatch.Mvvm.Implementations
             textMessage.Id = table.Id;
         }
 
-        public async Task AddMessageAsync(DataMessageModel voiceMessage, int chatId)
+        public async Task AddMessageAsync(DataMessageModel dataMessage, int chatId)
         {
-            var table = voiceMessage.ToTable(chatId);
+            var table = dataMessage.ToTable(chatId);
             await repository.InsertMessageAsync(table);
-            voiceMessage.Id = table.Id;
+            dataMessage.Id = table.Id;
         }
 
         public Task UpdateMessageAsync(TextMessageModel sendMessage, int chatId) => repository.UpdateMessageAsync(sendMessage.ToTable(chatId));
 
-        public Task UpdateMessageAsync(DataMessageModel voiceMessage, int chatId) => repository.UpdateMessageAsync(voiceMessage.ToTable(chatId));
+        public Task UpdateMessageAsync(DataMessageModel dataMessage, int chatId) => repository.UpdateMessageAsync(dataMessage.ToTable(chatId));
 
         /// <summary>
         /// Pages are counted from the newest message; each page comes back oldest first.
