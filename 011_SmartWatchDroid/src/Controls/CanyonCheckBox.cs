@@ -26,7 +26,7 @@ namespace SmartWatch.Droid.Controls
         public override bool OnTouchEvent(MotionEvent e)
         {
             // Reacts only on finger up, so one tap shows one toast.
-            var isActionUpMotionEvent = (MotionEventActions)e.Action == MotionEventActions.Up;
+            var isActionUpMotionEvent = e.Action == MotionEventActions.Up;
 
             //DisabledHint !== NULL -> Only if we set DisabledHint property that means controlis disabled because of some different conditions.
             var isHintSet = DisabledHint != null;

@@ -112,7 +112,7 @@ namespace SmartWatch.Droid.Fragments
 
             // Применяем спан
             consentSitePersonalDataUsage.SetSpan(
-                (Java.Lang.Object)clickableSpan,
+                clickableSpan,
                 0, consentSitePersonalDataUsage.Length(),
                 Android.Text.SpanTypes.ExclusiveExclusive
             );

@@ -61,13 +61,13 @@ namespace SmartWatch.Droid.Services
             var application = settings.Applications?.FirstOrDefault(a => a.PackageName == sbn.PackageName);
             if (application != null)
             {
-                return application.IsChecked && !application.IsHide ? application.MessageType : (MessageType?)null;
+                return application.IsChecked && !application.IsHide ? application.MessageType : null;
             }
             if (sbn.Notification.Category == Notification.CategoryCall)
             {
-                return settings.IsCallEnable ? MessageType.WX_CALL : (MessageType?)null;
+                return settings.IsCallEnable ? MessageType.WX_CALL : null;
             }
-            return settings.IsOtherEnable ? MessageType.OTHER : (MessageType?)null;
+            return settings.IsOtherEnable ? MessageType.OTHER : null;
         }
 
         public class LocalBinder : Binder

@@ -193,7 +193,7 @@ namespace SmartWatch.Mvvm.Implementations
         public bool? GetDevicePrepared()
         {
             var value = dataContainer.GetValue(DevicePreparedKey, string.Empty);
-            return bool.TryParse(value, out var prepared) ? prepared : (bool?)null;
+            return bool.TryParse(value, out var prepared) ? prepared : null;
         }
 
         public void SetDevicePrepared(bool? devicePrepared) => dataContainer.AddValue(DevicePreparedKey, devicePrepared?.ToString() ?? string.Empty);
@@ -412,7 +412,7 @@ namespace SmartWatch.Mvvm.Implementations
         public int? LoadTrackingMapSelectedWatchId()
         {
             var value = dataContainer.GetValue(TrackingMapSelectedWatchIdKey, string.Empty);
-            return int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var id) ? id : (int?)null;
+            return int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var id) ? id : null;
         }
 
         /// <summary>
@@ -461,7 +461,7 @@ namespace SmartWatch.Mvvm.Implementations
         private DateTime? LoadDate(string key) =>
             long.TryParse(dataContainer.GetValue(key, string.Empty), NumberStyles.Integer, CultureInfo.InvariantCulture, out var value)
                 ? DateTime.FromBinary(value)
-                : (DateTime?)null;
+                : null;
 
         private void SaveDate(string key, DateTime value) => dataContainer.AddValue(key, value.ToBinary().ToString(CultureInfo.InvariantCulture));
 

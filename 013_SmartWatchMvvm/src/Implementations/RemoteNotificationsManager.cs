@@ -106,9 +106,9 @@ namespace SmartWatch.Mvvm.Implementations
                 if (messageModel is TextMessageModel textModel)
                     await dataManager.AddMessageAsync(textModel, notificationJsonModel.WatchId);
                 else if (messageModel is VoiceMessageModel voiceModel)
-                    await dataManager.AddMessageAsync((DataMessageModel)voiceModel, notificationJsonModel.WatchId);
+                    await dataManager.AddMessageAsync(voiceModel, notificationJsonModel.WatchId);
                 else if (messageModel is ImageMessageModel imageModel)
-                    await dataManager.AddMessageAsync((DataMessageModel)imageModel, notificationJsonModel.WatchId);
+                    await dataManager.AddMessageAsync(imageModel, notificationJsonModel.WatchId);
                 notificationManager.ShowNewMessage(notificationJsonModel.WatchId,
                                                    notificationJsonModel.WatchName,
                                                    notificationJsonModel.Message.Type,

@@ -55,7 +55,7 @@ namespace SmartWatch.Mvvm.Models
         public static PersonInfo ToInfo(this PhysicalParametersModel model) =>
             new PersonInfo
             {
-                Sex = (int) model.Sex == 0 ? 0 : 1,
+                Sex = model.Sex == 0 ? 0 : 1,
                 Weight = model.Weight,
                 Height = model.Height,
                 Age = model.Age,

@@ -28,7 +28,7 @@ namespace MvvmCross.Core
 
             var logProvider = CreateLogProvider();
             var logFactory = CreateLogFactory()
-                ?? (logProvider != null ? new LoggerFactory(new[] { logProvider }) : (ILoggerFactory)NullLoggerFactory.Instance);
+                ?? (logProvider != null ? new LoggerFactory(new[] { logProvider }) : NullLoggerFactory.Instance);
             if (logProvider != null)
             {
                 IocProvider.RegisterSingleton<ILoggerProvider>(logProvider);

@@ -35,7 +35,7 @@ namespace SmartWatch.Tests.FirstRun
             var row = RowOf(selectDevice, model);
 
             Assert.NotNull(login
-                ? (object)app.ClickRow<GuidLoginViewModel>(selectDevice, Resource.Id.FilteredRecyclerView, row)
+                ? app.ClickRow<GuidLoginViewModel>(selectDevice, Resource.Id.FilteredRecyclerView, row)
                 : app.ClickRow<GuidPairInfoViewModel>(selectDevice, Resource.Id.FilteredRecyclerView, row));
         }
 

@@ -12,7 +12,7 @@ namespace SmartWatch.Droid.Compatibility.TypefaceSpans
             // custom span is used.
             return PlatformFeatureAvailabilitySupervisor.Is28Available()
                 ? new TypefaceSpan(typeface)
-                : (MetricAffectingSpan)new TypefaceSpanBefore28(typeface);
+                : new TypefaceSpanBefore28(typeface);
         }
     }
 }

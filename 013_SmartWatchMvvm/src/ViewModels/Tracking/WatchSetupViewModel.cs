@@ -1771,7 +1771,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // many bound property notifications.
                 this.InvokeOnMainThreadAsync(() =>
                 {
-                    var w = watch as IGpsWatch;
+                    var w = watch;
                     // The freshly fetched watch inherits the current Settings and Definition, so
                     // the menu keeps the capability data it already had.
                     w.SetInverseRelationship(Watch.Settings);
