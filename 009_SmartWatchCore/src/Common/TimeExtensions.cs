@@ -9,15 +9,13 @@ namespace SmartWatch.Core.Common
             // Local-kind origin: the count is read as local wall-clock time, with no zone
             // conversion.
             var origin = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local);
-            var dateTime = origin.AddMilliseconds(unixMilliseconds);
-            return dateTime;
+            return origin.AddMilliseconds(unixMilliseconds);
         }
 
         public static DateTime FromUnixSeconds(this int unixSeconds)
         {
             var origin = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local);
-            var dateTime = origin.AddSeconds(unixSeconds);
-            return dateTime;
+            return origin.AddSeconds(unixSeconds);
         }
 
         public static DateTime FromUTCUnixMilliseconds(this long unixMilliseconds)

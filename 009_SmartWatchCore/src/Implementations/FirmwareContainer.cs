@@ -29,8 +29,7 @@ namespace SmartWatch.Core.Implementations
 
         public virtual string GetFirmwarePath()
         {
-            var filePath = Path.Combine(FileSystem.CacheDirectory, firmwareFileName);
-            return filePath;
+            return Path.Combine(FileSystem.CacheDirectory, firmwareFileName);
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace SmartWatch.Droid.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View view = base.OnCreateView(inflater, container, savedInstanceState);
-            return view;
+            return base.OnCreateView(inflater, container, savedInstanceState);
         }
     }
 }

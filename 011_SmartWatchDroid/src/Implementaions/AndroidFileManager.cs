@@ -32,8 +32,7 @@ namespace SmartWatch.Droid.Implementaions
 
         public byte[] DecodeBase64Str(string source)
         {
-            var bitmapData = Base64.Decode(source, Base64Flags.Default);
-            return bitmapData; 
+            return Base64.Decode(source, Base64Flags.Default);
         }
         /// <summary>
         /// Null data is ignored. From API 29 the write permission is not checked, because

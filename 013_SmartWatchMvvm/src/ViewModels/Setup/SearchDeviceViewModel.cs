@@ -398,11 +398,9 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
 
                         // Built as type text, friendly name and raw name joined by spaces, for
                         // example "Watch Pro X1" for a device named X1.
-                        var lol = TextSource.GetText($"{device.Value.Type}String") + " " + (string.IsNullOrEmpty(friendlyName)
+                        return TextSource.GetText($"{device.Value.Type}String") + " " + (string.IsNullOrEmpty(friendlyName)
                         ? string.Empty
                         : friendlyName) + " " + Name;
-
-                        return lol;
                     }
                     return Name;
                 }

@@ -1771,12 +1771,11 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // many bound property notifications.
                 this.InvokeOnMainThreadAsync(() =>
                 {
-                    var w = watch;
                     // The freshly fetched watch inherits the current Settings and Definition, so
                     // the menu keeps the capability data it already had.
-                    w.SetInverseRelationship(Watch.Settings);
-                    w.SetInverseRelationship(Watch.Definition);
-                    Watch = w;
+                    watch.SetInverseRelationship(Watch.Settings);
+                    watch.SetInverseRelationship(Watch.Definition);
+                    Watch = watch;
                     PopulateBinding(Watch);
                 });
             }

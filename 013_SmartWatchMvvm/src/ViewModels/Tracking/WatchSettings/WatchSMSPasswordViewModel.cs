@@ -156,7 +156,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
         {
             if (connectivity.NetworkAccess != NetworkAccess.None)
             {
-                var t = Task.Run(SyncWatchSettignsAsync);
+                _ = Task.Run(SyncWatchSettignsAsync);
             }
         }
 
@@ -180,7 +180,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             if (connectivity.NetworkAccess != NetworkAccess.None)
             {
                 IsActivityIndicatorOnScreen = true;
-                var t = Task.Run(async () =>
+                _ = Task.Run(async () =>
                 {
 
                     var session = new Session();
@@ -275,7 +275,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
             {
                 // Unsubscribe before syncing so one reconnect triggers only one sync.
                 connectivity.ConnectivityChanged -= ConnectivityChangedSettingsSync;
-                var task = Task.Run(SyncWatchSettignsAsync);
+                _ = Task.Run(SyncWatchSettignsAsync);
             }
         }
     }
