@@ -1,4 +1,5 @@
 using SmartWatch.Localization;
+using SmartWatch.Mvvm.Common;
 using SmartWatch.Mvvm.Models;
 using SmartWatch.Mvvm.ViewModels.Dialogs;
 
@@ -9,8 +10,8 @@ namespace SmartWatch.Mvvm.ViewModels.Setup
     /// </summary>
     public class SelectMeasurementsIntervalViewModel : SelectValueDialogViewModel<DialogParamModel<int?>>
     {
-        public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(10);
-        public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(480);
+        public override DialogParamModel<int?> MinValue => new DialogParamModel<int?>(HeartRateSettingsHelper.INTERVAL_MIN_VALUE);
+        public override DialogParamModel<int?> MaxValue => new DialogParamModel<int?>(HeartRateSettingsHelper.INTERVAL_MAX_VALUE);
 
         public override string Title => TextSource.GetText(nameof(Strings.MeasurementsIntervalString));
 
