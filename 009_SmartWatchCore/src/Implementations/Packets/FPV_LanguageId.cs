@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Date = SmartWatch.Localization.Common.LanguageType;
+using LanguageType = SmartWatch.Localization.Common.LanguageType;
 
 namespace SmartWatch.Core.Implementations.Packets
 {
@@ -88,24 +88,24 @@ namespace SmartWatch.Core.Implementations.Packets
         /// text on the watch. Adding a language here needs a code the watch accepts from the
         /// constants above.
         /// </summary>
-        private static readonly Dictionary<Date, byte> _languageTypeToByte = new Dictionary<Date, byte>()
+        private static readonly Dictionary<LanguageType, byte> _languageTypeToByte = new Dictionary<LanguageType, byte>()
         {
-            { Date.English , English },
-            { Date.Russian , Russian },
-            { Date.Polish ,  Polish },
-            { Date.French ,  French },
-            { Date.Turkish , Turkish },
-            { Date.Bulgarian , English },
-            { Date.Catalan , English },
-            { Date.Czech , English },
-            { Date.Chinese , English},
-            { Date.Croatian ,English},
-            { Date.Dutch , English },
-            { Date.SimplifiedChinese , English },
-            { Date.Slovak ,  English },
-            { Date.Slovenian , English },
-            { Date.German, English },
-            { Date.Hungarian , English }
+            { LanguageType.English , English },
+            { LanguageType.Russian , Russian },
+            { LanguageType.Polish ,  Polish },
+            { LanguageType.French ,  French },
+            { LanguageType.Turkish , Turkish },
+            { LanguageType.Bulgarian , English },
+            { LanguageType.Catalan , English },
+            { LanguageType.Czech , English },
+            { LanguageType.Chinese , English},
+            { LanguageType.Croatian ,English},
+            { LanguageType.Dutch , English },
+            { LanguageType.SimplifiedChinese , English },
+            { LanguageType.Slovak ,  English },
+            { LanguageType.Slovenian , English },
+            { LanguageType.German, English },
+            { LanguageType.Hungarian , English }
         };
 
         /// <summary>
@@ -113,6 +113,6 @@ namespace SmartWatch.Core.Implementations.Packets
         /// </summary>
         /// <returns>The byte value.</returns>
         /// <param name="languageType">Language type.</param>
-        public static byte ToFramePacketValue(this Date languageType) => _languageTypeToByte[languageType];
+        public static byte ToFramePacketValue(this LanguageType languageType) => _languageTypeToByte[languageType];
     }
 }
