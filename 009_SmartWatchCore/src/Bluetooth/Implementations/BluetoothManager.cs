@@ -497,8 +497,8 @@ namespace SmartWatch.Core.Bluetooth.Implementations
                 {
                     // Duplicates are detected with IBluetoothDevice.Equals, so repeated
                     // advertisements from the same watch are reported only once per scan.
-                    var device2 = devices.FirstOrDefault(d => d.Equals(device));
-                    if (device2 == null)
+                    var knownDevice = devices.FirstOrDefault(d => d.Equals(device));
+                    if (knownDevice == null)
                     {
                         logger.LogDebug($"[BluetoothManager][OnDeviceFound] add device " + device.Name);
 

@@ -222,8 +222,8 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                 case PeriodType.Week:
                     _periodSize = 0;
                     var newDate = StartOfWeek ( periodDate, DayOfWeek.Monday );
-                    var to2 = newDate.AddDays ( 7 );
-                    selectedData = await dataManager.LoadHeartRateHistoryAsync ( newDate, to2 );
+                    var weekEnd = newDate.AddDays ( 7 );
+                    selectedData = await dataManager.LoadHeartRateHistoryAsync ( newDate, weekEnd );
                     if ( selectedData.Any () )
                     {
                         // The seven days of one week all have different day-of-month numbers, so

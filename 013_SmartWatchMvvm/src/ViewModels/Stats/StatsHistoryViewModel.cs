@@ -221,8 +221,8 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
                 case PeriodType.Week:
                     // The end label is seven days after the Monday start, so a week starting 03.06
                     // shows "03.06 - 10.06", which is the following Monday.
-                    var nd = periodDate.AddDays(7);
-                    PeriodDisplay = $"{GetDate(periodDate)} - {GetDate(nd)}";
+                    var weekEnd = periodDate.AddDays(7);
+                    PeriodDisplay = $"{GetDate(periodDate)} - {GetDate(weekEnd)}";
                     PeriodLength = 7;
                     break;
                 case PeriodType.Month:

@@ -348,19 +348,19 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 						{
 							var toDate = date.AddDays(i + 1).AddMilliseconds(-1);
 							var fromDate = date.AddDays(i);
-							var dai = data.Where(d => d.Date >= fromDate && d.Date <= toDate);
-							if (dai.Any())
+							var dayData = data.Where(d => d.Date >= fromDate && d.Date <= toDate);
+							if (dayData.Any())
 							{
 								list.Add(new HistoryStepModel
 								{
-									Calories = dai.Max(y => y.Calories),
-									Date = dai.First().Date,
-									Distance = dai.Max(y => y.Distance),
-									Steps = dai.Max(x => x.Steps)
+									Calories = dayData.Max(y => y.Calories),
+									Date = dayData.First().Date,
+									Distance = dayData.Max(y => y.Distance),
+									Steps = dayData.Max(x => x.Steps)
 								});
 								// Keys run from 1 (Monday) to 7. Days without records get no key.
 								// Each day's value is its peak running total.
-								tempData.Add(i+1, dai.Max(x => x.Steps));
+								tempData.Add(i+1, dayData.Max(x => x.Steps));
 							}
 						}
 
@@ -380,19 +380,19 @@ namespace SmartWatch.Mvvm.ViewModels.Stats
 						{
 							// Matching on the day number alone is enough because the loaded range
 							// covers only this month.
-							var dai = data.Where(d => d.Date.Day == i);
-							if (dai.Any())
+							var dayData = data.Where(d => d.Date.Day == i);
+							if (dayData.Any())
 							{
 								list.Add(new HistoryStepModel
 								{
-									Calories = dai.Max(y => y.Calories),
-									Date = dai.First().Date,
-									Distance = dai.Max(y => y.Distance),
-									Steps = dai.Max(x => x.Steps)
+									Calories = dayData.Max(y => y.Calories),
+									Date = dayData.First().Date,
+									Distance = dayData.Max(y => y.Distance),
+									Steps = dayData.Max(x => x.Steps)
 								});
 								// Keys are days of the month, from 1 to the month's length. Days
 								// with no records get no entry.
-								tempData.Add(i, dai.Max(x => x.Steps));
+								tempData.Add(i, dayData.Max(x => x.Steps));
 							}
 						}
 						data = list;

@@ -308,8 +308,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 					hr = this.historyHeartRate.Where(d => d.Date >= date && d.Date < date.AddDays(7));
 					for (int i = 0; i < 7; i++)
 					{
-						var newDate2 = date.AddDays(i);
-						var hrByDate = hr.Where(d => d.HeartRate != 0 && d.Date.Day == newDate2.Day);
+						var day = date.AddDays(i);
+						var hrByDate = hr.Where(d => d.HeartRate != 0 && d.Date.Day == day.Day);
 						if (hrByDate != null && hrByDate.Count() > 0)
 						{
 							var hrData = (int)hrByDate.Average(d => d.HeartRate);

@@ -164,15 +164,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.WatchSettings
 
             // The list is a snapshot, so the edit screen sees all slots while only a copy of the
             // chosen alarm is edited.
-            var am = new List<AlarmSettingsModel>();
+            var alarmsSnapshot = new List<AlarmSettingsModel>();
             foreach (var item in alarms)
             {
-                am.Add(item);
+                alarmsSnapshot.Add(item);
             }
 
             var model = new WatchEditAlarmModel
             {
-                AllAlarms = am.ToArray(),
+                AllAlarms = alarmsSnapshot.ToArray(),
                 EditableAlarm = alarm.Copy(),
                 GpsWatch = param
             };
