@@ -639,7 +639,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
 
 
-                if (watch.Shared)
+                if (watch?.Shared == true)
                 {
                     // Make action
                     Action<IGpsWatch> action = (addedWatch) =>
