@@ -511,7 +511,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
                 // if registration code
                 if (InputValidationHelper.IsRegistrationCodeValid(codeInput))
                 {
-                    result = await gpsWatchesManager.AddWatchAsync(CodeInput, "New Watch");
+                    result = await gpsWatchesManager.AddWatchAsync(CodeInput, string.IsNullOrWhiteSpace(WatchNameInput) ? "New Watch" : WatchNameInput);
                 }
                 // else use sharing code
                 else
