@@ -125,6 +125,10 @@ namespace SmartWatch.Droid.Fragments
 
             var spannedString = new SpannableStringBuilder();
             spannedString.Append(spanMessageString1).Append(spanMessageString2).Append(spanMessageString3);
+
+            var helpTextView = v.FindViewById<TextView>(Resource.Id.addWatchHelpTextView);
+            helpTextView.TextFormatted = spannedString;
+            helpTextView.MovementMethod = new Android.Text.Method.LinkMovementMethod();
         }
 
         void SetupSupportSpan(Android.Views.View v)
@@ -147,6 +151,10 @@ namespace SmartWatch.Droid.Fragments
             };
 
             supportString.SetSpan(clickableSpan, 0, supportString.Length(), SpanTypes.ExclusiveExclusive);
+
+            var supportTextView = v.FindViewById<TextView>(Resource.Id.addWatchSupportTextView);
+            supportTextView.TextFormatted = supportString;
+            supportTextView.MovementMethod = new Android.Text.Method.LinkMovementMethod();
         }
 
         private void TryOpenQRScanner()

@@ -1,4 +1,5 @@
 using System.IO;
+using Android.Text.Method;
 using Android.Widget;
 using System.Linq;
 using SixLabors.ImageSharp;
@@ -138,6 +139,16 @@ namespace SmartWatch.Tests.GpsAccount
             Assert.True(add.IsCodeInputError);
             Assert.Equal(Text("IncorrectCode"), app.TextOf(add, Resource.Id.addWatchCodeErrorTextView));
             Assert.False(CanSend(add));
+        }
+
+        [Fact]
+        public void TheHelpTextAndTheSupportAddressAreShownAsLinks()
+        {
+            var add = OpenAddWatch();
+
+            Assert.Equal(Text("RegisterLabel2String1") + Text("RegisterLabel2String2") + Text("RegisterLabel2String3"), app.TextOf(add, Resource.Id.addWatchHelpTextView));
+            Assert.Equal(Text("SupportEmailString"), app.TextOf(add, Resource.Id.addWatchSupportTextView));
+            Assert.IsType<LinkMovementMethod>(app.Find<TextView>(add, Resource.Id.addWatchSupportTextView).MovementMethod);
         }
 
         [Fact]
