@@ -609,7 +609,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
             {
                 analyticsService.SendEvent(AnalyticsHelper.Event.GSM_ADD_SUCCESS, new Dictionary<string, string>()
                 {
-                    {AnalyticsHelper.Key.GSM_DEVICE_MODEL, watch.Definition.Model},
+                    {AnalyticsHelper.Key.GSM_DEVICE_MODEL, watch.Definition?.Model ?? watch.Model},
                 });
 
                 // IF REGULAR WATCH - Navigate to success view
