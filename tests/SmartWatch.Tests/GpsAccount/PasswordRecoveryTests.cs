@@ -69,6 +69,18 @@ namespace SmartWatch.Tests.GpsAccount
         }
 
         [Fact]
+        public void AStraySpaceInTheEmailStillSetsTheNewPassword()
+        {
+            var recovery = OpenRecovery(out var email);
+            SendCode(recovery, email + " ");
+
+            Enter(recovery, app.Servers.Gps.GetResetCode(email));
+            app.Click<LoginViewModel>(recovery, Resource.Id.recoveryContinueButton);
+
+            Assert.Equal(ResponseCode.Success, app.Manager().LoginAsync(email, "Remembered1", "tests").GetAwaiter().GetResult());
+        }
+
+        [Fact]
         public void AWrongCodeIsFlaggedAndTheThirdShowsTheLimit()
         {
             var recovery = OpenRecovery(out var email);

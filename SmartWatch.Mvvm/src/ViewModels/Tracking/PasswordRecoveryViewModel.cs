@@ -281,8 +281,9 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             applicationManager.DialogManager.ShowProgress(TextSource.GetText("ProcessingPasswordChange"));
 
-            // Unlike SendLink, the email is sent here without removing spaces.
-            ResponseCode responseCode = await gpsWatchesManager.ConfirmResetPasswordAsync(EmailInput, TemporaryPasswordInput, NewPasswordInput);
+            // As in SendLink, spaces are stripped so the address matches the recovered account.
+            string email = EmailInput.Replace(" ", "");
+            ResponseCode responseCode = await gpsWatchesManager.ConfirmResetPasswordAsync(email, TemporaryPasswordInput, NewPasswordInput);
             applicationManager.DialogManager.CloseDialog();
 
             if (responseCode == ResponseCode.Success)
@@ -291,7 +292,7 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
                 // The login is stored before navigating so the login screen can show it; the false
                 // parameter means no forced logout.
-                sessionManager.Login = EmailInput;
+                sessionManager.Login = email;
                 await NavigationService.Navigate<LoginViewModel, DialogParamModel<bool>>(new DialogParamModel<bool>(false));
             }
             else if (responseCode == ResponseCode.ResetCodeInvalid)
