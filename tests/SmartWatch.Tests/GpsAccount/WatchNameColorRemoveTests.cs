@@ -54,6 +54,9 @@ namespace SmartWatch.Tests.GpsAccount
             var dashboard = app.OpenWatch(watch);
 
             var colour = app.ClickCell<SelectWatchColorViewModel>(dashboard, WatchSetupCellType.WatchColor);
+            // The new watch's colour is not in the palette, so OK has nothing to save yet.
+            Assert.Null(colour.SelectedItem);
+            app.Click(colour, Resource.Id.gpsAccountOkButton);
             app.ClickRow(colour, Resource.Id.gpsAccountItemsGroup, colour.Items.ToList().FindIndex(i => i.Item == WatchColor.WatchRed));
             app.Click(colour, Resource.Id.gpsAccountOkButton);
 

@@ -231,16 +231,15 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
         protected async void OnOkClick()
         {
             // Ignores repeated taps while a save is in progress, so the watch is not updated twice
-            // at once.
-            if (IsLoading)
+            // at once, and taps while no colour is selected.
+            if (IsLoading || selectedItem == null)
             {
                 return;
             }
 
             IsLoading = true;
 
-            // Needs an item to be selected, because selectedItem.Item.Value is read with no null
-            // check. The watch name is passed back unchanged and only the colour differs.
+            // The watch name is passed back unchanged and only the colour differs.
             var success = await gpsWatchesManager.UpdateWatchAsync(param, param.Name, selectedItem.Item.Value);
             if (success)
             {
