@@ -107,8 +107,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
             IsActivityIndicatorOnScreen = true;
 
-            // WatchColor.Value throws if the watch has no color set.
-            var isSuccess = await gpsWatchesManager.UpdateWatchAsync(param, newName, param.WatchColor.Value);
+            // A watch with no color set gets Blue, as GetWatchModelsAsync gives colourless watches.
+            var isSuccess = await gpsWatchesManager.UpdateWatchAsync(param, newName, param.WatchColor ?? Core.Gps.Common.Enums.WatchColor.Blue);
 
             if (isSuccess)
             {
