@@ -128,9 +128,9 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking
 
         void OnBackClicked()
         {
-            // SetResult throws if the source is already completed, so this closing path should run
-            // at most once per source.
-            CloseCompletionSource?.SetResult(param.Name);
+            // TrySetResult, because a second save finishing after the first can run this path again
+            // on a source that is already completed.
+            CloseCompletionSource?.TrySetResult(param.Name);
 
             NavigationService.Close(this);
         }
