@@ -97,6 +97,29 @@ namespace SmartWatch.Tests.GpsSettings
         }
 
         [Fact]
+        public void ContactGivenTheSimsNumberReplacesItsLocalRow()
+        {
+            var watch = app.EnsureWatch("GSPHONEBOOK07");
+            AddOnServer(watch, "Cousin", "+4915166666666");
+            var book = OpenBook(watch);
+            var edit = app.ClickRow<PhoneBookEditViewModel>(book, Resource.Id.phoneBookRecyclerView,
+                app.RowWithText(book, Resource.Id.phoneBookRecyclerView, Resource.Id.phoneBookContactNameTextView, "Cousin"));
+            System.Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", "+4915100000043");
+            try
+            {
+                app.Click(edit, Resource.Id.phoneBookEditSimView);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", null);
+            }
+
+            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.phoneBookEditPhoneTextView) == "+4915100000043"));
+            var local = app.Resolve<IDataManager>().GetPhoneBookByWatchIdAsync(watch.Id).GetAwaiter().GetResult();
+            Assert.Equal(app.ServerPhoneBook(watch).Select(c => c.Name + c.Phone).OrderBy(c => c), local.Select(r => r.Name + r.PhoneNumber).OrderBy(r => r));
+        }
+
+        [Fact]
         public void ContactHeldInTheListIsDeletedFromTheWatch()
         {
             var watch = app.EnsureWatch("GSPHONEBOOK06");

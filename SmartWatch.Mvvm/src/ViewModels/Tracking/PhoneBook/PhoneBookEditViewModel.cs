@@ -188,6 +188,9 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 			{
 				phone = InputValidationHelper.CleanPhoneNumber(phone);
 				var updateContact = Param.Item2;
+				// The local row carries its own id, so it is found by the contact's values before
+				// they change.
+				var localRow = (await dataManager.GetPhoneBookByWatchIdAsync(Param.Item1)).Find(r => r.Name == updateContact.Name && r.PhoneNumber == updateContact.Phone);
 				((Core.Gps.Models.JsonModel.PhoneContact)updateContact).Phone = phone;
 				var session = new Core.Gps.Models.Session { Token = sessionManager.Token };
 				var response = await gpsService.UpdatePhoneContactAsync(session, updateContact);
@@ -195,7 +198,10 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 				{
 					// Local rows are replaced by deleting and re-inserting, so the inserted row
 					// gets a fresh local id.
-					await dataManager.DeletePhoneBookAsync(updateContact.Id);
+					if (localRow != null)
+					{
+						await dataManager.DeletePhoneBookAsync(localRow.Id);
+					}
 					await dataManager.InsertPhoneBookAsync(new PhoneBookTable
 					{
 						Name = updateContact.Name,
