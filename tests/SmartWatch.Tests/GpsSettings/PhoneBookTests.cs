@@ -61,6 +61,23 @@ namespace SmartWatch.Tests.GpsSettings
             app.ClickBar(Resource.Id.add_image);
         }
 
+        /// <summary>
+        /// Taps the editor's current-SIM button on a phone whose SIM carries this number.
+        /// </summary>
+        private void UseSim(PhoneBookEditViewModel edit, string number)
+        {
+            System.Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", number);
+            try
+            {
+                app.Click(edit, Resource.Id.phoneBookEditSimView);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", null);
+            }
+            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.phoneBookEditPhoneTextView) == number), "the editor kept the old number");
+        }
+
         [Fact]
         public void ContactAddedFromTheDashboardLandsInTheWatchPhoneBook()
         {
@@ -94,6 +111,9 @@ namespace SmartWatch.Tests.GpsSettings
 
             Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.phoneBookEditNameTextView) == "Uncle Bob"), "the editor kept the old name");
             Assert.Contains(app.ServerPhoneBook(watch), c => c.Id == contact.Id && c.Name == "Uncle Bob" && c.Phone == contact.Phone);
+
+            UseSim(edit, "+4915100000044");
+            Assert.Contains(app.ServerPhoneBook(watch), c => c.Id == contact.Id && c.Name == "Uncle Bob");
         }
 
         [Fact]
@@ -104,17 +124,9 @@ namespace SmartWatch.Tests.GpsSettings
             var book = OpenBook(watch);
             var edit = app.ClickRow<PhoneBookEditViewModel>(book, Resource.Id.phoneBookRecyclerView,
                 app.RowWithText(book, Resource.Id.phoneBookRecyclerView, Resource.Id.phoneBookContactNameTextView, "Cousin"));
-            System.Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", "+4915100000043");
-            try
-            {
-                app.Click(edit, Resource.Id.phoneBookEditSimView);
-            }
-            finally
-            {
-                System.Environment.SetEnvironmentVariable("SMARTWATCH_SIM_NUMBER", null);
-            }
 
-            Assert.True(app.WaitFor(() => app.TextOf(edit, Resource.Id.phoneBookEditPhoneTextView) == "+4915100000043"));
+            UseSim(edit, "+4915100000043");
+
             var local = app.Resolve<IDataManager>().GetPhoneBookByWatchIdAsync(watch.Id).GetAwaiter().GetResult();
             Assert.Equal(app.ServerPhoneBook(watch).Select(c => c.Name + c.Phone).OrderBy(c => c), local.Select(r => r.Name + r.PhoneNumber).OrderBy(r => r));
         }

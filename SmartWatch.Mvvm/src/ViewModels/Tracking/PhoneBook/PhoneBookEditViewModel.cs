@@ -192,6 +192,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 				// they change.
 				var localRow = (await dataManager.GetPhoneBookByWatchIdAsync(Param.Item1)).Find(r => r.Name == updateContact.Name && r.PhoneNumber == updateContact.Phone);
 				((Core.Gps.Models.JsonModel.PhoneContact)updateContact).Phone = phone;
+				// The name as shown, since a rename in this editor does not reach Param.Item2.
+				((Core.Gps.Models.JsonModel.PhoneContact)updateContact).Name = Name;
 				var session = new Core.Gps.Models.Session { Token = sessionManager.Token };
 				var response = await gpsService.UpdatePhoneContactAsync(session, updateContact);
 				if (response?.Code == Core.Gps.Common.Enums.ResponseCode.Success)
