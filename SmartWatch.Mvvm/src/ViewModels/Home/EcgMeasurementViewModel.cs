@@ -257,10 +257,10 @@ namespace SmartWatch.Mvvm.ViewModels.Home
                 return;
             }
 
-            // The cast can give null if the command service does not provide ECG data. The
-            // subscription below would then throw.
+            // The cast gives null if the command service does not provide ECG data, and nothing
+            // is subscribed then.
             _dataProvider = watchManager.ConnectedDevice.CommandService as IECGDataProvider;
-            if (watchManager.IsConnected)
+            if (watchManager.IsConnected && _dataProvider != null)
             {
                 _dataProvider.OnlineEcgDataReceived += OnHeartRateInfoUpdated;
             }
