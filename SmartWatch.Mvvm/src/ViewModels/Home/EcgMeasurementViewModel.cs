@@ -457,16 +457,23 @@ namespace SmartWatch.Mvvm.ViewModels.Home
                 Log.LogDebug($"[EcgMeasurementViewModel][StopMeasurementCallback] last ecg.Data: {_lastEcg.Date}");
                 Log.LogDebug($"[EcgMeasurementViewModel][StopMeasurementCallback] last ecg.EndDate: {_lastEcg.EndDate}");
 
-                // The stored array is the whole accumulated capture, not only the last packet that
-                // _lastEcg came from.
-                _lastEcg.DataArray = Data.ToArray();
-                var table = Mapper.ToECGDataTable(_lastEcg);
-                await _repository.PutECGMeasurementAsync(table);
-
-                // if we have a session, online sync it
-                if (_gpsWatchesManager.Session != null)
+                try
                 {
-                    await _ecgManager.Refresh();
+                    // The stored array is the whole accumulated capture, not only the last packet
+                    // that _lastEcg came from.
+                    _lastEcg.DataArray = Data.ToArray();
+                    var table = Mapper.ToECGDataTable(_lastEcg);
+                    await _repository.PutECGMeasurementAsync(table);
+
+                    // if we have a session, online sync it
+                    if (_gpsWatchesManager.Session != null)
+                    {
+                        await _ecgManager.Refresh();
+                    }
+                }
+                catch (Exception)
+                {
+                    ShowSomethingWentWrongMessage();
                 }
             }
         }
