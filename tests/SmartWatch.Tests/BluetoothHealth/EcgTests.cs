@@ -2,10 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using Android.Content;
+using Android.Views;
+using Android.Widget;
 using MvvmCross.Views;
 using SmartWatch.Core.Abstractions;
 using SmartWatch.Droid;
 using SmartWatch.Mvvm.ViewModels.Home;
+using SmartWatch.Tests.GpsAccount;
 using SmartWatch.Tests.Support;
 using Xunit;
 
@@ -27,6 +30,8 @@ namespace SmartWatch.Tests.BluetoothHealth
         public void AnEcgIsRecordedStoredAndGivenAsPdf()
         {
             var pdfs = PdfFolder.GetFiles("*.pdf").Length;
+            app.EnsurePaired();
+            app.LogIn();
             var main = OpenEcgMain();
             var measurement = app.Click<EcgMeasurementViewModel>(main, Resource.Id.startNewMeasurementButton);
             var started = DateTime.Now;
@@ -35,6 +40,7 @@ namespace SmartWatch.Tests.BluetoothHealth
             Assert.True(app.WaitFor(() => app.Bracelet.MeasuringHeart), "the recording did not start");
             Assert.True(app.Phone.WaitFor(() => app.Resolve<IRepository>().GetECGMeasurementAsync().Result.Any(e => e.Date > started), Recording), "the ECG was not stored");
             Assert.False(app.Bracelet.MeasuringHeart);
+            Assert.Equal(WatchSteps.Text("EcgMeasurementCompletedText"), app.Phone.OnMainThread(() => ((TextView)((ViewGroup)app.ViewOf(measurement)).GetChildAt(1)).Text));
 
             var ecg = app.Resolve<IRepository>().GetECGMeasurementAsync().Result.Single(e => e.Date > started);
             Assert.True(ecg.EcgData.Length > 10000);

@@ -265,6 +265,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
                 _dataProvider.OnlineEcgDataReceived += OnHeartRateInfoUpdated;
             }
 
+            _isLoggedIn = true;
             _ = _ecgManager.Refresh().ConfigureAwait(false);
 
             // Stops any heart-rate measurement already running before an ECG capture can begin.
@@ -756,8 +757,8 @@ namespace SmartWatch.Mvvm.ViewModels.Home
 
                 Title = _textSource.GetText("EcgMeasurementCompletedTitle");
                 Header = _textSource.GetText("EcgMeasurementCompletedHeader");
-                // The completion text depends on login state. _isLoggedIn is only ever set to
-                // false by OnNeedLogin.
+                // The completion text depends on login state. _isLoggedIn is set before the
+                // refresh in ViewAppeared, whose NeedLogin (no session) clears it in OnNeedLogin.
                 AdditionalText = isLoggedIn ? _textSource.GetText("EcgMeasurementCompletedText") : _textSource.GetText("EcgMeasurementCompletedNoLoginText");
 
                 _raisePropertyChanged?.Invoke();
