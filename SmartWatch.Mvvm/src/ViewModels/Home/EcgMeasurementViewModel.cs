@@ -43,6 +43,7 @@ namespace SmartWatch.Mvvm.ViewModels.Home
         private System.Timers.Timer _timer;
         private Timer _startMeasurementTimer;
         private Timer _stopMeasurementTimer;
+        private Timer _contactWarningTimer;
         private Action<int> _timerCallback;
         private object _synchronizationContext;
         private bool _isLoggedIn;
@@ -518,11 +519,11 @@ namespace SmartWatch.Mvvm.ViewModels.Home
                     // Waits one second and vibrates only if contact is still lost then, so short
                     // glitches are ignored. After a vibration, the next warning is blocked for a
                     // further two seconds.
-                    _ = new Timer((state) =>
+                    _contactWarningTimer = new Timer((state) =>
                     {
                         if (EcgFallOffVisible || EcgGuideOffVisible)
                         {
-                            _ = new Timer((fstate) => _shouldWarnUserAboutContact = true, null, 2000, -1);
+                            _contactWarningTimer = new Timer((fstate) => _shouldWarnUserAboutContact = true, null, 2000, -1);
                             _applicationManager.MediumVibration();
                         }
                         else
