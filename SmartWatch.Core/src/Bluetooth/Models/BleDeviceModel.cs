@@ -47,17 +47,14 @@ namespace SmartWatch.Core.Bluetooth.Models
             else return false;
         }
         /// <summary>
-        /// Hashes Id and MAC address, which Equals does not always require to match, so equal
-        /// devices can hash differently.
+        /// Hashes only name and brand, which Equals always requires to match.
         /// </summary>
         public override int GetHashCode()
         {
             var hashCode = 1573710765;
             unchecked
             {
-                hashCode = hashCode * -1521134295 + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(Id);
                 hashCode = hashCode * -1521134295 + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(Name);
-                hashCode = hashCode * -1521134295 + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(MacAddress);
                 hashCode = hashCode * -1521134295 + Brand.GetHashCode();
             }
             return hashCode;
