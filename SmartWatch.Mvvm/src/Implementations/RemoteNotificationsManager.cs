@@ -128,12 +128,11 @@ namespace SmartWatch.Mvvm.Implementations
                     case NotificationType.CurrentHeartRate:
                     case NotificationType.HeartRateNotNormal:
                     case NotificationType.HeartRateCritical:
-                        // Parameters is read without a null check, so a heart rate alert lacking
-                        // parameters throws inside this async void handler.
+                        // An alert without parameters shows -1, standing for no heart rate value.
                         notificationManager.ShowHeartRateAlert(notificationJsonModel.WatchId,
                                                                notificationJsonModel.WatchName,
                                                                notificationJsonModel.Alert.Type,
-                                                               notificationJsonModel.Alert.Parameters.HeartRate,
+                                                               notificationJsonModel.Alert.Parameters?.HeartRate ?? -1,
                                                                notificationJsonModel.Alert.Date);
                         break;
 
@@ -155,20 +154,20 @@ namespace SmartWatch.Mvvm.Implementations
                     case NotificationType.SmsMessage:
                         notificationManager.ShowGpsSmsAlert(notificationJsonModel.WatchId,
                                                             notificationJsonModel.WatchName,
-                                                            notificationJsonModel.Alert.Parameters.Sender,
-                                                            notificationJsonModel.Alert.Parameters.Message);
+                                                            notificationJsonModel.Alert.Parameters?.Sender,
+                                                            notificationJsonModel.Alert.Parameters?.Message);
                         break;
 
                     case NotificationType.CurrentTemperature:
                         notificationManager.ShowGpsTemperatureAlert(notificationJsonModel.WatchId,
                                                                     notificationJsonModel.WatchName,
-                                                                    notificationJsonModel.Alert.Parameters.Temperature,
+                                                                    notificationJsonModel.Alert.Parameters?.Temperature ?? 0,
                                                                     notificationJsonModel.Alert.Date,
-                                                                    notificationJsonModel.Alert.Parameters.Error);
+                                                                    notificationJsonModel.Alert.Parameters?.Error ?? ErrorType.Unknown);
                         break;
 
                     case NotificationType.LowBattery:
-                        phoneNumber = notificationJsonModel.Alert.Parameters.Phone;
+                        phoneNumber = notificationJsonModel.Alert.Parameters?.Phone;
                         notificationManager.ShowGpsAlert(notificationJsonModel.WatchId,
                                                          notificationJsonModel.WatchName,
                                                          notificationJsonModel.Alert.Type,

@@ -1,7 +1,11 @@
 using System.Linq;
 using System.Threading;
+using Android.App;
+using Android.Content;
 using Android.Widget;
+using SmartWatch.Core.Abstractions;
 using SmartWatch.Droid;
+using SmartWatch.Droid.Implementaions;
 using SmartWatch.Mvvm.Common.Enums;
 using SmartWatch.Mvvm.ViewModels.Tracking;
 using SmartWatch.Tests.Support;
@@ -64,6 +68,20 @@ namespace SmartWatch.Tests.GpsAccount
             Assert.True(app.WaitFor(() => !events.IsLoadingShown && Shown(events).Length == shown + 1), $"{Shown(events).Length} events after {shown}");
             Assert.Contains(Text("RejectedCallFromString") + " +4930123456", Shown(events));
             Assert.Equal(events.Notifications.Count, events.Notifications.Select(n => n.Id).Distinct().Count());
+        }
+
+        [Fact]
+        public void AHeartRateAlertPushedWithoutDetailsIsShown()
+        {
+            var watch = app.EnsureWatch("Eventful");
+            var notifications = (NotificationManager)Application.Context.GetSystemService(Context.NotificationService);
+            var shown = notifications.ActiveNotifications.Count;
+
+            // What the app's messaging service hands over when a push arrives.
+            ((AndroidRemoteNotificationsProvider)app.Resolve<IRemoteNotificationsProvider>()).ShowMessage(AndroidRemoteNotificationsProvider.GPS_MESSAGE_KEY,
+                $"{{\"device_id\":{watch.Id},\"device_name\":\"Eventful\",\"event\":{{\"type\":\"HEARTRATE_NOT_NORMAL\"}}}}");
+
+            Assert.True(app.WaitFor(() => notifications.ActiveNotifications.Count > shown), "the alert was not shown");
         }
     }
 }
