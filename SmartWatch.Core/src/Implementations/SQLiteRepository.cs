@@ -19,11 +19,9 @@ namespace SmartWatch.Core.Implementations
 
         private bool IsHasData()
         {
-            // This returns true only when all three tables are empty, so the value is the opposite
-            // of what the property name suggests. Callers should treat it as "is empty". Each
-            // count blocks on .Result.
+            // True when any of the three tables holds rows. Each count blocks on .Result.
             return
-                (connection.Table<StepTable>().CountAsync().Result == 0 &&
+                !(connection.Table<StepTable>().CountAsync().Result == 0 &&
                  connection.Table<SleepTable>().CountAsync().Result == 0 &&
                  connection.Table<HeartRateTable>().CountAsync().Result == 0);
         }

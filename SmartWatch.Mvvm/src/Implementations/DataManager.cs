@@ -89,10 +89,7 @@ namespace SmartWatch.Mvvm.Implementations
             this.stepLengthCalculator = stepLengthCalculator ?? throw new ArgumentNullException(nameof(stepLengthCalculator));
         }
 
-        /// <summary>
-        /// The repository's own HasData answers "is empty", so it is negated here.
-        /// </summary>
-        public bool HasData => !repository.HasData;
+        public bool HasData => repository.HasData;
 
         public AppNotificationModel AppNotificationModel
         {
