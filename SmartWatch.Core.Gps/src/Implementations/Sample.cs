@@ -161,7 +161,7 @@ namespace SmartWatch.Core.Gps.Implementations
                     activityType = 6;
                     break;
                 case SportType.Tennis:
-                    activityType = 4;
+                    activityType = 48;
                     break;
                 case SportType.Cycle:
                     activityType = 47;
