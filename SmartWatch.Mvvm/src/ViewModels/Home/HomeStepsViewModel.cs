@@ -161,9 +161,8 @@ namespace SmartWatch.Mvvm.ViewModels.Home
                        && v.Calories < 100000);
 
 
-                UpdateHeartRate();
-
                 SetProperty(ref todayActions, value);
+                UpdateHeartRate();
                 RaisePropertyChanged(nameof(IsEmpty));
             }
         }
