@@ -44,14 +44,13 @@ namespace SmartWatch.Core.Gps.Implementations
         }
 
         /// <summary>
-        /// Returns true only when both the watch and the settings tables are empty, which is the
-        /// opposite of what the name suggests; callers depend on this meaning. Each call blocks on
-        /// two count queries.
+        /// Returns true when the watch or the settings table holds rows. Each call blocks on two
+        /// count queries.
         /// </summary>
         private bool IsHasData()
         {
-            return this.connection.Table<WatchTable>().CountAsync().Result == 0 &&
-                   this.connection.Table<WatchSettingsTable>().CountAsync().Result == 0;
+            return !(this.connection.Table<WatchTable>().CountAsync().Result == 0 &&
+                   this.connection.Table<WatchSettingsTable>().CountAsync().Result == 0);
         }
 
         /// <inheritdoc />
