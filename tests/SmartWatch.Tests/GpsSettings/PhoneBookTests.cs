@@ -114,6 +114,8 @@ namespace SmartWatch.Tests.GpsSettings
 
             UseSim(edit, "+4915100000044");
             Assert.Contains(app.ServerPhoneBook(watch), c => c.Id == contact.Id && c.Name == "Uncle Bob");
+            var local = app.Resolve<IDataManager>().GetPhoneBookByWatchIdAsync(watch.Id).GetAwaiter().GetResult();
+            Assert.Equal(app.ServerPhoneBook(watch).Select(c => c.Name + c.Phone).OrderBy(c => c), local.Select(r => r.Name + r.PhoneNumber).OrderBy(r => r));
         }
 
         [Fact]

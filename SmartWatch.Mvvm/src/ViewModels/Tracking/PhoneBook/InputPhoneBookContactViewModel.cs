@@ -240,8 +240,13 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
                             applicationManager.DialogManager.ShowOkMessage(TextSource.GetText("DeviceMessageNotSentInfoString"), r => { }, "");
                         }
                         // The local row is replaced by deleting and inserting rather than updated
-                        // in place; the new row gets the watch id but not the contact Id.
-                        await dataManager.DeletePhoneBookAsync(this.phoneContact.Id);
+                        // in place; the new row gets the watch id but not the contact Id. The local
+                        // row carries its own id, so it is found by the original contact's values.
+                        var localRow = (await dataManager.GetPhoneBookByWatchIdAsync(watchId)).Find(r => r.Name == this.phoneContact.Name && r.PhoneNumber == this.phoneContact.Phone);
+                        if (localRow != null)
+                        {
+                            await dataManager.DeletePhoneBookAsync(localRow.Id);
+                        }
                         await dataManager.InsertPhoneBookAsync(new PhoneBookTable
                         {
                             Name = phoneContact.Name,

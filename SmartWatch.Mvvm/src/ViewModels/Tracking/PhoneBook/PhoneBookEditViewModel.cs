@@ -188,9 +188,8 @@ namespace SmartWatch.Mvvm.ViewModels.Tracking.PhoneBook
 			{
 				phone = InputValidationHelper.CleanPhoneNumber(phone);
 				var updateContact = Param.Item2;
-				// The local row carries its own id, so it is found by the contact's values before
-				// they change.
-				var localRow = (await dataManager.GetPhoneBookByWatchIdAsync(Param.Item1)).Find(r => r.Name == updateContact.Name && r.PhoneNumber == updateContact.Phone);
+				// The local row carries its own id, so it is found by the values the editor shows.
+				var localRow = (await dataManager.GetPhoneBookByWatchIdAsync(Param.Item1)).Find(r => r.Name == Name && r.PhoneNumber == PhoneNumber);
 				((Core.Gps.Models.JsonModel.PhoneContact)updateContact).Phone = phone;
 				// The name as shown, since a rename in this editor does not reach Param.Item2.
 				((Core.Gps.Models.JsonModel.PhoneContact)updateContact).Name = Name;
