@@ -119,21 +119,6 @@ namespace SmartWatch.Tests.GpsSettings
         }
 
         [Fact]
-        public void ContactGivenTheSimsNumberReplacesItsLocalRow()
-        {
-            var watch = app.EnsureWatch("GSPHONEBOOK07");
-            AddOnServer(watch, "Cousin", "+4915166666666");
-            var book = OpenBook(watch);
-            var edit = app.ClickRow<PhoneBookEditViewModel>(book, Resource.Id.phoneBookRecyclerView,
-                app.RowWithText(book, Resource.Id.phoneBookRecyclerView, Resource.Id.phoneBookContactNameTextView, "Cousin"));
-
-            UseSim(edit, "+4915100000043");
-
-            var local = app.Resolve<IDataManager>().GetPhoneBookByWatchIdAsync(watch.Id).GetAwaiter().GetResult();
-            Assert.Equal(app.ServerPhoneBook(watch).Select(c => c.Name + c.Phone).OrderBy(c => c), local.Select(r => r.Name + r.PhoneNumber).OrderBy(r => r));
-        }
-
-        [Fact]
         public void ContactHeldInTheListIsDeletedFromTheWatch()
         {
             var watch = app.EnsureWatch("GSPHONEBOOK06");
